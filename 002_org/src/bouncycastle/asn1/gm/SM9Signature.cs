@@ -1,0 +1,70 @@
+using IKVM.Attributes;
+using java.lang;
+using org.bouncycastle.util;
+
+namespace org.bouncycastle.asn1.gm {
+    [SourceFile(null)]
+    public class SM9Signature : ASN1Object {
+        private readonly byte[] h;
+        private readonly byte[] s;
+
+        /// <summary>
+        /// S must be a whole number of bytes. A BIT STRING with padding bits is rejected.
+        /// </summary>
+        private static byte[] octets(ASN1BitString asnbs) {
+            if (asnbs.getPadBits() != 0) {
+                string message = "SM9 signature S must be an octet-aligned BIT STRING";
+                throw new IllegalArgumentException(message);
+            }
+
+            return asnbs.getOctets();
+        }
+
+        private SM9Signature(ASN1Sequence asns) {
+            int size = asns.size();
+            if (size != 2) {
+                string message = "Bad sequence size: " + size;
+                throw new IllegalArgumentException(message);
+            }
+
+            h = ASN1OctetString.getInstance(asns.getObjectAt(0)).getOctets();
+            s = octets(ASN1BitString.getInstance(asns.getObjectAt(1)));
+        }
+
+        public SM9Signature(byte[] barr1, byte[] barr2) {
+            h = Arrays.clone(barr1);
+            s = Arrays.clone(barr2);
+        }
+
+        /// <summary>
+        /// Returns an existing instance unchanged and null for null. Anything else is parsed, and
+        /// it throws unless the input is a two-element sequence.
+        /// </summary>
+        public static SM9Signature getInstance(object obj) {
+            if (obj is SM9Signature) {
+                return (SM9Signature)obj;
+            }
+
+            if (obj != null) {
+                return new SM9Signature(ASN1Sequence.getInstance(obj));
+            }
+
+            return null;
+        }
+
+        public virtual byte[] getH() {
+            return Arrays.clone(h);
+        }
+
+        public virtual byte[] getS() {
+            return Arrays.clone(s);
+        }
+
+        public override ASN1Primitive toASN1Primitive() {
+            ASN1EncodableVector asN1EncodableVector;
+            (asN1EncodableVector = new ASN1EncodableVector(2)).add(new DEROctetString(h));
+            asN1EncodableVector.add(new DERBitString(s));
+            return new DERSequence(asN1EncodableVector);
+        }
+    }
+}

@@ -1,0 +1,433 @@
+using System;
+using java.io;
+using java.lang;
+using org.bouncycastle.asn1;
+using org.bouncycastle.asn1.anssi;
+using org.bouncycastle.asn1.edec;
+using org.bouncycastle.asn1.gm;
+using org.bouncycastle.asn1.pkcs;
+using org.bouncycastle.asn1.sec;
+using org.bouncycastle.asn1.teletrust;
+using org.bouncycastle.asn1.x509;
+using org.bouncycastle.asn1.x9;
+using org.bouncycastle.util;
+
+namespace org.bouncycastle.cbor.c509
+{
+    public class C509PrivateKey : java.lang.Object, javax.security.auth.Destroyable
+    {
+        public const int TYPE_ASYMMETRIC_KEY_PACKAGE = 0;
+        public const int TYPE_COSE_KEY = 1;
+        private readonly int privateKeyType;
+        private readonly C509AlgorithmIdentifier algorithm;
+        private readonly byte[] subjectPrivateKeyItem;
+        private volatile bool destroyed;
+        public virtual void destroy()
+        {
+            destroyed = true;
+            System.Threading.Thread.MemoryBarrier();
+            Arrays.fill(subjectPrivateKeyItem, (byte)0);
+        }
+        public virtual bool isDestroyed()
+        {
+            C509PrivateKey c509PrivateKey = this;
+            System.Threading.Thread.MemoryBarrier();
+            return c509PrivateKey.destroyed;
+        }
+        internal virtual void encodeTo(CBOREncoder cbore)
+        {
+            checkNotDestroyed();
+            cbore.writeArrayHeader(3);
+            cbore.writeInteger(privateKeyType);
+            algorithm.encodeTo(cbore);
+            cbore.writeEncoded(subjectPrivateKeyItem);
+        }
+        internal static C509PrivateKey parse(CBORDecoder cbord)
+        {
+            int num = cbord.readInt();
+            if (num != 0 && num != 1)
+            {
+                string text = new StringBuilder().append("unsupported C509PrivateKeyType: ").append(num).toString();
+                throw new IOException(text);
+            }
+            C509AlgorithmIdentifier c509AlgorithmIdentifier = C509AlgorithmIdentifier.parsePublicKeyAlgorithm(cbord);
+            byte[] array;
+            CBORDecoder cBORDecoder;
+            if (num == 0)
+            {
+                array = cbord.readEncodedItem();
+                cBORDecoder = new CBORDecoder(array);
+                if (cBORDecoder.peekMajorType() != 2)
+                {
+                    string text2 = "C509PrivateKey type 0 subjectPrivateKey must be a byte string";
+                    throw new IOException(text2);
+                }
+            }
+            else
+            {
+                array = cbord.readEncodedItem();
+                cBORDecoder = new CBORDecoder(array);
+                if (cBORDecoder.peekMajorType() != 5)
+                {
+                    string text3 = "C509PrivateKey type 1 subjectPrivateKey must be a COSE_Key map";
+                    throw new IOException(text3);
+                }
+            }
+            return new C509PrivateKey(num, c509AlgorithmIdentifier, array);
+        }
+        private void checkNotDestroyed()
+        {
+            C509PrivateKey c509PrivateKey = this;
+            System.Threading.Thread.MemoryBarrier();
+            if (c509PrivateKey.destroyed)
+            {
+                string text = "C509PrivateKey has been destroyed";
+                throw new IllegalStateException(text);
+            }
+        }
+        private C509PrivateKey(int privateKeyType, C509AlgorithmIdentifier algorithm, byte[] subjectPrivateKeyItem)
+        {
+            this.destroyed = false;
+            System.Threading.Thread.MemoryBarrier();
+            this.privateKeyType = privateKeyType;
+            this.algorithm = algorithm;
+            this.subjectPrivateKeyItem = subjectPrivateKeyItem;
+        }
+        public static C509PrivateKey getInstance(byte[] encoded)
+        {
+            CBORDecoder cBORDecoder = new CBORDecoder(encoded);
+            int num = cBORDecoder.readArrayHeader();
+            if (num != 3)
+            {
+                string text = "C509PrivateKey array must have 3 elements";
+                throw new IOException(text);
+            }
+            C509PrivateKey result = parse(cBORDecoder);
+            cBORDecoder.expectEnd();
+            return result;
+        }
+        public static C509PrivateKey fromPrivateKeyInfo(PrivateKeyInfo pki)
+        {
+            C509AlgorithmIdentifier c509AlgorithmIdentifier = C509AlgorithmIdentifier.forPublicKeyAlgorithm(pki.getPrivateKeyAlgorithm());
+            byte[] octets = pki.getPrivateKey().getOctets();
+            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
+            new CBOREncoder(byteArrayOutputStream).writeByteString(octets);
+            return new C509PrivateKey(0, c509AlgorithmIdentifier, byteArrayOutputStream.toByteArray());
+        }
+        public virtual PrivateKeyInfo toPrivateKeyInfo()
+        {
+            checkNotDestroyed();
+            if (privateKeyType != 0)
+            {
+                string text = "only a type 0 C509PrivateKey has a PrivateKeyInfo form";
+                throw new IllegalStateException(text);
+            }
+            byte[] octets = new CBORDecoder(subjectPrivateKeyItem).readByteString();
+            PrivateKeyInfo result;
+            try
+            {
+                result = PrivateKeyInfo.getInstance(new DERSequence(new ASN1Encodable[]
+                {
+                    new ASN1Integer(0L),
+                    algorithm.toX509AlgorithmIdentifier(),
+                    new DEROctetString(octets)
+                }));
+            }
+            catch (RuntimeException ex)
+            {
+                throw Exceptions.ioException("unable to build PrivateKeyInfo", ex);
+            }
+            return result;
+        }
+        public virtual int getPrivateKeyType()
+        {
+            return privateKeyType;
+        }
+        public virtual C509AlgorithmIdentifier getSubjectPrivateKeyAlgorithm()
+        {
+            return algorithm;
+        }
+        public virtual byte[] getSubjectPrivateKeyEncoding()
+        {
+            checkNotDestroyed();
+            return Arrays.clone(subjectPrivateKeyItem);
+        }
+        public virtual byte[] getEncoded()
+        {
+            checkNotDestroyed();
+            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
+            CBOREncoder c509OutputStream = new CBOREncoder(byteArrayOutputStream);
+            encodeTo(c509OutputStream);
+            return byteArrayOutputStream.toByteArray();
+        }
+        public override bool equals(object obj)
+        {
+            if (obj == this)
+            {
+                return true;
+            }
+            if (!(obj is C509PrivateKey))
+            {
+                return false;
+            }
+            C509PrivateKey c509PrivateKey = (C509PrivateKey)obj;
+            return privateKeyType == c509PrivateKey.privateKeyType & algorithm.equals(c509PrivateKey.algorithm) & Arrays.constantTimeAreEqual(subjectPrivateKeyItem, c509PrivateKey.subjectPrivateKeyItem);
+        }
+        public override int hashCode()
+        {
+            return privateKeyType ^ algorithm.hashCode();
+        }
+        public override string toString()
+        {
+            return new StringBuilder().append("C509PrivateKey[type=").append(privateKeyType).append("]")
+                .toString();
+        }
+    }
+}
+
+namespace org.bouncycastle.cbor.c509
+{
+    public sealed class C509PublicKeyAlgorithm : java.lang.Object
+    {
+        [global::IKVM.Attributes.Signature("Ljava/util/Map<Ljava/lang/Integer;Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;>;")]
+        private static readonly java.util.Map codeToAlgorithm;
+        [global::IKVM.Attributes.Signature("Ljava/util/Map<Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;Ljava/lang/Integer;>;")]
+        private static readonly java.util.Map algorithmToCode;
+        [global::IKVM.Attributes.Signature("Ljava/util/Map<Ljava/lang/Integer;Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;>;")]
+        private static readonly java.util.Map codeToCurve;
+        public const int RSA = 0;
+        public const int EC_SECP256R1 = 1;
+        public const int EC_SECP384R1 = 2;
+        public const int EC_SECP521R1 = 3;
+        public const int EC_SM2P256V1 = 6;
+        public const int X25519 = 8;
+        public const int X448 = 9;
+        public const int ED25519 = 12;
+        public const int ED448 = 13;
+        public const int EC_BRAINPOOLP256R1 = 24;
+        public const int EC_BRAINPOOLP384R1 = 25;
+        public const int EC_BRAINPOOLP512R1 = 26;
+        public const int EC_FRP256V1 = 27;
+        private static void registerEC(int code, ASN1ObjectIdentifier curveOid)
+        {
+            register(code, new AlgorithmIdentifier(X9ObjectIdentifiers.id_ecPublicKey, (ASN1Encodable)curveOid));
+            codeToCurve.put(org.bouncycastle.util.Integers.valueOf(code), curveOid);
+        }
+        private static void register(int code, AlgorithmIdentifier ai)
+        {
+            java.lang.Integer key = org.bouncycastle.util.Integers.valueOf(code);
+            if (codeToAlgorithm.put(key, ai) != null || algorithmToCode.put(ai, key) != null)
+            {
+                string text = new StringBuilder().append("duplicate registry entry: ").append(code)
+                    .toString();
+                throw new IllegalStateException(text);
+            }
+        }
+        public static AlgorithmIdentifier getAlgorithmIdentifier(int code)
+        {
+            return (AlgorithmIdentifier)codeToAlgorithm.get(org.bouncycastle.util.Integers.valueOf(code));
+        }
+        public static java.lang.Integer getValue(AlgorithmIdentifier ai)
+        {
+            return (java.lang.Integer)algorithmToCode.get(ai);
+        }
+        public static bool isWeierstrassPoint(int code)
+        {
+            return codeToCurve.containsKey(org.bouncycastle.util.Integers.valueOf(code));
+        }
+        public static ASN1ObjectIdentifier getCurveOID(int code)
+        {
+            return (ASN1ObjectIdentifier)codeToCurve.get(org.bouncycastle.util.Integers.valueOf(code));
+        }
+        private C509PublicKeyAlgorithm()
+        {
+        }
+        static C509PublicKeyAlgorithm()
+        {
+            codeToAlgorithm = new java.util.HashMap();
+            algorithmToCode = new java.util.HashMap();
+            codeToCurve = new java.util.HashMap();
+            register(0, new AlgorithmIdentifier(PKCSObjectIdentifiers.rsaEncryption, (ASN1Encodable)DERNull.INSTANCE));
+            registerEC(1, SECObjectIdentifiers.secp256r1);
+            registerEC(2, SECObjectIdentifiers.secp384r1);
+            registerEC(3, SECObjectIdentifiers.secp521r1);
+            registerEC(6, GMObjectIdentifiers.sm2p256v1);
+            register(8, new AlgorithmIdentifier(EdECObjectIdentifiers.id_X25519));
+            register(9, new AlgorithmIdentifier(EdECObjectIdentifiers.id_X448));
+            register(12, new AlgorithmIdentifier(EdECObjectIdentifiers.id_Ed25519));
+            register(13, new AlgorithmIdentifier(EdECObjectIdentifiers.id_Ed448));
+            registerEC(24, TeleTrusTObjectIdentifiers.brainpoolP256r1);
+            registerEC(25, TeleTrusTObjectIdentifiers.brainpoolP384r1);
+            registerEC(26, TeleTrusTObjectIdentifiers.brainpoolP512r1);
+            registerEC(27, ANSSIObjectIdentifiers.FRP256v1);
+        }
+    }
+}
+
+namespace org.bouncycastle.cbor.c509
+{
+    internal class C509PublicKeyCodec : java.lang.Object
+    {
+        internal static byte[] encodeSubjectPublicKey(C509AlgorithmIdentifier algorithm, SubjectPublicKeyInfo spki, bool compressECPublicKeys, bool removeX509CurveDomainInfo)
+        {
+            int num = compressECPublicKeys ? 1 : 0;
+            int num2 = removeX509CurveDomainInfo ? 1 : 0;
+            if (spki.getPublicKeyData().getPadBits() != 0)
+            {
+                string text = "C509 subjectPublicKey BIT STRING must have zero unused bits";
+                throw new IOException(text);
+            }
+            byte[] bytes = spki.getPublicKeyData().getBytes();
+            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
+            CBOREncoder c509OutputStream = new CBOREncoder(byteArrayOutputStream);
+            java.lang.Integer registryValue = algorithm.getRegistryValue();
+            if (registryValue != null && registryValue.intValue() == 0)
+            {
+                ASN1Sequence instance;
+                java.math.BigInteger value;
+                java.math.BigInteger value2;
+                try
+                {
+                    instance = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(bytes));
+                    if (instance.size() != 2)
+                    {
+                        string text2 = "malformed RSA subjectPublicKey";
+                        throw new IOException(text2);
+                    }
+                    value = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(0)).getValue();
+                    value2 = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(1)).getValue();
+                }
+                catch (RuntimeException ex)
+                {
+                    throw Exceptions.ioException("malformed RSA subjectPublicKey", ex);
+                }
+                if (value.signum() < 1 || value2.signum() < 1)
+                {
+                    string text3 = "malformed RSA subjectPublicKey";
+                    throw new IOException(text3);
+                }
+                if (value2.equals(java.math.BigInteger.valueOf(65537L)))
+                {
+                    c509OutputStream.writeByteString(BigIntegers.asUnsignedByteArray(value));
+                }
+                else
+                {
+                    c509OutputStream.writeArrayHeader(2);
+                    c509OutputStream.writeByteString(BigIntegers.asUnsignedByteArray(value));
+                    c509OutputStream.writeByteString(BigIntegers.asUnsignedByteArray(value2));
+                }
+                return byteArrayOutputStream.toByteArray();
+            }
+            if (registryValue != null && C509PublicKeyAlgorithm.isWeierstrassPoint(registryValue.intValue()) && num != 0 && bytes.Length > 1 && ((sbyte)bytes[0]) == 4)
+            {
+                int num3 = (bytes.Length - 1) / 2;
+                int num4 = ((sbyte)bytes[bytes.Length - 1] & 1) == 0 ? 0 : 1;
+                byte[] array = new byte[1 + num3];
+                Array.Copy(bytes, 1, array, 1, num3);
+                if (num2 != 0)
+                {
+                    array[0] = (byte)((num4 != 0) ? 3 : 2);
+                }
+                else
+                {
+                    array[0] = (byte)((num4 != 0) ? 253 : 254);
+                }
+                c509OutputStream.writeByteString(array);
+                return byteArrayOutputStream.toByteArray();
+            }
+            c509OutputStream.writeByteString(bytes);
+            return byteArrayOutputStream.toByteArray();
+        }
+        internal static SubjectPublicKeyInfo decodeSubjectPublicKey(C509AlgorithmIdentifier algorithm, byte[] encoded)
+        {
+            CBORDecoder cBORDecoder = new CBORDecoder(encoded);
+            java.lang.Integer registryValue = algorithm.getRegistryValue();
+            byte[] array;
+            if (registryValue != null && registryValue.intValue() == 0)
+            {
+                int num;
+                java.math.BigInteger value;
+                java.math.BigInteger value2;
+                if (cBORDecoder.peekMajorType() == 4)
+                {
+                    num = cBORDecoder.readArrayHeader();
+                    if (num != 2)
+                    {
+                        string text = "C509 RSA subjectPublicKey array must have 2 elements";
+                        throw new IOException(text);
+                    }
+                    value = C509ExtensionValueCodec.readBiguint(cBORDecoder);
+                    value2 = C509ExtensionValueCodec.readBiguint(cBORDecoder);
+                }
+                else
+                {
+                    value = C509ExtensionValueCodec.readBiguint(cBORDecoder);
+                    value2 = java.math.BigInteger.valueOf(65537L);
+                }
+                cBORDecoder.expectEnd();
+                array = C509ExtensionValueCodec.derEncode(new DERSequence(new ASN1Encodable[]
+                {
+                    new ASN1Integer(value),
+                    new ASN1Integer(value2)
+                }));
+            }
+            else
+            {
+                array = cBORDecoder.readByteString();
+                cBORDecoder.expectEnd();
+                if (registryValue != null && C509PublicKeyAlgorithm.isWeierstrassPoint(registryValue.intValue()))
+                {
+                    if (array.Length < 2)
+                    {
+                        string text2 = "malformed C509 elliptic curve subjectPublicKey";
+                        throw new IOException(text2);
+                    }
+                    int num2 = array[0];
+                    if (num2 == 254 || num2 == 253)
+                    {
+                        array = decompressPoint(registryValue.intValue(), num2 == 253, array);
+                    }
+                }
+            }
+            SubjectPublicKeyInfo result;
+            try
+            {
+                result = new SubjectPublicKeyInfo(algorithm.toX509AlgorithmIdentifier(), array);
+            }
+            catch (RuntimeException ex)
+            {
+                throw Exceptions.ioException("malformed C509 subjectPublicKey", ex);
+            }
+            return result;
+        }
+        private static byte[] decompressPoint(int code, bool odd, byte[] pointEncoding)
+        {
+            int num = odd ? 1 : 0;
+            ASN1ObjectIdentifier curveOID = C509PublicKeyAlgorithm.getCurveOID(code);
+            var param = org.bouncycastle.asn1.x9.ECNamedCurveTable.getByOID(curveOID);
+            if (param == null)
+            {
+                string text = new StringBuilder().append("named curve for C509 public key algorithm ").append(code).append(" is not available")
+                    .toString();
+                throw new IOException(text);
+            }
+            byte[] array = Arrays.clone(pointEncoding);
+            array[0] = (byte)((num != 0) ? 3 : 2);
+            org.bouncycastle.math.ec.ECPoint eCPoint;
+            byte[] encoded;
+            try
+            {
+                eCPoint = param.getCurve().decodePoint(array);
+                encoded = eCPoint.getEncoded(false);
+            }
+            catch (RuntimeException ex)
+            {
+                throw Exceptions.ioException("malformed compressed point in C509 subjectPublicKey", ex);
+            }
+            return encoded;
+        }
+        private C509PublicKeyCodec()
+        {
+        }
+    }
+}

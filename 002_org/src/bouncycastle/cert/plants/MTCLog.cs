@@ -1,0 +1,103 @@
+using java.lang;
+using org.bouncycastle.util;
+
+namespace org.bouncycastle.cert.plants
+{
+    /// <summary>
+    /// One issuance log of a CA. The log number takes up serial bits 48 and above, and entries span
+    /// the half-open range [start, end).
+    /// </summary>
+    public class MTCLog : Object
+    {
+        private readonly MTCCertAuth ca;
+        private readonly long logNumber;
+        private readonly long start;
+        private readonly long end;
+
+        public virtual long getEnd()
+        {
+            return end;
+        }
+
+        public virtual long getLogNumber()
+        {
+            return logNumber;
+        }
+
+        public virtual long getStart()
+        {
+            return start;
+        }
+
+        public virtual MTCCertAuth getCa()
+        {
+            return ca;
+        }
+
+        public virtual byte[] getLogId()
+        {
+            return ca.logId(logNumber);
+        }
+
+        public MTCLog(MTCCertAuth mtcca, long l1, long l2, long l3)
+        {
+            if (mtcca == null)
+            {
+                throw new NullPointerException("ca cannot be null");
+            }
+            // A log number of zero is rejected, which keeps valid serials positive.
+            if (l1 < 1 || l1 > 65535)
+            {
+                throw new IllegalArgumentException("log_number out of range [1, 65535]: " + l1);
+            }
+            // start and end are not checked against each other, so start > end is accepted.
+            if (l2 < 0 || l2 > 281474976710655L)
+            {
+                throw new IllegalArgumentException("start out of uint48 range: " + l2);
+            }
+            if (l3 < 0 || l3 > 281474976710655L)
+            {
+                throw new IllegalArgumentException("end out of uint48 range: " + l3);
+            }
+
+            ca = mtcca;
+            logNumber = l1;
+            start = l2;
+            end = l3;
+        }
+
+        public override bool equals(object other)
+        {
+            if ((object)this == other)
+            {
+                return true;
+            }
+
+            if (!(other is MTCLog))
+            {
+                return false;
+            }
+
+            MTCLog mTCLog = (MTCLog)other;
+            // CAs are compared by their CA id bytes, not by object identity.
+            return logNumber ==  mTCLog.logNumber && 
+                   start ==  mTCLog.start && 
+                   end ==  mTCLog.end && 
+                   Arrays.areEqual(ca.getCaId(), mTCLog.ca.getCaId());
+        }
+
+        public override int hashCode()
+        {
+            int num = Arrays.hashCode(ca.getCaId());
+            // This is the same long-to-int folding as Java's Long.hashCode.
+            int num2 = 31 * num + (int)(logNumber ^ (long)((ulong)logNumber >> 32));
+            int num3 = 31 * num2 + (int)(start ^ (long)((ulong)start >> 32));
+            return 31 * num3 + (int)(end ^ (long)((ulong)end >> 32));
+        }
+
+        public override string toString()
+        {
+            return "MTCLog{ca=" + ca.getDottedCaId() + ", log=" + logNumber + ", [" + start + ", " + end + ")}";
+        }
+    }
+}

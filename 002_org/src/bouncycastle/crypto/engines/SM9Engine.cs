@@ -1,0 +1,265 @@
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.io;
+using java.lang;
+using java.security;
+using java.util;
+using org.bouncycastle.crypto;
+using org.bouncycastle.crypto.generators;
+using org.bouncycastle.crypto.@params;
+using org.bouncycastle.crypto.digests;
+using org.bouncycastle.crypto.paddings;
+using org.bouncycastle.crypto.modes;
+using org.bouncycastle.math.ec;
+using org.bouncycastle.math.ec.sm9;
+using org.bouncycastle.util;
+
+
+namespace org.bouncycastle.crypto.engines {
+    [SourceFile(null)]
+    public class SM9Engine : java.lang.Object {
+        [SourceFile(null)]
+        [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static)]
+        public sealed class Mode : java.lang.Object {
+            [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
+            public static readonly Mode STREAM;
+            [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final)]
+            public static readonly Mode SM4;
+            [Modifiers(Modifiers.Private)]
+            private Mode() : base() {
+            }
+            static Mode() {
+                STREAM = new Mode();
+                SM4 = new Mode();
+            }
+        }
+        [Modifiers(Modifiers.Private)]
+        private readonly Mode mode;
+        [Modifiers(Modifiers.Private)]
+        private bool forEncryption;
+        [Modifiers(Modifiers.Private)]
+        private SM9EncPublicKeyParameters recipient;
+        [Modifiers(Modifiers.Private)]
+        private SM9EncPrivateKeyParameters userKey;
+        [Modifiers(Modifiers.Private)]
+        private SecureRandom random;
+        [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
+        [Modifiers(Modifiers.Static | Modifiers.Private)]
+        private static byte[] sm4(bool b, byte[] barr1, byte[] barr2) {
+            int encipher = b ? 1 : 0;
+            PaddedBufferedBlockCipher cipher = new PaddedBufferedBlockCipher((BlockCipher)new SM4Engine(
+), (BlockCipherPadding)new org.bouncycastle.crypto.paddings.PKCS7Padding());
+            cipher.init(encipher != 0, (CipherParameters)new org.bouncycastle.crypto.@params.KeyParameter(barr1
+));
+            byte[] res = new byte[cipher.getOutputSize(barr2.Length)];
+            int off = cipher.processBytes(barr2, 0, barr2.Length, res, 0);
+            int finalLength = off + cipher.doFinal(res, off);
+            // Trims the buffer, because getOutputSize can overestimate once padding has been
+            // removed.
+            return finalLength == res.Length ? res : org.bouncycastle.util.Arrays.copyOfRange(res, 0, finalLength);
+        }
+        [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
+        [Modifiers(Modifiers.Private)]
+        private byte[] decrypt(byte[] barr) {
+            // A ciphertext is C1 (64 bytes), then C3 (32-byte tag), then C2. Anything shorter than
+            // 96 bytes cannot hold C1 and C3.
+            if (barr.Length < 96) {
+                string msg = "SM9 ciphertext too short";
+                throw new InvalidCipherTextException(msg);
+            }
+            // Stream mode refuses to encrypt an empty message, so a 96-byte stream ciphertext can
+            // never be produced by encrypt.
+            if (object.ReferenceEquals(mode, Mode.STREAM) && barr.Length == 96) {
+                string msg = "SM9 stream-mode ciphertext has an empty C2";
+                throw new InvalidCipherTextException(msg);
+            }
+            ECPoint c1 = SM9Curve.g1FromBytes(barr, 0);
+            // The point at infinity and off-curve points are rejected before the pairing so that
+            // they never reach the private-key computation.
+            if (c1.isInfinity() || !c1.isValid()) {
+                string msg = "invalid SM9 ciphertext point C1";
+                throw new InvalidCipherTextException(msg);
+            }
+            // The KDF hashes the re-encoded point, not the raw input bytes, so it uses the same
+            // encoding that encrypt hashed.
+            byte[] c1Bytes = SM9Curve.g1ToBytes(c1);
+            byte[] c3 = org.bouncycastle.util.Arrays.copyOfRange(barr, 64, 96);
+            byte[] c2 = org.bouncycastle.util.Arrays.copyOfRange(barr, 96, barr.Length);
+            // In SM4 mode, K1 is the 16-byte SM4 key. In stream mode, K1 is a keystream exactly as
+            // long as C2.
+            int keyLen = !object.ReferenceEquals(mode, Mode.SM4) ? c2.Length : 16;
+            // Caps the stream-mode length so the KDF output of (keyLen + 32) * 8 bits still fits
+            // in an int: 268435423 + 32 = 268435455, and times 8 that is 2147483640. One more byte
+            // would overflow the bit count.
+            if (keyLen > 268435423) {
+                string msg = "SM9 ciphertext too long for the stream mode KDF";
+                throw new InvalidCipherTextException(msg);
+            }
+            Fp12 g = SM9Pairing.pairing(c1, userKey.getPrivatePoint());
+            byte[] kdfInput = org.bouncycastle.util.Arrays.concatenate(org.bouncycastle.util.Arrays.concatenate(c1Bytes, SM9Pairing.toBytes(g)), userKey.getIdentity());
+            byte[] derived = SM9Sm3.kdf(kdfInput, (keyLen + 32) * 8);
+            byte[] k1 = org.bouncycastle.util.Arrays.copyOfRange(derived, 0, keyLen);
+            // An all-zero K1 is rejected here, matching encrypt, which never emits a ciphertext
+            // whose K1 is all zero.
+            if (org.bouncycastle.util.Arrays.areAllZeroes(k1, 0, keyLen)) {
+                string msg = "SM9 key derivation produced all-zero K1";
+                throw new InvalidCipherTextException(msg);
+            }
+            byte[] k2 = org.bouncycastle.util.Arrays.copyOfRange(derived, keyLen, keyLen + 32);
+            byte[] tag = mac(k2, c2);
+            // The tag is checked with a constant-time compare, and this happens before any
+            // decryption. Tampered C2 is therefore rejected without being deciphered.
+            if (!org.bouncycastle.util.Arrays.constantTimeAreEqual(c3, tag)) {
+                string msg = "SM9 MAC check failed";
+                throw new InvalidCipherTextException(msg);
+            }
+            return !object.ReferenceEquals(mode, Mode.SM4) ? xor(c2, k1) : sm4(false, k1, c2);
+        }
+        [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
+        [Modifiers(Modifiers.Private)]
+        private byte[] encrypt(byte[] barr) {
+            if (object.ReferenceEquals(mode, Mode.STREAM) && barr.Length == 0) {
+                string msg = "SM9 stream mode cannot encrypt an empty message";
+                throw new InvalidCipherTextException(msg);
+            }
+            SM9EncMasterPublicKeyParameters master = recipient.getMasterPublicKey();
+            byte[] qB = recipient.getIdentity();
+            ECPoint qa = master.recipientPoint(qB, unchecked((byte)recipient.getHid()));
+            Fp12 gBase = master.pairingWithP2();
+            java.math.BigInteger n = SM9Curve.N;
+            int keyLen = !object.ReferenceEquals(mode, Mode.SM4) ? barr.Length : 16;
+            // Same bound as in decrypt, so anything this method can encrypt can also be decrypted
+            // here.
+            if (keyLen > 268435423) {
+                string msg = "SM9 message too long for the stream mode KDF";
+                throw new InvalidCipherTextException(msg);
+            }
+            byte[] c1;
+            byte[] derived;
+            byte[] k1;
+            // A fresh r is drawn whenever K1 comes out all zero. Otherwise the stream mode would
+            // leave the message unmasked, or SM4 would be keyed with zeros.
+            do {
+                // r is drawn from [1, n-1], so it is never zero mod n.
+                java.math.BigInteger r = BigIntegers.createRandomInRange(ECConstants.ONE, n.subtract(ECConstants.ONE), random);
+                // C1 = r·QB. w = g^r, where g is the pairing with P2. The receiver recomputes w as
+                // e(C1, dB).
+                ECPoint c1Pt = SM9Curve.multiplySecure(qa, r).normalize();
+                Fp12 w = gBase.powSecure(r);
+                c1 = SM9Curve.g1ToBytes(c1Pt);
+                // The KDF input is C1 || w || ID. Decrypt must use the same order and encodings to
+                // get the same K1 and K2.
+                derived = SM9Sm3.kdf(org.bouncycastle.util.Arrays.concatenate(org.bouncycastle.util.Arrays.concatenate(c1, SM9Pairing.toBytes(w)), qB), (keyLen + 32) * 8);
+                k1 = org.bouncycastle.util.Arrays.copyOfRange(derived, 0, keyLen);
+            } while (org.bouncycastle.util.Arrays.areAllZeroes(k1, 0, keyLen));
+            byte[] k2 = org.bouncycastle.util.Arrays.copyOfRange(derived, keyLen, keyLen + 32);
+            byte[] c2 = !object.ReferenceEquals(mode, Mode.SM4) ? xor(barr, k1) : sm4(true
+, k1, barr);
+            byte[] tag = mac(k2, c2);
+            // The output layout is C1 || C3 || C2, the same layout that decrypt slices at offsets
+            // 64 and 96.
+            return org.bouncycastle.util.Arrays.concatenate(org.bouncycastle.util.Arrays.concatenate(c1, tag), c2);
+        }
+        [Modifiers(Modifiers.Static | Modifiers.Private)]
+        private static byte[] mac(byte[] barr1, byte[] barr2) {
+            SM3Digest digest = new SM3Digest();
+            digest.update(barr2, 0, barr2.Length);
+            digest.update(barr1, 0, barr1.Length);
+            byte[] tag = new byte[32];
+            digest.doFinal(tag, 0);
+            return tag;
+        }
+        [Modifiers(Modifiers.Static | Modifiers.Private)]
+        private static byte[] xor(byte[] barr1, byte[] barr2) {
+            byte[] output = new byte[barr1.Length];
+            for (int i1 = 0; i1 < barr1.Length; i1++) {
+                output[i1] = (byte)(((int)barr1[i1] ^ (int)barr2[i1]));
+            }
+            return output;
+        }
+        [Modifiers(Modifiers.Public)]
+        public SM9Engine(Mode smem) : base() {
+            if (object.ReferenceEquals(smem, null)) {
+                string msg = "mode cannot be null";
+                throw new IllegalArgumentException(msg);
+            }
+            this.mode = smem;
+        }
+        [Modifiers(Modifiers.Public)]
+        public SM9Engine()
+            : this(SM9Engine.Mode.SM4) {
+        }
+        [Modifiers(Modifiers.Public)]
+        public virtual void init(bool b, CipherParameters cp) {
+            int forEncryption = b ? 1 : 0;
+            this.forEncryption = forEncryption != 0;
+            if (forEncryption != 0) {
+                SecureRandom custom = null;
+                CipherParameters kp = cp;
+                if (cp is ParametersWithRandom) {
+                    ParametersWithRandom param = (ParametersWithRandom)cp;
+                    custom = param.getRandom();
+                    kp = param.getParameters();
+                }
+                if (!(kp is SM9EncPublicKeyParameters)) {
+                    string msg = "SM9 encryption requires an SM9EncPublicKeyParameters recipient key";
+                    throw new IllegalArgumentException(msg);
+                }
+                this.recipient = (SM9EncPublicKeyParameters)kp;
+                // Init clears the key for the other direction, so processBlock's null checks catch
+                // use in the wrong direction.
+                this.userKey = null;
+                // Uses the caller's SecureRandom if one was wrapped in the parameters, otherwise
+                // the registrar's default.
+                this.random = CryptoServicesRegistrar.getSecureRandom(custom);
+            } else {
+                if (!(cp is SM9EncPrivateKeyParameters)) {
+                    string msg = "SM9 decryption requires an SM9EncPrivateKeyParameters user key";
+                    throw new IllegalArgumentException(msg);
+                }
+                SM9EncPrivateKeyParameters sk = (SM9EncPrivateKeyParameters)cp;
+                // Key-exchange user keys are refused for decryption.
+                if (sk.isExchangeKey()) {
+                    string msg = "SM9 decryption requires an encryption user key, not a key-exchange key";
+                    throw new IllegalArgumentException(msg);
+                }
+                this.userKey = sk;
+                this.recipient = null;
+                this.random = null;
+            }
+        }
+        [Modifiers(Modifiers.Public)]
+        public virtual int getOutputSize(int i) {
+            if (forEncryption) {
+                // SM4 output is the PKCS7-padded length, which is always a whole number of 16-byte
+                // blocks and never shorter than input + 1. For example, 20 bytes give ((20 >> 4) +
+                // 1) << 4 = 32, and exactly 32 bytes give 48. On top of that come 64 bytes of C1
+                // and 32 bytes of C3.
+                return (96 + (!object.ReferenceEquals(mode, Mode.SM4) ? i : ((i >> 4) + 1 << 4)));
+            }
+            // For decryption this is an upper bound. SM4 padding removal can make the real
+            // plaintext shorter, and inputs below 96 bytes report 0 instead of a negative size.
+            return ((int)System.Math.Max(0, i - 96));
+        }
+        [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
+        [Modifiers(Modifiers.Public)]
+        public virtual byte[] processBlock(byte[] barr, int i1, int i2) {
+            byte[] input = new byte[i2];
+            ByteCodeHelper.arraycopy_primitive_1((System.Array)barr, i1, (System.Array)input, 0, i2);
+            if (forEncryption) {
+                if (object.ReferenceEquals(recipient, null)) {
+                    string msg = "SM9 engine not initialised for encryption";
+                    throw new IllegalStateException(msg);
+                }
+                return encrypt(input);
+            }
+            if (object.ReferenceEquals(userKey, null)) {
+                string msg = "SM9 engine not initialised for decryption";
+                throw new IllegalStateException(msg);
+            }
+            return decrypt(input);
+        }
+    }
+}

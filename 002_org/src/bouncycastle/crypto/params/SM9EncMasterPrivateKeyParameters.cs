@@ -1,0 +1,143 @@
+using System.Runtime.CompilerServices;
+using System.Threading;
+using org.bouncycastle.crypto.generators;
+using org.bouncycastle.math.ec;
+using org.bouncycastle.math.ec.sm9;
+using org.bouncycastle.util;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace org.bouncycastle.crypto.@params
+{
+	[SourceFile(null)]
+	[Implements(new string[] { "javax.security.auth.Destroyable", "org.bouncycastle.crypto.params.SM9EncUserKeyParametersGenerator" })]
+	public class SM9EncMasterPrivateKeyParameters : AsymmetricKeyParameter, javax.security.auth.Destroyable, SM9EncUserKeyParametersGenerator
+	{
+		// Appended to the identity before hashing: 3 for encryption keys, 2 for exchange keys. One
+		// identity therefore gets a different key for each use.
+		public const byte HID = 3;
+
+		public const byte HID_EXCHANGE = 2;
+
+		private java.math.BigInteger ke;
+
+		private volatile bool destroyed;
+
+		private readonly SM9EncMasterPublicKeyParameters publicParams;
+
+		internal static void checkHid(byte hid)
+		{
+			if (hid != HID && hid != HID_EXCHANGE)
+			{
+				string message = "hid must be HID (0x03) or HID_EXCHANGE (0x02)";
+				throw new java.lang.IllegalArgumentException(message);
+			}
+		}
+
+		// ke must lie in [1, N-1]. The public point is computed once here, so it stays usable
+		// after destroy().
+		public SM9EncMasterPrivateKeyParameters(java.math.BigInteger bi)
+			: base(true)
+		{
+			if (bi == null)
+			{
+				string message = "ke cannot be null";
+				throw new java.lang.NullPointerException(message);
+			}
+			if (bi.signum() <= 0 || bi.compareTo(SM9Curve.N) >= 0)
+			{
+				string message2 = "ke must be in [1, N-1]";
+				throw new java.lang.IllegalArgumentException(message2);
+			}
+			ke = bi;
+			publicParams = new SM9EncMasterPublicKeyParameters(SM9Curve.multiplySecure(SM9Curve.P1, bi).normalize());
+		}
+
+		public virtual SM9EncMasterPublicKeyParameters getPublicKeyParameters()
+		{
+			return publicParams;
+		}
+
+		// Synchronized so only one call wipes. The flag is set before ke is dropped, so
+		// checkedKe() throws from then on.
+		[MethodImpl(MethodImplOptions.Synchronized)]
+		public virtual void destroy()
+		{
+			Thread.MemoryBarrier();
+			if (!destroyed)
+			{
+				destroyed = true;
+				Thread.MemoryBarrier();
+				ke = null;
+			}
+		}
+
+		public virtual bool isDestroyed()
+		{
+			Thread.MemoryBarrier();
+			return destroyed;
+		}
+
+		public virtual byte[] getEncoded()
+		{
+			java.math.BigInteger bigInteger = checkedKe();
+			// Since ke < N, it fits the fixed 32-byte big-endian width.
+			return BigIntegers.asUnsignedByteArray(32, bigInteger);
+		}
+
+		public virtual SM9EncPrivateKeyParameters generateExchangeKey(byte[] identity, byte hid)
+		{
+			return generateKey(identity, hid, true);
+		}
+
+		public virtual SM9EncPrivateKeyParameters generateUserKey(byte[] identity, byte hid)
+		{
+			return generateKey(identity, hid, false);
+		}
+
+		public static SM9EncMasterPrivateKeyParameters fromEncoded(byte[] barr)
+		{
+			// The bytes are read as unsigned big-endian. The constructor then rejects 0 and any
+			// value of N or more.
+			return new SM9EncMasterPrivateKeyParameters(new java.math.BigInteger(1, barr));
+		}
+
+		private java.math.BigInteger checkedKe()
+		{
+			// ke is read once into a local, so a concurrent destroy() cannot null it between the
+			// check and its use.
+			java.math.BigInteger bigInteger = ke;
+			Thread.MemoryBarrier();
+			if (destroyed || bigInteger == null)
+			{
+				string message = "key destroyed";
+				throw new java.lang.IllegalStateException(message);
+			}
+			return bigInteger;
+		}
+
+		private SM9EncPrivateKeyParameters generateKey(byte[] identity, byte hid, bool exchange)
+		{
+			checkHid(hid);
+			java.math.BigInteger bigInteger = checkedKe();
+			java.math.BigInteger bi2 = SM9Curve.N;
+			java.math.BigInteger mod = BigIntegers.modAdd(bi2, SM9Sm3.h1(Arrays.append(identity, hid), bi2), bigInteger);
+			// t1 = h1(identity || hid) + ke mod N. A zero t1 has no inverse, so no key exists for
+			// this identity under this ke.
+			if (mod.signum() == 0)
+			{
+				string message = "SM9 encryption master key must be regenerated for this identity";
+				throw new java.lang.IllegalStateException(message);
+			}
+			// t2 = ke·t1⁻¹ mod N, and de = t2·P2. The identity is copied because the new key
+			// clears its array on destroy().
+			java.math.BigInteger bi3 = BigIntegers.modMult(bi2, bigInteger, BigIntegers.modOddInverse(bi2, mod));
+			return new SM9EncPrivateKeyParameters(SM9Curve.P2.multiply(bi3), publicParams, Arrays.clone(identity), hid, exchange);
+		}
+
+		public virtual SM9EncPrivateKeyParameters generateExchangeKey(byte[] identity)
+		{
+			return generateKey(identity, HID_EXCHANGE, true);
+		}
+	}
+}

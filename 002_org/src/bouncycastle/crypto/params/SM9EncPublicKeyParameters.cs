@@ -1,0 +1,56 @@
+using org.bouncycastle.util;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace org.bouncycastle.crypto.@params
+{
+	[SourceFile(null)]
+	public class SM9EncPublicKeyParameters : AsymmetricKeyParameter
+	{
+		private readonly SM9EncMasterPublicKeyParameters masterPublicKey;
+
+		private readonly byte[] identity;
+
+		private readonly byte hid;
+
+		/// <summary>
+		/// identity is cloned in and out, so the caller's array never changes this key. hid is
+		/// stored as given; getUserPublicKey(identity, hid) checks it before calling.
+		/// </summary>
+		internal SM9EncPublicKeyParameters(SM9EncMasterPublicKeyParameters smempkp, byte[] barr, byte hid)
+			: base(false)
+		{
+			if (barr == null)
+			{
+				string message = "identity cannot be null";
+				throw new java.lang.NullPointerException(message);
+			}
+			masterPublicKey = smempkp;
+			identity = Arrays.clone(barr);
+			this.hid = hid;
+		}
+
+		/// <summary>
+		/// Defaults to HID (3).
+		/// </summary>
+		internal SM9EncPublicKeyParameters(SM9EncMasterPublicKeyParameters smempkp, byte[] barr)
+			: this(smempkp, barr, SM9EncMasterPrivateKeyParameters.HID)
+		{
+		}
+
+		public virtual SM9EncMasterPublicKeyParameters getMasterPublicKey()
+		{
+			return masterPublicKey;
+		}
+
+		public virtual byte[] getIdentity()
+		{
+			return Arrays.clone(identity);
+		}
+
+		public virtual byte getHid()
+		{
+			return hid;
+		}
+	}
+}

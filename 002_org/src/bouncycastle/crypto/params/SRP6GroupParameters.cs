@@ -1,0 +1,33 @@
+using System;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace org.bouncycastle.crypto.@params
+{
+	/// <summary>
+	/// N is the modulus and g the generator, stored exactly as passed without checks.
+	/// </summary>
+	[SourceFile(null)]
+	public class SRP6GroupParameters : java.lang.Object
+	{
+		private java.math.BigInteger N;
+
+		private java.math.BigInteger g;
+
+		public virtual java.math.BigInteger getG()
+		{
+			return g;
+		}
+
+		public virtual java.math.BigInteger getN()
+		{
+			return N;
+		}
+
+		public SRP6GroupParameters(java.math.BigInteger bi1, java.math.BigInteger bi2)
+		{
+			N = bi1;
+			g = bi2;
+		}
+	}
+}

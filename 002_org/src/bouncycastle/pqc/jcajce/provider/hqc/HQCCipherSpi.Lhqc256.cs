@@ -1,0 +1,18 @@
+using IKVM.Attributes;
+using org.bouncycastle.pqc.crypto.hqc;
+#pragma warning disable CS1591
+namespace org.bouncycastle.pqc.jcajce.provider.hqc
+{
+    /// <summary>
+    /// Fixed to the hqc256 parameter set, so callers select this cipher by name alone.
+    /// </summary>
+    [NonNestedOuterClass("org.bouncycastle.pqc.jcajce.provider.hqc.HQCCipherSpi")]
+    [SourceFile(null)]
+    public class Hqc256Cipher : HQCCipherSpi
+    {
+        public Hqc256Cipher()
+            : base(HQCParameters.hqc256)
+        {
+        }
+    }
+}

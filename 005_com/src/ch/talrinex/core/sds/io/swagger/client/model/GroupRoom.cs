@@ -1,0 +1,150 @@
+using System;
+using System.Text;
+using com.fasterxml.jackson.annotation;
+using java.lang;
+using java.util;
+using io.swagger.annotations;
+using Object = java.lang.Object;
+using Integer = java.lang.Integer;
+using Long = java.lang.Long;
+using Double = java.lang.Double;
+using Float = java.lang.Float;
+using Byte = java.lang.Byte;
+using Short = java.lang.Short;
+using Character = java.lang.Character;
+using String = java.lang.String;
+using Boolean = java.lang.Boolean;
+
+
+namespace ch.talrinex.core.sds.io.swagger.client.model{
+    /// <summary>
+    /// A room the group can access, together with the group's permissions there. Both fields are
+    /// marked required in the API model, but nothing here checks that.
+    /// </summary>
+    public class GroupRoom : Object
+    {
+        /* Room id */
+        [JsonPropertyAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "id" })]
+        private global::java.lang.Long _id;
+        
+        /* Group permissions */
+        [JsonPropertyAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "permissions" })]
+        private NodePermissions _permissions;
+        
+        /// <summary>
+        /// Shifts every newline of a field's text by four spaces so the nested permissions dump
+        /// stays indented; null prints as the text null.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 57, 99, 134 })]
+        private string toIndentedString(object a)
+        {
+            if (a == null)
+            {
+                return "null";
+            }
+            string e = Object.instancehelper_toString(a);
+            return e.Replace("\n", "\n    ");
+        }
+        
+        /// <summary>
+        /// Both fields start null. Since the required marks are not enforced, an unset instance can
+        /// still be built and serialized.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 159, 170, 104, 167 })]
+        public GroupRoom()
+        {
+            GroupRoom a = this;
+            a._id = null;
+            a._permissions = null;
+        }
+        
+        /// <summary>
+        /// Chained setter; returns this.
+        /// </summary>
+        public virtual GroupRoom id(global::java.lang.Long id)
+        {
+            this._id = id;
+            return this;
+        }
+        
+        /// <summary>
+        /// A Long wrapper, so a missing id stays null instead of becoming zero.
+        /// </summary>
+        [ApiModelPropertyAttribute(new object[] { (byte)64, "Lio/swagger/annotations/ApiModelProperty;", "required", true, "value", "Room id" })]
+        public virtual global::java.lang.Long getId()
+        {
+            return this._id;
+        }
+        
+        public virtual void setId(global::java.lang.Long id)
+        {
+            this._id = id;
+        }
+        
+        public virtual GroupRoom permissions(NodePermissions permissions)
+        {
+            this._permissions = permissions;
+            return this;
+        }
+        
+        [ApiModelPropertyAttribute(new object[] { (byte)64, "Lio/swagger/annotations/ApiModelProperty;", "required", true, "value", "Group permissions" })]
+        public virtual NodePermissions getPermissions()
+        {
+            return this._permissions;
+        }
+        
+        public virtual void setPermissions(NodePermissions permissions)
+        {
+            this._permissions = permissions;
+        }
+        
+        /// <summary>
+        /// Same runtime type required; id and permissions are compared null-safely, and permissions
+        /// by its own equals.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 24, 100, 130, 113, 130, 103, 127, 0, 43 })]
+        public override bool equals(object o)
+        {
+            GroupRoom c = this;
+            if ((object) this == o)
+            {
+                return true;
+            }
+            if (o == null || c.GetType() != o.GetType())
+            {
+                return false;
+            }
+            GroupRoom a = (GroupRoom) o;
+            return (Objects.equals(c._id, (object) a._id) && Objects.equals(c._permissions, (object) a._permissions));
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(87)]
+        public override int hashCode()
+        {
+            GroupRoom a = this;
+            // Hashes the same two fields that equals compares.
+            return Objects.hash(a._id, a._permissions);
+        }
+        
+        /// <summary>
+        /// Prints id and permissions, with the nested permissions text indented one level.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 43, 102, 140, 127, 8, 127, 8, 108 })]
+        public override string toString()
+        {
+            GroupRoom a = this;
+            var sb = new global::java.lang.StringBuilder();
+            sb.append("class GroupRoom {\n");
+            sb.append("    id: ").append(a.toIndentedString(a._id)).append("\n");
+            sb.append("    permissions: ").append(a.toIndentedString(a._permissions)).append("\n");
+            sb.append("}");
+            return sb.toString();
+        }
+    }
+
+}

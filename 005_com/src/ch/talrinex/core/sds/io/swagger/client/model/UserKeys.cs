@@ -1,0 +1,141 @@
+using System;
+using System.Text;
+using com.fasterxml.jackson.annotation;
+using java.lang;
+using java.util;
+using io.swagger.annotations;
+using Object = java.lang.Object;
+using Integer = java.lang.Integer;
+using Long = java.lang.Long;
+using Double = java.lang.Double;
+using Float = java.lang.Float;
+using Byte = java.lang.Byte;
+using Short = java.lang.Short;
+using Character = java.lang.Character;
+using String = java.lang.String;
+using Boolean = java.lang.Boolean;
+
+
+namespace ch.talrinex.core.sds.io.swagger.client.model{
+    /// <summary>
+    /// A user's key pair held as two strings, privateKey and publicKey; both are marked required in
+    /// the API model but not checked here.
+    /// </summary>
+    public class UserKeys : Object
+    {
+        [JsonPropertyAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "privateKey" })]
+        private string _privateKey;
+        
+        [JsonPropertyAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonProperty;", "value", "publicKey" })]
+        private string _publicKey;
+        
+        /// <summary>
+        /// Shifts every newline of a field's text by four spaces, so multi-line key text stays
+        /// indented in the dump; null prints as the text null.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 56, 99, 134 })]
+        private string toIndentedString(object a)
+        {
+            if (a == null)
+            {
+                return "null";
+            }
+            string e = Object.instancehelper_toString(a);
+            return e.Replace("\n", "\n    ");
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 159, 169, 104, 167 })]
+        public UserKeys()
+        {
+            // Both keys start null.
+            UserKeys a = this;
+            a._privateKey = null;
+            a._publicKey = null;
+        }
+        
+        /// <summary>
+        /// Chained setter; returns this.
+        /// </summary>
+        public virtual UserKeys privateKey(string privateKey)
+        {
+            this._privateKey = privateKey;
+            return this;
+        }
+        
+        [ApiModelPropertyAttribute(new object[] { (byte)64, "Lio/swagger/annotations/ApiModelProperty;", "required", true, "value", "Public key" })]
+        public virtual string getPrivateKey()
+        {
+            return this._privateKey;
+        }
+        
+        public virtual void setPrivateKey(string privateKey)
+        {
+            this._privateKey = privateKey;
+        }
+        
+        public virtual UserKeys publicKey(string publicKey)
+        {
+            this._publicKey = publicKey;
+            return this;
+        }
+        
+        [ApiModelPropertyAttribute(new object[] { (byte)64, "Lio/swagger/annotations/ApiModelProperty;", "required", true, "value", "Private key" })]
+        public virtual string getPublicKey()
+        {
+            return this._publicKey;
+        }
+        
+        public virtual void setPublicKey(string publicKey)
+        {
+            this._publicKey = publicKey;
+        }
+        
+        /// <summary>
+        /// Same runtime type required; both strings are compared by content and null-safely.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 23, 100, 130, 113, 130, 103, 127, 0, 43 })]
+        public override bool equals(object o)
+        {
+            UserKeys c = this;
+            if ((object) this == o)
+            {
+                return true;
+            }
+            if (o == null || c.GetType() != o.GetType())
+            {
+                return false;
+            }
+            UserKeys a = (UserKeys) o;
+            return (Objects.equals(c._privateKey, (object) a._privateKey) && Objects.equals(c._publicKey, (object) a._publicKey));
+        }
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(86)]
+        public override int hashCode()
+        {
+            UserKeys a = this;
+            // Hashes the same two strings that equals compares.
+            return Objects.hash(a._privateKey, a._publicKey);
+        }
+        
+        /// <summary>
+        /// Writes both key strings in full, privateKey included.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        [IKVM.Attributes.LineNumberTable(new byte[] { 42, 102, 140, 127, 8, 127, 8, 108 })]
+        public override string toString()
+        {
+            UserKeys a = this;
+            var sb = new global::java.lang.StringBuilder();
+            sb.append("class UserKeys {\n");
+            sb.append("    privateKey: ").append(a.toIndentedString(a._privateKey)).append("\n");
+            sb.append("    publicKey: ").append(a.toIndentedString(a._publicKey)).append("\n");
+            sb.append("}");
+            return sb.toString();
+        }
+    }
+
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace com.dropbox.core.v2.teamlog
+{
+	public sealed partial class EventDetails : java.lang.Object
+	{
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
+		{
+			public override object deserialize(com.fasterxml.jackson.core.JsonParser p)
+			{
+				return deserialize(p);
+			}
+
+			public override void serialize(object obj, com.fasterxml.jackson.core.JsonGenerator g)
+			{
+				// Casting lets the typed overload handle writing; passing anything other than
+				// EventDetails throws InvalidCastException.
+				serialize((EventDetails)obj, g);
+			}
+
+			static Serializer()
+			{
+				// The shared instance is created once, when the type is first used.
+				INSTANCE = new EventDetails.Serializer();
+			}
+		}
+	}
+}

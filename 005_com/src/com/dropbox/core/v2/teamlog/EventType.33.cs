@@ -1,0 +1,17 @@
+using System;
+
+namespace com.dropbox.core.v2.teamlog {
+	/// <summary>
+	/// The EventType union.
+	/// </summary>
+	/// <remarks>
+	/// The event type union.
+	/// </remarks>
+    public sealed class EventType : java.lang.Object {
+		/// <summary>
+		/// For internal use only.
+		/// </summary>
+		internal class Serializer : com.dropbox.core.stone.UnionSerializer {
+		}
+    }
+}
