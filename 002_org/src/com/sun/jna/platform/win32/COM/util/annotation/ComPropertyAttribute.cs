@@ -24,7 +24,7 @@ namespace com.sun.jna.platform.win32.COM.util.annotation{
             base.setDefinition((object[])definition);
         }
         public ComPropertyAttribute()
-            : base((java.lang.Class)ClassLiteral<com.sun.jna.platform.win32.COM.util.annotation.ComProperty>.Value)
+            : base((java.lang.Class)IKVM.Runtime.ClassLiteral<com.sun.jna.platform.win32.COM.util.annotation.ComProperty>.Value)
         {
         }
 

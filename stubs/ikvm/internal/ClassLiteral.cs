@@ -1,0 +1,8 @@
+// Stand-in for IKVM's internal ClassLiteral<T>: the java.lang.Class object of a .NET type.
+namespace ikvm.@internal
+{
+	public static class ClassLiteral<T>
+	{
+		public static global::java.lang.Class Value => global::java.lang.Class.forType(typeof(T));
+	}
+}

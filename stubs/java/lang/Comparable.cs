@@ -1,0 +1,8 @@
+// Stand-in for java.lang.Comparable: a natural order.
+namespace java.lang
+{
+	public interface Comparable
+	{
+		int compareTo(object o);
+	}
+}

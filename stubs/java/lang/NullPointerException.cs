@@ -1,0 +1,25 @@
+// Stand-in for java.lang.NullPointerException.
+namespace java.lang
+{
+	public class NullPointerException : RuntimeException
+	{
+		public NullPointerException()
+		{
+		}
+
+		public NullPointerException(string message)
+			: base(message)
+		{
+		}
+
+		public NullPointerException(string message, global::System.Exception cause)
+			: base(message, cause)
+		{
+		}
+
+		public NullPointerException(global::System.Exception cause)
+			: base(cause)
+		{
+		}
+	}
+}

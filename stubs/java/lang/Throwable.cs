@@ -1,0 +1,95 @@
+// Stand-in for java.lang.Throwable: Java's exception root, a .NET exception.
+namespace java.lang
+{
+	public class Throwable : global::System.Exception
+	{
+		private Throwable cause;
+
+		private bool causeSet;
+
+		private readonly global::System.Collections.Generic.List<Throwable> suppressed = new global::System.Collections.Generic.List<Throwable>();
+
+		public Throwable()
+		{
+		}
+
+		public Throwable(string message)
+			: base(message)
+		{
+		}
+
+		public Throwable(string message, global::System.Exception cause)
+			: base(message, cause)
+		{
+			this.cause = cause as Throwable;
+			causeSet = true;
+		}
+
+		public Throwable(global::System.Exception cause)
+			: base(cause?.ToString(), cause)
+		{
+			this.cause = cause as Throwable;
+			causeSet = true;
+		}
+
+		public virtual string getMessage()
+		{
+			return messageOrNull();
+		}
+
+		public virtual string getLocalizedMessage()
+		{
+			return getMessage();
+		}
+
+		public virtual Throwable getCause()
+		{
+			return cause ?? (InnerException == null ? null : InnerException as Throwable ?? new RuntimeException(InnerException.Message, InnerException));
+		}
+
+		public virtual Throwable initCause(Throwable cause)
+		{
+			if (causeSet)
+			{
+				throw new IllegalStateException("Can't overwrite cause");
+			}
+			this.cause = cause;
+			causeSet = true;
+			return this;
+		}
+
+		public void addSuppressed(Throwable exception)
+		{
+			suppressed.Add(exception);
+		}
+
+		public Throwable[] getSuppressed()
+		{
+			return suppressed.ToArray();
+		}
+
+		public virtual void printStackTrace()
+		{
+			global::System.Console.Error.WriteLine(ToString());
+		}
+
+		public virtual string toString()
+		{
+			string message = getLocalizedMessage();
+			return message == null ? GetType().FullName : GetType().FullName + ": " + message;
+		}
+
+		public override string ToString()
+		{
+			return toString();
+		}
+
+		// .NET fills in a default text when no message is given; Java keeps it null.
+		private string messageOrNull()
+		{
+			return messageGiven ? base.Message : null;
+		}
+
+		private bool messageGiven => !string.IsNullOrEmpty(base.Message) && !base.Message.StartsWith("Exception of type '");
+	}
+}

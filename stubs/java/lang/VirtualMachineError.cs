@@ -1,0 +1,25 @@
+// Stand-in for java.lang.VirtualMachineError.
+namespace java.lang
+{
+	public class VirtualMachineError : Error
+	{
+		public VirtualMachineError()
+		{
+		}
+
+		public VirtualMachineError(string message)
+			: base(message)
+		{
+		}
+
+		public VirtualMachineError(string message, global::System.Exception cause)
+			: base(message, cause)
+		{
+		}
+
+		public VirtualMachineError(global::System.Exception cause)
+			: base(cause)
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+// Stand-in for BouncyCastle-Java's org.bouncycastle.util.Strings: UTF-8 conversions.
+namespace org.bouncycastle.util
+{
+	public static class Strings
+	{
+		// Malformed input is refused rather than replaced.
+		public static string fromUTF8ByteArray(byte[] bytes, int off, int length)
+		{
+			try
+			{
+				return new global::System.Text.UTF8Encoding(false, true).GetString(bytes, off, length);
+			}
+			catch (global::System.ArgumentException e)
+			{
+				throw new global::java.lang.IllegalStateException("invalid UTF-8 input", e);
+			}
+		}
+
+		public static byte[] toUTF8ByteArray(string s)
+		{
+			return global::System.Text.Encoding.UTF8.GetBytes(s);
+		}
+	}
+}

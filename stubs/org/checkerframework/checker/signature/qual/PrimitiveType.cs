@@ -1,0 +1,7 @@
+// Stand-in for the Java annotation type org.checkerframework.checker.signature.qual.PrimitiveType: its members, read through the attribute that implements it.
+namespace org.checkerframework.checker.signature.qual
+{
+	public interface PrimitiveType : global::java.lang.annotation.Annotation
+	{
+	}
+}

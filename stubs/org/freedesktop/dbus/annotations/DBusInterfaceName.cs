@@ -1,0 +1,10 @@
+// Stand-in for the Java annotation type org.freedesktop.dbus.annotations.DBusInterfaceName: its members, read through the attribute that implements it.
+namespace org.freedesktop.dbus.annotations
+{
+	using System;
+
+	public interface DBusInterfaceName : global::java.lang.annotation.Annotation
+	{
+		global::System.String value();
+	}
+}
