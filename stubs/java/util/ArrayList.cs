@@ -1,0 +1,118 @@
+// Stand-in for java.util.ArrayList: a resizable list, handing on to System.Collections.Generic.List.
+namespace java.util
+{
+	public class ArrayList : global::java.lang.Object, List
+	{
+		internal readonly global::System.Collections.Generic.List<object> items;
+
+		public ArrayList()
+		{
+			items = new global::System.Collections.Generic.List<object>();
+		}
+
+		public ArrayList(int initialCapacity)
+		{
+			if (initialCapacity < 0)
+			{
+				throw new global::java.lang.IllegalArgumentException("Illegal Capacity: " + initialCapacity);
+			}
+			items = new global::System.Collections.Generic.List<object>(initialCapacity);
+		}
+
+		public ArrayList(Collection c)
+		{
+			items = new global::System.Collections.Generic.List<object>(c.toArray());
+		}
+
+		public virtual int size() => items.Count;
+
+		public virtual bool isEmpty() => items.Count == 0;
+
+		public virtual bool contains(object o) => indexOf(o) >= 0;
+
+		public virtual int indexOf(object o) => items.FindIndex(x => global::java.util.Objects.equals(x, o));
+
+		public virtual bool add(object e)
+		{
+			items.Add(e);
+			return true;
+		}
+
+		public virtual object get(int index)
+		{
+			checkIndex(index);
+			return items[index];
+		}
+
+		public virtual object set(int index, object element)
+		{
+			checkIndex(index);
+			object old = items[index];
+			items[index] = element;
+			return old;
+		}
+
+		public virtual object[] toArray() => items.ToArray();
+
+		public virtual Iterator iterator() => new ListIterator(this);
+
+		public override bool equals(object o)
+		{
+			if (!(o is List other) || other.size() != size())
+			{
+				return false;
+			}
+			for (int i = 0; i < items.Count; i++)
+			{
+				if (!global::java.util.Objects.equals(items[i], other.get(i)))
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		public override int hashCode()
+		{
+			int h = 1;
+			foreach (object e in items)
+			{
+				h = 31 * h + global::java.util.Objects.hashCode(e);
+			}
+			return h;
+		}
+
+		public override string toString() => "[" + string.Join(", ", items.ConvertAll(x => x == null ? "null" : x.ToString())) + "]";
+
+		private void checkIndex(int index)
+		{
+			if (index < 0 || index >= items.Count)
+			{
+				throw new global::java.lang.IndexOutOfBoundsException("Index " + index + " out of bounds for length " + items.Count);
+			}
+		}
+
+		private sealed class ListIterator : Iterator
+		{
+			private readonly ArrayList list;
+
+			private int position;
+
+			internal ListIterator(ArrayList list)
+			{
+				this.list = list;
+			}
+
+			public bool hasNext() => position < list.items.Count;
+
+			public object next()
+			{
+				if (position >= list.items.Count)
+				{
+					throw new NoSuchElementException();
+				}
+				return list.items[position++];
+			}
+		}
+	}
+}

@@ -1,0 +1,31 @@
+// Stand-in for java.util.Map: keys mapped to values.
+namespace java.util
+{
+	public interface Map
+	{
+		object get(object key);
+
+		object put(object key, object value);
+
+		bool containsKey(object key);
+
+		object remove(object key);
+
+		int size();
+
+		bool isEmpty();
+
+		Set keySet();
+
+		Collection values();
+
+		Set entrySet();
+
+		public interface Entry
+		{
+			object getKey();
+
+			object getValue();
+		}
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for java.util.Set: a collection without duplicates.
+namespace java.util
+{
+	public interface Set : Collection
+	{
+	}
+}
