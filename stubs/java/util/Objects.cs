@@ -3,7 +3,7 @@ namespace java.util
 {
 	public static class Objects
 	{
-		public static new bool equals(object a, object b)
+		public static bool equals(object a, object b)
 		{
 			return a == b || (a != null && a.Equals(b));
 		}
