@@ -50,5 +50,20 @@ namespace java.lang
 		{
 			return c?.type;
 		}
+
+		// Finds a loaded class by its Java binary name (nested classes after '$').
+		public static Class forName(string className)
+		{
+			string typeName = className.Replace('$', '+');
+			foreach (global::System.Reflection.Assembly assembly in global::System.AppDomain.CurrentDomain.GetAssemblies())
+			{
+				global::System.Type type = assembly.GetType(typeName, false);
+				if (type != null)
+				{
+					return forType(type);
+				}
+			}
+			throw new ClassNotFoundException(className);
+		}
 	}
 }

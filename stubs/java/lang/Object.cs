@@ -42,5 +42,15 @@ namespace java.lang
 		{
 			return toString();
 		}
+
+		public static bool instancehelper_equals(object obj, object other)
+		{
+			return obj is Object o ? o.equals(other) : obj.Equals(other);
+		}
+
+		public static Class instancehelper_getClass(object obj)
+		{
+			return Class.forType(obj.GetType());
+		}
 	}
 }

@@ -91,5 +91,10 @@ namespace java.lang
 		}
 
 		private bool messageGiven => !string.IsNullOrEmpty(base.Message) && !base.Message.StartsWith("Exception of type '");
+
+		// IKVM exception hook before a throw.
+		public static void __n350b49d78442d68bfb57f494()
+		{
+		}
 	}
 }

@@ -3,7 +3,7 @@ namespace com.dropbox.core.v2.teamlog {
     /// Java-derived type exposed to .NET through IKVM, so it extends java.lang.Object rather than a
     /// plain .NET base class.
     /// </summary>
-    public sealed class EventType : java.lang.Object {
+    public sealed partial class EventType : java.lang.Object {
         #pragma warning disable 1591, 0109, 0169, 0414
 
         /// <summary>
@@ -11,7 +11,7 @@ namespace com.dropbox.core.v2.teamlog {
         /// metadata cannot express.
         /// </summary>
         [IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-        internal class Serializer : com.dropbox.core.stone.UnionSerializer {
+        internal partial class Serializer : com.dropbox.core.stone.UnionSerializer {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.Runtime.CompilerServices.SpecialName]
             public static void wpv() {

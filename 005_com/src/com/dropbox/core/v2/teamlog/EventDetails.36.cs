@@ -5,12 +5,12 @@ namespace com.dropbox.core.v2.teamlog {
     /// Team audit-log event details, exposed as a Java-compatible object so the storage client can
     /// read and write team log records.
     /// </summary>
-    public sealed class EventDetails : java.lang.Object {
+    public sealed partial class EventDetails : java.lang.Object {
         /// <summary>
         /// Generic signature keeps the Java-side view of this serializer typed to EventDetails.
         /// </summary>
         [IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-        internal class Serializer : com.dropbox.core.stone.UnionSerializer {
+        internal partial class Serializer : com.dropbox.core.stone.UnionSerializer {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [System.Runtime.CompilerServices.SpecialName]
             public static void uvp() {

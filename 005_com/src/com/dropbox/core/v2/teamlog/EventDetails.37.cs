@@ -10,14 +10,14 @@ namespace com.dropbox.core.v2.teamlog
     /// <summary>
     /// The undocumented type <code>EventDetails</code>.
     /// </summary>
-    public sealed class EventDetails : l.Object
+    public sealed partial class EventDetails : l.Object
     {
         /// <summary>
         /// The undocumented type <code>Serializer</code>.
         /// </summary>
         [Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;" +
             "")]
-        internal class Serializer : j.UnionSerializer
+        internal partial class Serializer : j.UnionSerializer
         {
             /// <summary>
             /// NoInlining keeps every call to this method as its own frame instead of being merged

@@ -2,12 +2,12 @@ using System;
 
 namespace com.dropbox.core.v2.teamlog
 {
-    public sealed class EventDetails : java.lang.Object
+    public sealed partial class EventDetails : java.lang.Object
     {
         /// <summary>
         /// Serializer for these event details, built on the SDK's union-serializer base.
         /// </summary>
-        internal class Serializer : com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
         {
             public static void uco()
             {

@@ -9,13 +9,13 @@ namespace com.dropbox.core.v2.teamlog
     /// Sealed, so event details are represented only by this type; subclasses cannot add their own
     /// detail shapes.
     /// </summary>
-    public sealed class EventDetails : Object
+    public sealed partial class EventDetails : Object
     {
         /// <summary>
         /// Reads and writes EventDetails in the service's tagged-union format.
         /// </summary>
         [Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-        internal class Serializer : UnionSerializer
+        internal partial class Serializer : UnionSerializer
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [SpecialName]

@@ -5,13 +5,13 @@ namespace com.dropbox.core.v2.teamlog
 	/// Team audit log event details, a value that takes one of several forms, each handled by the
 	/// nested serializer.
 	/// </summary>
-	public sealed class EventDetails : global::java.lang.Object
+	public sealed partial class EventDetails : global::java.lang.Object
 	{
 		/// <summary>
 		/// Generic signature recording that this serializer handles EventDetails values.
 		/// </summary>
 		[IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			[System.Runtime.CompilerServices.SpecialName]

@@ -1,8 +1,8 @@
 namespace com.dropbox.core.v2.teamlog
 {
-    public sealed class EventDetails : global::java.lang.Object
+    public sealed partial class EventDetails : global::java.lang.Object
     {
-        internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
         {
             /// <summary>
             /// Empty body, so calling this has no effect and is safe to repeat.

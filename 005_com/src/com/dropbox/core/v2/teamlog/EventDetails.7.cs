@@ -6,9 +6,9 @@ namespace com.dropbox.core.v2.teamlog
     /// Event details attached to team audit-log events; read and written as a tagged union through
     /// the nested Serializer.
     /// </summary>
-    public sealed class EventDetails : java.lang.Object
+    public sealed partial class EventDetails : java.lang.Object
     {
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
         {
 			/// <summary>
 			/// NoInlining keeps this empty method as a distinct call.

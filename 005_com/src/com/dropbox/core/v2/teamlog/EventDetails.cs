@@ -6,6 +6,13 @@ namespace com.dropbox.core.v2.teamlog
 	{
 		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
+			// Used by the pieces (this file, EventDetails.2) and declared by none.
+			public static EventDetails.Serializer INSTANCE;
+
+			public static void alog()
+			{
+			}
+
 			public override object deserialize(com.fasterxml.jackson.core.JsonParser p)
 			{
 				return deserialize(p);

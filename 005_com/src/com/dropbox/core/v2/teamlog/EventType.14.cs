@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using ikvm.lang;
 using java.lang;
 using IKVM.Attributes;
 
@@ -13,10 +12,10 @@ namespace com.dropbox.core.v2.teamlog
 	/// Sealed union of team audit-log event types; the nested Serializer converts it to and from
 	/// the service's wire format.
 	/// </summary>
-	public sealed class EventType : java.lang.Object
+	public sealed partial class EventType : java.lang.Object
 	{
 		[Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
 
 			[MethodImpl(MethodImplOptions.NoInlining)]

@@ -11,7 +11,7 @@ namespace com.dropbox.core.v2.teamlog
 	/// Sealed category type extending java.lang.Object so it can stand in for the Java-side event
 	/// type; its Serializer nested class carries the union wire conversion.
 	/// </summary>
-	public sealed class EventType : java.lang.Object
+	public sealed partial class EventType : java.lang.Object
     {
         //
         // Summary:
@@ -19,7 +19,7 @@ namespace com.dropbox.core.v2.teamlog
         #pragma warning disable 0169, 1591, 1573
         [global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
 		#pragma warning restore 0169, 1591, 1573
-		internal class Serializer : UnionSerializer
+		internal partial class Serializer : UnionSerializer
         {
             /// <summary>
             /// NoInlining keeps this empty method as its own call target.

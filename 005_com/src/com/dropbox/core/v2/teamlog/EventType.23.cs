@@ -9,13 +9,13 @@ namespace com.dropbox.core.v2.teamlog
   /// Audit-log event kinds; values pass through the nested serializer in the service's tagged-union
   /// JSON form.
   /// </summary>
-  public sealed class EventType : Object
+  public sealed partial class EventType : Object
   {
     /// <summary>
     /// Keeps the generic type argument visible to Java reflection.
     /// </summary>
     [SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-    internal class Serializer : UnionSerializer
+    internal partial class Serializer : UnionSerializer
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]

@@ -1,6 +1,6 @@
 namespace com.dropbox.core.v2.teamlog
 {
-	public sealed class EventType : global::java.lang.Object
+	public sealed partial class EventType : global::java.lang.Object
 	{
 		/// <summary>
 		/// The attribute keeps the Java generic signature, so reflection sees
@@ -8,7 +8,7 @@ namespace com.dropbox.core.v2.teamlog
 		/// </summary>
 		[global::IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/t" +
 			"eamlog/EventType;>;")]
-		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 			/// <summary>
 			/// NoInlining keeps every call to this empty method a real call.

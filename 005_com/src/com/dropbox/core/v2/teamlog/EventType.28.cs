@@ -4,7 +4,7 @@ namespace com.dropbox.core.v2.teamlog
     /// Team audit-log event type; instances are read and written through the nested Serializer in
     /// the storage service's JSON union format.
     /// </summary>
-    public sealed class EventType : global::java.lang.Object
+    public sealed partial class EventType : global::java.lang.Object
     {
 
         /// <summary>
@@ -12,7 +12,7 @@ namespace com.dropbox.core.v2.teamlog
         /// visible to Java reflection.
         /// </summary>
         [global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-        internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
         {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             [global::System.Runtime.CompilerServices.SpecialName]

@@ -6,14 +6,14 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Kinds of team audit log events.
 	/// </summary>
-	public sealed class EventType : java.lang.Object
+	public sealed partial class EventType : java.lang.Object
 	{
 		/// <summary>
 		/// The Signature attribute keeps the generic type UnionSerializer&lt;EventType&gt; visible
 		/// to Java-side reflection.
 		/// </summary>
 		[Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]

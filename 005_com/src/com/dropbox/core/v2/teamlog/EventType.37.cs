@@ -4,7 +4,7 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Derives from java.lang.Object so Java-side code can handle it like any Java object.
 	/// </summary>
-	public sealed class EventType : global::java.lang.Object
+	public sealed partial class EventType : global::java.lang.Object
 	{
 		
 		/// <summary>
@@ -12,7 +12,7 @@ namespace com.dropbox.core.v2.teamlog
 		/// the non-generic base class loses.
 		/// </summary>
 		[global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;" + ">;")]
-		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 			[global::System.Runtime.CompilerServices.SpecialName]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -9,14 +9,14 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Team audit log event kind; Serializer reads and writes it as a tagged union.
 	/// </summary>
-	public sealed class EventType : java.lang.Object
+	public sealed partial class EventType : java.lang.Object
 	{
 		/// <summary>
 		/// IKVM keeps the Java generic signature so Java callers still see
 		/// UnionSerializer&lt;EventType&gt;.
 		/// </summary>
 		[Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-		internal class Serializer : UnionSerializer
+		internal partial class Serializer : UnionSerializer
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]

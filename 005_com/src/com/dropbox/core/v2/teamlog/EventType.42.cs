@@ -7,12 +7,12 @@ namespace com.dropbox.core.v2.teamlog {
   /// Team audit-log event type; sealed so no subclass can add variants beyond those its nested
   /// serializer maps to the union wire format.
   /// </summary>
-  public sealed class EventType : global::java.lang.Object {
+  public sealed partial class EventType : global::java.lang.Object {
     /// <summary>
     /// The generic signature is kept as metadata.
     /// </summary>
     [Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-    internal class Serializer : global::com.dropbox.core.stone.UnionSerializer {
+    internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer {
       
       [System.Runtime.CompilerServices.SpecialName]
       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

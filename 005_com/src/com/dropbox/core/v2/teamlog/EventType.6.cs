@@ -2,14 +2,14 @@
 using System;
 namespace com.dropbox.core.v2.teamlog
 {
-	public sealed class EventType : global::java.lang.Object
+	public sealed partial class EventType : global::java.lang.Object
 	{
 		/// <summary>
 		/// The signature attribute records the Java generic type, so Java-side reflection sees this
 		/// as a union serializer of EventType.
 		/// </summary>
 		[global::IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 			/// <summary>
 			/// NoInlining keeps this empty method a distinct call target.

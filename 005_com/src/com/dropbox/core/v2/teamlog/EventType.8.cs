@@ -1,19 +1,18 @@
 using System;
-using java = global::java;
 
 namespace com.dropbox.core.v2.teamlog
 {
     /// <summary>
     /// Sealed, so no subclass can add cases beyond what this union type and its serializer handle.
     /// </summary>
-    public sealed class EventType : java.lang.Object
+    public sealed partial class EventType : java.lang.Object
     {
         /// <summary>
         /// The Signature attribute keeps the generic type argument that the plain base type drops,
         /// naming EventType as the serialized type.
         /// </summary>
         [global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-        internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
         {
 
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -3,7 +3,7 @@ using ikvm.runtime;
 
 namespace com.dropbox.core.v2.teamlog
 {
-    public sealed class EventType : java.lang.Object
+    public sealed partial class EventType : java.lang.Object
     {
 
         /// <summary>
@@ -11,8 +11,11 @@ namespace com.dropbox.core.v2.teamlog
         /// .NET base class cannot express.
         /// </summary>
         [IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-        internal class Serializer : com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
         {
+            // The shared instance the pieces set (EventType.2, .21, .38); no piece declares it.
+            public static global::com.dropbox.core.v2.teamlog.EventType.Serializer INSTANCE;
+
             /// <summary>
             /// Has an empty body, so calling it does nothing.
             /// </summary>

@@ -8,6 +8,11 @@ namespace com.dropbox.core.v2.teamlog
     [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lcom/dropbox/core/v2/teamlog/EventTypeArg;>;")]
     public sealed class EventTypeArg : global::java.lang.Enum
     {
+        // Java enums take their name and ordinal; no piece declares the constructor.
+        private EventTypeArg(string name, int ordinal) : base(name, ordinal)
+        {
+        }
+
         /// <summary>
         /// The Signature attribute records the Java generic argument, so this serializer is bound
         /// to EventTypeArg values even though its .NET base class is non-generic.

@@ -1,13 +1,13 @@
 namespace com.dropbox.core.v2.teamlog {
   using System;
   using System.Runtime.CompilerServices;
-  public sealed class EventType : java.lang.Object {
+  public sealed partial class EventType : java.lang.Object {
     /// <summary>
     /// Records the Java generic signature, so Java callers see this as
     /// UnionSerializer&lt;EventType&gt; rather than the raw type.
     /// </summary>
     [IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-    internal class Serializer : com.dropbox.core.stone.UnionSerializer {
+    internal partial class Serializer : com.dropbox.core.stone.UnionSerializer {
       /// <summary>
       /// Prevents inlining of this empty static method, keeping it a real call.
       /// </summary>

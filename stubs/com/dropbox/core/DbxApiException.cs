@@ -1,0 +1,27 @@
+// Stand-in for the Dropbox SDK's DbxApiException: the route answered with its error value (HTTP 409); the SDK's per-route subclasses fold into errorValue here.
+namespace com.dropbox.core
+{
+	public class DbxApiException : DbxException
+	{
+		private readonly string requestId;
+
+		private readonly object errorValue;
+
+		public DbxApiException(string requestId, string message, object errorValue)
+			: base(message)
+		{
+			this.requestId = requestId;
+			this.errorValue = errorValue;
+		}
+
+		public virtual string getRequestId()
+		{
+			return requestId;
+		}
+
+		public virtual object getErrorValue()
+		{
+			return errorValue;
+		}
+	}
+}
