@@ -13,9 +13,15 @@ namespace com.dropbox.core.v2.teamlog
 			{
 			}
 
+			// The typed overload the bridge below hands on to; these pieces hold no tags, so the base's refusal stands.
+			public void serialize(EventDetails value, com.fasterxml.jackson.core.JsonGenerator g)
+			{
+				base.serialize(value, g);
+			}
+
 			public override object deserialize(com.fasterxml.jackson.core.JsonParser p)
 			{
-				return deserialize(p);
+				return base.deserialize(p);
 			}
 
 			public override void serialize(object obj, com.fasterxml.jackson.core.JsonGenerator g)

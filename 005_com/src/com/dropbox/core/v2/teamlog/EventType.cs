@@ -16,6 +16,12 @@ namespace com.dropbox.core.v2.teamlog
             // The shared instance the pieces set (EventType.2, .21, .38); no piece declares it.
             public static global::com.dropbox.core.v2.teamlog.EventType.Serializer INSTANCE;
 
+            // The typed overload EventType.2's bridge hands on to; these pieces hold no tags, so the base's refusal stands.
+            public void serialize(global::com.dropbox.core.v2.teamlog.EventType value, global::com.fasterxml.jackson.core.JsonGenerator g)
+            {
+                base.serialize(value, g);
+            }
+
             /// <summary>
             /// Has an empty body, so calling it does nothing.
             /// </summary>
