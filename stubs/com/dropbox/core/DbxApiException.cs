@@ -14,11 +14,6 @@ namespace com.dropbox.core
 			this.errorValue = errorValue;
 		}
 
-		public virtual string getRequestId()
-		{
-			return requestId;
-		}
-
 		public virtual object getErrorValue()
 		{
 			return errorValue;

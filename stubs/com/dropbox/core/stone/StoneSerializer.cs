@@ -30,11 +30,6 @@ namespace com.dropbox.core.stone
 			return global::System.Text.Encoding.UTF8.GetString(@out.toByteArray());
 		}
 
-		public virtual string serialize(object value)
-		{
-			return serialize(value, false);
-		}
-
 		public virtual object deserialize(string json)
 		{
 			global::com.fasterxml.jackson.core.JsonParser p = factory.createParser(json);

@@ -1,7 +1,7 @@
 // Stand-in for Jackson's streaming JsonGenerator: writes JSON through System.Text.Json's Utf8JsonWriter.
 namespace com.fasterxml.jackson.core
 {
-	public class JsonGenerator : global::java.lang.Object, global::java.io.Closeable
+	public class JsonGenerator : global::java.lang.Object
 	{
 		private readonly global::java.io.OutputStream @out;
 
@@ -29,10 +29,6 @@ namespace com.fasterxml.jackson.core
 
 		public virtual void writeEndObject() => w.WriteEndObject();
 
-		public virtual void writeStartArray() => w.WriteStartArray();
-
-		public virtual void writeEndArray() => w.WriteEndArray();
-
 		public virtual void writeFieldName(string name) => w.WritePropertyName(name);
 
 		public virtual void writeString(string text)
@@ -49,10 +45,6 @@ namespace com.fasterxml.jackson.core
 
 		public virtual void writeBoolean(bool state) => w.WriteBooleanValue(state);
 
-		public virtual void writeNumber(long v) => w.WriteNumberValue(v);
-
-		public virtual void writeNull() => w.WriteNullValue();
-
 		public virtual void writeStringField(string fieldName, string value)
 		{
 			writeFieldName(fieldName);
@@ -66,11 +58,6 @@ namespace com.fasterxml.jackson.core
 			buffer.SetLength(0);
 			@out.write(bytes, 0, bytes.Length);
 			@out.flush();
-		}
-
-		public virtual void close()
-		{
-			flush();
 		}
 	}
 }

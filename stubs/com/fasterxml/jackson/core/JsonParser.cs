@@ -1,7 +1,7 @@
 // Stand-in for Jackson's streaming JsonParser: steps through tokens read by System.Text.Json's Utf8JsonReader.
 namespace com.fasterxml.jackson.core
 {
-	public class JsonParser : global::java.lang.Object, global::java.io.Closeable
+	public class JsonParser : global::java.lang.Object
 	{
 		private readonly global::System.Collections.Generic.List<(JsonToken token, string text)> tokens = new global::System.Collections.Generic.List<(JsonToken, string)>();
 
@@ -92,15 +92,6 @@ namespace com.fasterxml.jackson.core
 			return token == JsonToken.VALUE_TRUE;
 		}
 
-		public virtual long getLongValue()
-		{
-			if (getCurrentToken() != JsonToken.VALUE_NUMBER_INT)
-			{
-				throw new JsonParseException(this, "Current token is not an integer value");
-			}
-			return long.Parse(getText(), global::System.Globalization.CultureInfo.InvariantCulture);
-		}
-
 		// On a start token, moves to its matching end token; on any other token, stays.
 		public virtual JsonParser skipChildren()
 		{
@@ -127,11 +118,6 @@ namespace com.fasterxml.jackson.core
 				}
 			}
 			return this;
-		}
-
-		public virtual void close()
-		{
-			index = tokens.Count;
 		}
 	}
 }

@@ -29,21 +29,6 @@ namespace com.dropbox.core.v2.@async
 			return asyncJobIdValue;
 		}
 
-		public override bool equals(object obj)
-		{
-			return obj is LaunchResultBase other && asyncJobIdValue == other.asyncJobIdValue;
-		}
-
-		public override int hashCode()
-		{
-			return global::java.util.Arrays.hashCode(new object[] { asyncJobIdValue });
-		}
-
-		public override string toString()
-		{
-			return Serializer.INSTANCE.serialize(this, false);
-		}
-
 		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 			public static readonly Serializer INSTANCE = new Serializer();

@@ -27,16 +27,6 @@ namespace com.dropbox.core.v2.riviera
 			return new FileIdOrUrl("url", value);
 		}
 
-		public bool isFileId()
-		{
-			return _tag == "file_id";
-		}
-
-		public string getValue()
-		{
-			return value;
-		}
-
 		public override bool equals(object obj)
 		{
 			return obj is FileIdOrUrl other && _tag == other._tag && value == other.value;
@@ -45,11 +35,6 @@ namespace com.dropbox.core.v2.riviera
 		public override int hashCode()
 		{
 			return global::java.util.Arrays.hashCode(new object[] { _tag, value });
-		}
-
-		public override string toString()
-		{
-			return Serializer.INSTANCE.serialize(this, false);
 		}
 
 		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer

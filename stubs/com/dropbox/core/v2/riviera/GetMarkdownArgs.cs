@@ -16,11 +16,6 @@ namespace com.dropbox.core.v2.riviera
 			this.embedImages = embedImages;
 		}
 
-		public override string toString()
-		{
-			return Serializer.INSTANCE.serialize(this, false);
-		}
-
 		internal class Serializer : global::com.dropbox.core.stone.StructSerializer
 		{
 			public static readonly Serializer INSTANCE = new Serializer();
