@@ -50,5 +50,38 @@ namespace java.lang
 		{
 			return c?.type;
 		}
+
+		// Java names a nested class Outer$Inner; .NET names it Outer+Inner.
+		public static Class forName(string className, global::ikvm.@internal.CallerID callerID)
+		{
+			global::System.Type t = typeof(Class).Assembly.GetType(className.Replace('$', '+'));
+			if (t == null)
+			{
+				throw new ClassNotFoundException(className);
+			}
+			return forType(t);
+		}
+
+		public reflect.Field getField(string name, global::ikvm.@internal.CallerID callerID)
+		{
+			global::System.Reflection.FieldInfo f = type.GetField(name, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Instance);
+			if (f == null)
+			{
+				throw new NoSuchFieldException(name);
+			}
+			return new reflect.Field(f);
+		}
+
+		// java.lang.String's class stands for System.String, as IKVM maps it.
+		public reflect.Method getMethod(string name, Class[] parameterTypes, global::ikvm.@internal.CallerID callerID)
+		{
+			global::System.Type[] types = global::System.Array.ConvertAll(parameterTypes, c => c.type == typeof(String) ? typeof(string) : c.type);
+			global::System.Reflection.MethodInfo m = type.GetMethod(name, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.Instance, null, types, null);
+			if (m == null)
+			{
+				throw new NoSuchMethodException(getName() + "." + name);
+			}
+			return new reflect.Method(m);
+		}
 	}
 }

@@ -42,5 +42,20 @@ namespace java.lang
 		{
 			return toString();
 		}
+
+		public static bool instancehelper_equals(object obj, object other)
+		{
+			return obj.Equals(other);
+		}
+
+		public static int instancehelper_hashCode(object obj)
+		{
+			return obj is string s ? String.instancehelper_hashCode(s) : obj.GetHashCode();
+		}
+
+		public static Class instancehelper_getClass(object obj)
+		{
+			return Class.forType(obj.GetType());
+		}
 	}
 }

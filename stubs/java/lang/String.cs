@@ -1,8 +1,13 @@
 // Stand-in for IKVM's java.lang.String helpers: Java's String methods over System.String.
 namespace java.lang
 {
-	public static class String
+	// Not static: IKVM code takes its class literal (ClassLiteral<java.lang.String>) for System.String.
+	public sealed class String
 	{
+		private String()
+		{
+		}
+
 		// s[0]*31^(n-1) + ... + s[n-1], as Java defines it.
 		public static int instancehelper_hashCode(string s)
 		{
@@ -22,6 +27,43 @@ namespace java.lang
 		public static string valueOf(object o)
 		{
 			return o == null ? "null" : o is bool b ? (b ? "true" : "false") : o.ToString();
+		}
+
+		public static bool instancehelper_isEmpty(string s)
+		{
+			return s.Length == 0;
+		}
+
+		// Java's split: the pieces between regex matches, trailing empty pieces dropped; a zero-width match at the start gives no leading piece.
+		public static string[] instancehelper_split(string s, string regex)
+		{
+			var parts = new global::System.Collections.Generic.List<string>();
+			int start = 0;
+			foreach (global::System.Text.RegularExpressions.Match m in global::System.Text.RegularExpressions.Regex.Matches(s, regex))
+			{
+				if (m.Length == 0 && m.Index == 0)
+				{
+					continue;
+				}
+				parts.Add(s.Substring(start, m.Index - start));
+				start = m.Index + m.Length;
+			}
+			parts.Add(s.Substring(start));
+			if (s.Length == 0)
+			{
+				return parts.ToArray();
+			}
+			int count = parts.Count;
+			while (count > 0 && parts[count - 1].Length == 0)
+			{
+				count--;
+			}
+			return parts.GetRange(0, count).ToArray();
+		}
+
+		public static string newhelper(byte[] bytes, global::java.nio.charset.Charset charset)
+		{
+			return charset.encoding.GetString(bytes);
 		}
 	}
 }

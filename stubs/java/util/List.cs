@@ -6,5 +6,10 @@ namespace java.util
 		object get(int index);
 
 		object set(int index, object element);
+
+		// Java's List defines equality and hash by its elements in order.
+		bool equals(object o);
+
+		int hashCode();
 	}
 }

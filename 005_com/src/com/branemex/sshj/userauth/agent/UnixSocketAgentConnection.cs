@@ -92,5 +92,9 @@ public partial class UnixSocketAgentConnection : java.lang.Object, java.lang.Aut
 		}
 		return callerId;
 	}
+
+	private sealed class kpx : global::ikvm.@internal.CallerID
+	{
+	}
 }
 }

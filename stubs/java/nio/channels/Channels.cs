@@ -1,0 +1,76 @@
+// Stand-in for java.nio.channels.Channels: input and output streams over byte channels.
+namespace java.nio.channels
+{
+	public static class Channels
+	{
+		public static global::java.io.InputStream newInputStream(ReadableByteChannel ch)
+		{
+			return new ChannelInputStream(ch);
+		}
+
+		public static global::java.io.OutputStream newOutputStream(WritableByteChannel ch)
+		{
+			return new ChannelOutputStream(ch);
+		}
+
+		private sealed class ChannelInputStream : global::java.io.InputStream
+		{
+			private readonly ReadableByteChannel ch;
+
+			internal ChannelInputStream(ReadableByteChannel ch)
+			{
+				this.ch = ch;
+			}
+
+			public override int read()
+			{
+				byte[] one = new byte[1];
+				return read(one, 0, 1) == 1 ? one[0] : -1;
+			}
+
+			public override int read(byte[] b, int off, int len)
+			{
+				if (len == 0)
+				{
+					return 0;
+				}
+				return ch.read(global::java.nio.ByteBuffer.wrap(b, off, len));
+			}
+
+			public override void close()
+			{
+				ch.close();
+			}
+		}
+
+		private sealed class ChannelOutputStream : global::java.io.OutputStream
+		{
+			private readonly WritableByteChannel ch;
+
+			internal ChannelOutputStream(WritableByteChannel ch)
+			{
+				this.ch = ch;
+			}
+
+			public override void write(int b)
+			{
+				write(new byte[] { (byte)b }, 0, 1);
+			}
+
+			// A channel may take part of the buffer per call; the stream writes it all.
+			public override void write(byte[] b, int off, int len)
+			{
+				global::java.nio.ByteBuffer bb = global::java.nio.ByteBuffer.wrap(b, off, len);
+				while (bb.remaining() > 0)
+				{
+					ch.write(bb);
+				}
+			}
+
+			public override void close()
+			{
+				ch.close();
+			}
+		}
+	}
+}

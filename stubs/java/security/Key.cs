@@ -1,0 +1,12 @@
+// Stand-in for java.security.Key: a key with its algorithm name and encoded form.
+namespace java.security
+{
+	public interface Key
+	{
+		string getAlgorithm();
+
+		string getFormat();
+
+		byte[] getEncoded();
+	}
+}
