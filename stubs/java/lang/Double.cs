@@ -37,6 +37,25 @@ namespace java.lang
 			return (int)(bits ^ (long)((ulong)bits >> 32));
 		}
 
-		public override string toString() => value.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture);
+		// Java's form: at least one digit after the point, and d.dddEn outside 10^-3 <= |d| < 10^7.
+		public override string toString()
+		{
+			if (double.IsNaN(value) || double.IsInfinity(value))
+			{
+				return double.IsNaN(value) ? "NaN" : value > 0 ? "Infinity" : "-Infinity";
+			}
+			string r = value.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture);
+			double a = global::System.Math.Abs(value);
+			if (a == 0 || (a >= 1e-3 && a < 1e7))
+			{
+				return r.Contains('.') ? r : r + ".0";
+			}
+			string sign = value < 0 ? "-" : "";
+			string[] parts = r.TrimStart('-').Split('E');
+			string digits = parts[0].Replace(".", "");
+			int exponent = (parts.Length > 1 ? int.Parse(parts[1], global::System.Globalization.CultureInfo.InvariantCulture) : 0) + (parts[0].IndexOf('.') < 0 ? parts[0].Length : parts[0].IndexOf('.')) - 1 - (digits.Length - digits.TrimStart('0').Length);
+			string mantissa = digits.TrimStart('0').TrimEnd('0');
+			return sign + mantissa[0] + "." + (mantissa.Length > 1 ? mantissa.Substring(1) : "0") + "E" + exponent;
+		}
 	}
 }
