@@ -1,2 +1,2 @@
-// Lets the tests reach the internal constructors and serializers of the parts.
+// Lets the tests reach the parts' internal classes and members.
 [assembly: global::System.Runtime.CompilerServices.InternalsVisibleTo("tests")]

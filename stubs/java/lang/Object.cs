@@ -45,7 +45,12 @@ namespace java.lang
 
 		public static bool instancehelper_equals(object obj, object other)
 		{
-			return obj is Object o ? o.equals(other) : obj.Equals(other);
+			return obj.Equals(other);
+		}
+
+		public static int instancehelper_hashCode(object obj)
+		{
+			return obj is string s ? String.instancehelper_hashCode(s) : obj.GetHashCode();
 		}
 
 		public static Class instancehelper_getClass(object obj)

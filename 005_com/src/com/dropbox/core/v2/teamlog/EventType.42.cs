@@ -14,8 +14,8 @@ namespace com.dropbox.core.v2.teamlog {
     [Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
     internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer {
       
-      [System.Runtime.CompilerServices.SpecialName]
-      [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+      [global::System.Runtime.CompilerServices.SpecialName]
+      [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
       public static void rtp() {
       }
     }
