@@ -238,5 +238,26 @@ namespace java.math
 				throw new global::java.lang.ArithmeticException("BigInteger: modulus not positive");
 			}
 		}
+
+		// Digits in the given radix (2..36), lowercase, with a leading '-' when negative.
+		public string toString(int radix)
+		{
+			if (radix == 10 || radix < 2 || radix > 36)
+			{
+				return toString();
+			}
+			N m = N.Abs(value);
+			if (m.IsZero)
+			{
+				return "0";
+			}
+			global::System.Text.StringBuilder sb = new global::System.Text.StringBuilder();
+			while (!m.IsZero)
+			{
+				sb.Insert(0, "0123456789abcdefghijklmnopqrstuvwxyz"[(int)(m % radix)]);
+				m /= radix;
+			}
+			return (value.Sign < 0 ? "-" : "") + sb.ToString();
+		}
 	}
 }

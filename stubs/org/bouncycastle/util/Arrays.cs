@@ -45,5 +45,43 @@ namespace org.bouncycastle.util
 		{
 			return BcArrays.Concatenate(a, b);
 		}
+	
+
+		// A copy of a with b added at the end.
+		public static byte[] append(byte[] a, byte b)
+		{
+			if (a == null)
+			{
+				return new byte[1] { b };
+			}
+			byte[] result = new byte[a.Length + 1];
+			global::System.Array.Copy(a, 0, result, 0, a.Length);
+			result[a.Length] = b;
+			return result;
+		}
+
+		// Reads every byte of buf[off..off+len), whatever their values.
+		public static bool areAllZeroes(byte[] buf, int off, int len)
+		{
+			int bits = 0;
+			for (int i = 0; i < len; i++)
+			{
+				bits |= buf[off + i];
+			}
+			return bits == 0;
+		}
+
+		public static void clear(byte[] data)
+		{
+			if (data != null)
+			{
+				global::System.Array.Clear(data, 0, data.Length);
+			}
+		}
+
+		public static int hashCode(int[] data, int off, int len)
+		{
+			return BcArrays.GetHashCode(data, off, len);
+		}
 	}
 }
