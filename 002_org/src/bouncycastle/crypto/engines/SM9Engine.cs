@@ -11,7 +11,6 @@ using org.bouncycastle.crypto.generators;
 using org.bouncycastle.crypto.@params;
 using org.bouncycastle.crypto.digests;
 using org.bouncycastle.crypto.paddings;
-using org.bouncycastle.crypto.modes;
 using org.bouncycastle.math.ec;
 using org.bouncycastle.math.ec.sm9;
 using org.bouncycastle.util;

@@ -131,14 +131,11 @@ namespace org.bouncycastle.math.ec.sm9
 
 		private static Fp12 fpTo12(java.math.BigInteger bi)
 		{
-			Fp2.aekf();
 			return fp2To12(new Fp2(bi, java.math.BigInteger.ZERO));
 		}
 
 		private static Fp12 fp2To12(Fp2 f)
 		{
-			Fp12.aeke();
-			Fp4.aekg();
 			return new Fp12(new Fp4(f, Fp2.ZERO), Fp4.ZERO, Fp4.ZERO);
 		}
 
