@@ -1,8 +1,8 @@
 namespace org.bouncycastle.crypto.generators
 {
 	/// <summary>
-	/// The SM3-based functions of GM/T 0044-2016 (Part 2, 5.3.2 to 5.3.4 and 5.4.3): the hashes H1 and
-	/// H2 onto [1, n-1] and the key derivation function KDF.
+	/// The SM3-based functions of GM/T 0044-2016: the hashes H1 and H2 onto [1, n-1] and the key
+	/// derivation function KDF.
 	/// </summary>
 	[global::IKVM.Attributes.SourceFile(null)]
 	public class SM9Sm3 : java.lang.Object
