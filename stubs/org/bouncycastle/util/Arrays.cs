@@ -83,5 +83,16 @@ namespace org.bouncycastle.util
 		{
 			return BcArrays.GetHashCode(data, off, len);
 		}
+
+		public static void fill(byte[] a, byte val)
+		{
+			global::System.Array.Fill(a, val);
+		}
+
+		// [fromIndex, toIndex) set to val.
+		public static void fill(byte[] a, int fromIndex, int toIndex, byte val)
+		{
+			global::System.Array.Fill(a, val, fromIndex, toIndex - fromIndex);
+		}
 	}
 }
