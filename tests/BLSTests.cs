@@ -32,10 +32,19 @@ public class BLSTests
 		Assert.Equal(new BigInteger("12424ac32561493f3fe3c260708a12b7c620e7be00099a974e259ddc7d1f6395c3c811cdd19f1e8dbf3e9ecfdcbab8d6", 16), p.y().c1());
 	}
 
+	// draft-irtf-cfrg-bls-signature-05 section 2.3 KeyGen recomputed with .NET's SHA256 and HKDF:
+	// salt = H("BLS-SIG-KEYGEN-SALT-"), IKM || 0x00, info = key_info || I2OSP(48, 2), OS2IP(OKM) mod r.
+	[Fact]
+	public void KeyGenFollowsTheDraftKeyGen()
+	{
+		byte[] okm = System.Security.Cryptography.HKDF.DeriveKey(System.Security.Cryptography.HashAlgorithmName.SHA256, [.. Ikm(1), 0], 48, System.Security.Cryptography.SHA256.HashData(Msg("BLS-SIG-KEYGEN-SALT-")), new byte[] { 0, 48 });
+		Assert.Equal(new BigInteger(1, okm).mod(BLS12_381G1.ORDER), Sk1);
+		Assert.True(Sk1.signum() > 0 && Sk1.compareTo(BLS12_381G1.ORDER) < 0);
+	}
+
 	[Fact]
 	public void BasicSchemeSignsAndVerifies()
 	{
-		Assert.True(Sk1.signum() > 0 && Sk1.compareTo(BLS12_381G1.ORDER) < 0);
 		ECPoint pk = BLS12_381BasicScheme.skToPk(Sk1);
 		BLS12_381G2Point sig = BLS12_381BasicScheme.sign(Sk1, Msg("hello"));
 		Assert.True(BLS12_381BasicScheme.verify(pk, Msg("hello"), sig));

@@ -39,11 +39,6 @@ namespace org.bouncycastle.crypto.bls
 			return new Fp12Element(c0, Fp6Element.ZERO);
 		}
 
-		public Fp12Element add(Fp12Element o)
-		{
-			return new Fp12Element(c0.add(o.c0), c1.add(o.c1));
-		}
-
 		public Fp12Element sub(Fp12Element o)
 		{
 			return new Fp12Element(c0.sub(o.c0), c1.sub(o.c1));

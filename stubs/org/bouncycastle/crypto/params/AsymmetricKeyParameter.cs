@@ -3,16 +3,9 @@ namespace org.bouncycastle.crypto.@params
 {
 	public class AsymmetricKeyParameter : global::java.lang.Object, global::org.bouncycastle.crypto.CipherParameters
 	{
-		private readonly bool privateKey;
-
+		// privateKey tells a private key from a public one; nothing here reads it yet.
 		public AsymmetricKeyParameter(bool privateKey)
 		{
-			this.privateKey = privateKey;
-		}
-
-		public virtual bool isPrivate()
-		{
-			return privateKey;
 		}
 	}
 }
