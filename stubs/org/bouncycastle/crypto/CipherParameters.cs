@@ -1,4 +1,4 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.CipherParameters: the marker of anything handed to an init method.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.CipherParameters: the marker of keys and parameters handed to init.
 namespace org.bouncycastle.crypto
 {
 	public interface CipherParameters

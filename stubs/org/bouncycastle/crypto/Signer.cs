@@ -1,4 +1,4 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.Signer: a signature generator/verifier fed the message in pieces.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.Signer: a signature scheme fed the message by update.
 namespace org.bouncycastle.crypto
 {
 	public interface Signer
@@ -7,7 +7,7 @@ namespace org.bouncycastle.crypto
 
 		void update(byte b);
 
-		void update(byte[] input, int inOff, int len);
+		void update(byte[] input, int off, int len);
 
 		byte[] generateSignature();
 

@@ -14,11 +14,6 @@ namespace org.bouncycastle.crypto.digests
 			return new SHA256Digest();
 		}
 
-		public virtual string getAlgorithmName()
-		{
-			return digest.AlgorithmName;
-		}
-
 		public virtual int getDigestSize()
 		{
 			return digest.GetDigestSize();
@@ -34,14 +29,14 @@ namespace org.bouncycastle.crypto.digests
 			digest.Update(input);
 		}
 
-		public virtual void update(byte[] input, int inOff, int len)
+		public virtual void update(byte[] input, int off, int len)
 		{
-			digest.BlockUpdate(input, inOff, len);
+			digest.BlockUpdate(input, off, len);
 		}
 
-		public virtual int doFinal(byte[] output, int outOff)
+		public virtual int doFinal(byte[] output, int off)
 		{
-			return digest.DoFinal(output, outOff);
+			return digest.DoFinal(output, off);
 		}
 
 		public virtual void reset()
