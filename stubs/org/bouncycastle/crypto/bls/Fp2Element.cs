@@ -19,9 +19,9 @@ namespace org.bouncycastle.crypto.bls
 
 		public static readonly Fp2Element ONE = new Fp2Element(N.One, N.Zero);
 
-		internal readonly N a;
+		private readonly N a;
 
-		internal readonly N b;
+		private readonly N b;
 
 		internal Fp2Element(N c0, N c1)
 		{
@@ -29,17 +29,17 @@ namespace org.bouncycastle.crypto.bls
 			b = c1;
 		}
 
-		internal static N toN(global::java.math.BigInteger bi)
+		private static N toN(global::java.math.BigInteger bi)
 		{
 			return new N(bi.toByteArray(), isUnsigned: false, isBigEndian: true);
 		}
 
-		internal static global::java.math.BigInteger toJava(N n)
+		private static global::java.math.BigInteger toJava(N n)
 		{
 			return new global::java.math.BigInteger(n.ToByteArray(isUnsigned: false, isBigEndian: true));
 		}
 
-		internal static N red(N n)
+		private static N red(N n)
 		{
 			N r = N.Remainder(n, Q);
 			return r.Sign < 0 ? r + Q : r;
@@ -58,7 +58,7 @@ namespace org.bouncycastle.crypto.bls
 			return red(r * r) == x ? r : N.MinusOne;
 		}
 
-		internal static N invFp(N x)
+		private static N invFp(N x)
 		{
 			if (x.IsZero)
 			{
