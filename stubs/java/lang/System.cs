@@ -1,5 +1,4 @@
-// Stand-in for java.lang.System: the process environment.
-// Stand-in for java.lang.System: the array copy the parts call, handing on to System.Array.Copy.
+// Stand-in for java.lang.System: the process environment and array copies.
 namespace java.lang
 {
 	public static class System
@@ -7,9 +6,11 @@ namespace java.lang
 		public static string getenv(string name)
 		{
 			return global::System.Environment.GetEnvironmentVariable(name);
+		}
+
 		public static void arraycopy(object src, int srcPos, object dest, int destPos, int length)
 		{
-			global::System.Array.Copy((global::System.Array)src, srcPos, (global::System.Array)dest, destPos, length);
+			global::IKVM.Runtime.ByteCodeHelper.arraycopy(src, srcPos, dest, destPos, length);
 		}
 	}
 }
