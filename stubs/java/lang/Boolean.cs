@@ -26,5 +26,11 @@ namespace java.lang
 		public override int hashCode() => value ? 1231 : 1237;
 
 		public override string toString() => value ? "true" : "false";
+
+		// Java's parseBoolean: true only for "true" in any case; null and any other text give false.
+		public static bool parseBoolean(string s)
+		{
+			return s != null && string.Equals(s, "true", global::System.StringComparison.OrdinalIgnoreCase);
+		}
 	}
 }

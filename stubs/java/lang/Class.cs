@@ -50,5 +50,15 @@ namespace java.lang
 		{
 			return c?.type;
 		}
+
+		// The object itself when it is an instance of this class (or null); otherwise ClassCastException.
+		public object cast(object obj)
+		{
+			if (obj != null && !isInstance(obj))
+			{
+				throw new ClassCastException("Cannot cast " + obj.GetType().FullName + " to " + getName());
+			}
+			return obj;
+		}
 	}
 }

@@ -21,5 +21,10 @@ namespace java.lang
 			: base(cause)
 		{
 		}
+
+		protected Exception(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
 	}
 }

@@ -42,5 +42,11 @@ namespace java.lang
 		{
 			return toString();
 		}
+
+		// IKVM's getClass on a reference of any .NET type.
+		public static Class instancehelper_getClass(object obj)
+		{
+			return Class.forType(obj.GetType());
+		}
 	}
 }

@@ -91,5 +91,18 @@ namespace java.lang
 		}
 
 		private bool messageGiven => !string.IsNullOrEmpty(base.Message) && !base.Message.StartsWith("Exception of type '");
+
+		public static void instancehelper_addSuppressed(global::System.Exception x, global::System.Exception exception)
+		{
+			if (x is Throwable t)
+			{
+				t.addSuppressed(exception as Throwable ?? new RuntimeException(exception.Message, exception));
+			}
+		}
+
+		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
 	}
 }

@@ -114,5 +114,70 @@ namespace java.util
 				return list.items[position++];
 			}
 		}
+
+		public virtual bool addAll(Collection c)
+		{
+			object[] added = c.toArray();
+			items.AddRange(added);
+			return added.Length > 0;
+		}
+
+		public virtual bool remove(object o)
+		{
+			int i = indexOf(o);
+			if (i < 0)
+			{
+				return false;
+			}
+			items.RemoveAt(i);
+			return true;
+		}
+
+		public virtual void clear() => items.Clear();
+
+		// A view of [fromIndex, toIndex) sharing this list's storage, as Java's subList.
+		public virtual List subList(int fromIndex, int toIndex)
+		{
+			if (fromIndex < 0 || toIndex > items.Count || fromIndex > toIndex)
+			{
+				throw new global::java.lang.IndexOutOfBoundsException("fromIndex " + fromIndex + ", toIndex " + toIndex + ", size " + items.Count);
+			}
+			return new SubList(this, fromIndex, toIndex - fromIndex);
+		}
+
+		private sealed class SubList : ArrayList
+		{
+			private readonly ArrayList parent;
+
+			private readonly int offset;
+
+			private readonly int count;
+
+			internal SubList(ArrayList parent, int offset, int count)
+			{
+				this.parent = parent;
+				this.offset = offset;
+				this.count = count;
+				for (int i = 0; i < count; i++)
+				{
+					items.Add(parent.items[offset + i]);
+				}
+			}
+
+			public override object set(int index, object element)
+			{
+				object old = base.set(index, element);
+				parent.items[offset + index] = element;
+				return old;
+			}
+
+			public override bool add(object e) => throw new global::java.lang.UnsupportedOperationException();
+
+			public override bool addAll(Collection c) => throw new global::java.lang.UnsupportedOperationException();
+
+			public override bool remove(object o) => throw new global::java.lang.UnsupportedOperationException();
+
+			public override void clear() => throw new global::java.lang.UnsupportedOperationException();
+		}
 	}
 }

@@ -12,5 +12,11 @@ namespace java.util
 		bool add(object e);
 
 		object[] toArray();
+
+		bool addAll(Collection c);
+
+		bool remove(object o);
+
+		void clear();
 	}
 }

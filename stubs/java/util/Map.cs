@@ -21,6 +21,8 @@ namespace java.util
 
 		Set entrySet();
 
+		void clear();
+
 		public interface Entry
 		{
 			object getKey();

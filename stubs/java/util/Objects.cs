@@ -36,5 +36,14 @@ namespace java.util
 			}
 			return obj;
 		}
+
+		public static object requireNonNull(object obj)
+		{
+			if (obj == null)
+			{
+				throw new global::java.lang.NullPointerException();
+			}
+			return obj;
+		}
 	}
 }

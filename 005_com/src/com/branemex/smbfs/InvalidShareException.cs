@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using IKVM.Attributes;
-using java = global::java;
 
 namespace com.branemex.smbfs
 {

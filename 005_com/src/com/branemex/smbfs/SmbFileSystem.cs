@@ -442,9 +442,14 @@ namespace com.branemex.smbfs
             return null;
         }
 
-        public virtual com.branemex.smbfs.SmbFileSystemProvider provider()
+        public override com.branemex.smbfs.SmbFileSystemProvider provider()
         {
             return prov;
+        }
+
+        internal virtual com.branemex.smbj.share.ShareSource shareSource()
+        {
+            return shares;
         }
 
         public override void close()

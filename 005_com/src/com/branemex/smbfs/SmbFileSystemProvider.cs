@@ -3,7 +3,6 @@ using System.Threading;
 using IKVM.Attributes;
 using global::com.branemex.smbj;
 using global::com.branemex.smbj.auth;
-using java = global::java;
 
 namespace com.branemex.smbfs
 {
@@ -45,9 +44,9 @@ namespace com.branemex.smbfs
 			string text = userInfo(uri);
 			string str = extractHost(uri);
 			string str2 = extractShareName(uri);
-			// Cuts at the last colon, so "dom;bob:pw" gives the key "dom;bob@host/share"; with no
-			// user info the key starts with "@".
-			int num = java.lang.String.instancehelper_lastIndexOf(text, 58);
+			// Cuts at the first colon (RFC 3986), so "dom;bob:p:w" gives the key "dom;bob@host/share";
+			// with no user info the key starts with "@".
+			int num = java.lang.String.instancehelper_indexOf(text, 58);
 			string arg_3E_0 = (num < 0) ? text : java.lang.String.instancehelper_substring(text, 0, num);
 			return new java.lang.StringBuilder().append(arg_3E_0).append("@").append(str).append("/").append(str2).toString();
 		}
@@ -137,16 +136,16 @@ namespace com.branemex.smbfs
 		}
 
 		/// <summary>
-		/// Splits "domain;user:password": the password follows the last colon and is trimmed, and
-		/// the domain is what comes before the last semicolon of the rest; e.g. "corp;bob:pw" gives
-		/// domain "corp", user "bob" and password "pw".
+		/// Splits "domain;user:password": the password follows the first colon (RFC 3986) and is
+		/// trimmed, and the domain is what comes before the last semicolon of the rest; e.g.
+		/// "corp;bob:p:w" gives domain "corp", user "bob" and password "p:w".
 		/// </summary>
 		[LineNumberTable(new byte[] { 159, 114, 66, 104, 106, 104, 117, 171, 99, 106, 104, 106, 172 })]
 		private AuthenticationContext splitUserInfo(string userInfo)
 		{
 			// With no colon the password is an empty array, never null.
 			char[] password = new char[0];
-			int num = java.lang.String.instancehelper_lastIndexOf(userInfo, 58);
+			int num = java.lang.String.instancehelper_indexOf(userInfo, 58);
 			if (num >= 0)
 			{
 				password = java.lang.String.instancehelper_toCharArray(java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(userInfo, num + 1)));

@@ -470,6 +470,58 @@ namespace com.branemex.smbfs
 		{
 			return this.toRealPath(options);
 		}
+		/// <summary>
+		/// Drops "." names and lets ".." take away the name before it; ".." at the root of an absolute
+		/// path is dropped, while leading ".." of a relative path stay.
+		/// </summary>
+		public SmbPath normalize()
+		{
+			if (isRoot())
+			{
+				return this;
+			}
+			ArrayList arrayList = new ArrayList();
+			for (int i = 0; i < elements.size(); i++)
+			{
+				string text = (string)elements.get(i);
+				if (String.instancehelper_equals(text, "."))
+				{
+					continue;
+				}
+				if (String.instancehelper_equals(text, "..") && arrayList.size() > 0 && !String.instancehelper_equals((string)arrayList.get(arrayList.size() - 1), ".."))
+				{
+					arrayList.remove(arrayList.get(arrayList.size() - 1));
+					continue;
+				}
+				if (String.instancehelper_equals(text, "..") && isAbsolute())
+				{
+					continue;
+				}
+				arrayList.add(text);
+			}
+			if (isAbsolute() && arrayList.size() == 0)
+			{
+				return this.rootPath;
+			}
+			return withSameRoot(arrayList);
+		}
+		/// <summary>
+		/// The absolute, normalized path, once the server has confirmed that it exists.
+		/// </summary>
+		public SmbPath toRealPath(params LinkOption[] options)
+		{
+			SmbPath smbPath = toAbsolutePath().normalize();
+			fileSystem.checkAccess(smbPath);
+			return smbPath;
+		}
+		/// <summary>
+		/// smb://user@host:port/share/a/b for the absolute form of this path.
+		/// </summary>
+		public java.net.URI toUri()
+		{
+			string text = String.instancehelper_replace(toAbsolutePath().toString(), '\\', '/');
+			return fileSystem.shareSource().toUri("/" + fileSystem.share() + text);
+		}
 		private sealed class NameFunction : IntFunction
 		{
 			private readonly SmbPath path;

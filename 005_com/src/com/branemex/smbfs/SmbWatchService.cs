@@ -1,7 +1,6 @@
 using System;
 using IKVM.Attributes;
 using global::com.branemex.smbj.share;
-using java = global::java;
 
 namespace com.branemex.smbfs
 {

@@ -1,0 +1,14 @@
+// Stand-in for java.lang.Math: the numeric helpers the parts call.
+namespace java.lang
+{
+	public static class Math
+	{
+		public static int min(int a, int b) => a <= b ? a : b;
+
+		public static long min(long a, long b) => a <= b ? a : b;
+
+		public static int max(int a, int b) => a >= b ? a : b;
+
+		public static long max(long a, long b) => a >= b ? a : b;
+	}
+}

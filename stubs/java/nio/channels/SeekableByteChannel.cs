@@ -1,0 +1,14 @@
+// Stand-in for java.nio.channels.SeekableByteChannel: a byte channel with a current position and a size.
+namespace java.nio.channels
+{
+	public interface SeekableByteChannel : ByteChannel
+	{
+		long position();
+
+		SeekableByteChannel position(long newPosition);
+
+		long size();
+
+		SeekableByteChannel truncate(long size);
+	}
+}

@@ -1,0 +1,8 @@
+// Stand-in for java.nio.file.OpenOption: how a file is opened.
+namespace java.nio.file
+{
+	public interface OpenOption
+	{
+
+	}
+}

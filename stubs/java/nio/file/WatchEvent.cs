@@ -1,0 +1,24 @@
+// Stand-in for java.nio.file.WatchEvent: an event on a watched object.
+namespace java.nio.file
+{
+	public interface WatchEvent
+	{
+		Kind kind();
+
+		int count();
+
+		Path context();
+
+		public interface Kind
+		{
+			string name();
+
+			global::java.lang.Class type();
+		}
+
+		public interface Modifier
+		{
+			string name();
+		}
+	}
+}
