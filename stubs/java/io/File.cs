@@ -10,8 +10,6 @@ namespace java.io
 			path = pathname;
 		}
 
-		public virtual string getPath() => path;
-
 		public override string toString() => path;
 	}
 }

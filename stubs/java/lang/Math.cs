@@ -6,9 +6,5 @@ namespace java.lang
 		public static int min(int a, int b) => a <= b ? a : b;
 
 		public static long min(long a, long b) => a <= b ? a : b;
-
-		public static int max(int a, int b) => a >= b ? a : b;
-
-		public static long max(long a, long b) => a >= b ? a : b;
 	}
 }

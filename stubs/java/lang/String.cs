@@ -67,8 +67,7 @@ namespace java.lang
 
 		public static string instancehelper_replace(string s, char oldChar, char newChar) => s.Replace(oldChar, newChar);
 
-		// Java's split(regex): the pattern is a regular expression; trailing empty strings are dropped,
-		// and a zero-width match at the start gives no leading empty string.
+		// Java's split(regex): the pattern is a regular expression; trailing empty strings are dropped.
 		public static string[] instancehelper_split(string s, string regex)
 		{
 			if (s.Length == 0)

@@ -30,11 +30,6 @@ namespace java.lang
 			thread.IsBackground = on;
 		}
 
-		public void interrupt()
-		{
-			thread.Interrupt();
-		}
-
 		public static void sleep(long millis)
 		{
 			try

@@ -7,8 +7,6 @@ namespace java.net
 
 		private readonly string text;
 
-		private readonly string scheme;
-
 		private readonly string userInfo;
 
 		private readonly string host;
@@ -21,7 +19,6 @@ namespace java.net
 		{
 			global::System.Text.RegularExpressions.Match m = Reference.Match(str ?? throw new global::java.lang.NullPointerException());
 			text = str;
-			scheme = m.Groups[2].Success ? m.Groups[2].Value : null;
 			path = decode(m.Groups[5].Value);
 			if (m.Groups[3].Success)
 			{
@@ -51,10 +48,6 @@ namespace java.net
 			: this(scheme + "://" + (userInfo == null ? "" : quote(userInfo, ";:&=+$,") + "@") + host + (port < 0 ? "" : ":" + port) + quote(path ?? "", "/;:@&=+$,"))
 		{
 		}
-
-		public static URI create(string str) => new URI(str);
-
-		public string getScheme() => scheme;
 
 		public string getUserInfo() => userInfo;
 

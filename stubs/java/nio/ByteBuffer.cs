@@ -91,15 +91,6 @@ namespace java.nio
 			return this;
 		}
 
-		public byte get()
-		{
-			if (pos >= lim)
-			{
-				throw new BufferUnderflowException();
-			}
-			return hb[offset + pos++];
-		}
-
 		public ByteBuffer get(byte[] dst) => get(dst, 0, dst.Length);
 
 		public ByteBuffer get(byte[] dst, int off, int length)
@@ -113,18 +104,6 @@ namespace java.nio
 			return this;
 		}
 
-		public ByteBuffer put(byte b)
-		{
-			if (pos >= lim)
-			{
-				throw new BufferOverflowException();
-			}
-			hb[offset + pos++] = b;
-			return this;
-		}
-
-		public ByteBuffer put(byte[] src) => put(src, 0, src.Length);
-
 		public ByteBuffer put(byte[] src, int off, int length)
 		{
 			if (length > remaining())
@@ -137,7 +116,5 @@ namespace java.nio
 		}
 
 		public byte[] array() => hb;
-
-		public int arrayOffset() => offset;
 	}
 }

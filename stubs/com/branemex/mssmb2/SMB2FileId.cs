@@ -12,9 +12,5 @@ namespace com.branemex.mssmb2
 			this.persistentHandle = persistentHandle;
 			this.volatileHandle = volatileHandle;
 		}
-
-		public byte[] getPersistentHandle() => persistentHandle;
-
-		public byte[] getVolatileHandle() => volatileHandle;
 	}
 }

@@ -16,12 +16,6 @@ namespace com.branemex.mssmb2
 			this.treeId = treeId;
 		}
 
-		public int getCommand() => command;
-
-		public long getSessionId() => sessionId;
-
-		public long getTreeId() => treeId;
-
 		protected abstract void writeBody(global::com.branemex.smb.SMBBuffer buffer);
 
 		// ProtocolId, StructureSize 64, CreditCharge, Status, Command, CreditRequest 1, Flags, NextCommand,

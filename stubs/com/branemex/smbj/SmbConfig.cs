@@ -31,12 +31,6 @@ namespace com.branemex.smbj
 				return this;
 			}
 
-			public Builder withTimeout(long timeoutMillis)
-			{
-				this.timeoutMillis = (int)timeoutMillis;
-				return this;
-			}
-
 			public SmbConfig build() => new SmbConfig(this);
 		}
 	}

@@ -11,13 +11,9 @@ namespace java.nio.channels
 
 		public abstract long read(global::java.nio.ByteBuffer[] dsts, int offset, int length);
 
-		public long read(global::java.nio.ByteBuffer[] dsts) => read(dsts, 0, dsts.Length);
-
 		public abstract int write(global::java.nio.ByteBuffer src);
 
 		public abstract long write(global::java.nio.ByteBuffer[] srcs, int offset, int length);
-
-		public long write(global::java.nio.ByteBuffer[] srcs) => write(srcs, 0, srcs.Length);
 
 		public abstract long position();
 

@@ -480,7 +480,9 @@ namespace com.branemex.smbfs
 			{
 				return this;
 			}
+			// The first num entries of arrayList are the names kept so far.
 			ArrayList arrayList = new ArrayList();
+			int num = 0;
 			for (int i = 0; i < elements.size(); i++)
 			{
 				string text = (string)elements.get(i);
@@ -488,22 +490,30 @@ namespace com.branemex.smbfs
 				{
 					continue;
 				}
-				if (String.instancehelper_equals(text, "..") && arrayList.size() > 0 && !String.instancehelper_equals((string)arrayList.get(arrayList.size() - 1), ".."))
+				if (String.instancehelper_equals(text, "..") && num > 0 && !String.instancehelper_equals((string)arrayList.get(num - 1), ".."))
 				{
-					arrayList.remove(arrayList.get(arrayList.size() - 1));
+					num--;
 					continue;
 				}
 				if (String.instancehelper_equals(text, "..") && isAbsolute())
 				{
 					continue;
 				}
-				arrayList.add(text);
+				if (num < arrayList.size())
+				{
+					arrayList.set(num, text);
+				}
+				else
+				{
+					arrayList.add(text);
+				}
+				num++;
 			}
-			if (isAbsolute() && arrayList.size() == 0)
+			if (isAbsolute() && num == 0)
 			{
 				return this.rootPath;
 			}
-			return withSameRoot(arrayList);
+			return withSameRoot(arrayList.subList(0, num));
 		}
 		/// <summary>
 		/// The absolute, normalized path, once the server has confirmed that it exists.

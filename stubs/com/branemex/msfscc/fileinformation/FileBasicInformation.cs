@@ -17,9 +17,5 @@ namespace com.branemex.msfscc.fileinformation
 		public virtual global::com.branemex.msdtyp.FileTime getLastAccessTime() => time(info.LastAccessTime);
 
 		public virtual global::com.branemex.msdtyp.FileTime getLastWriteTime() => time(info.LastWriteTime);
-
-		public virtual global::com.branemex.msdtyp.FileTime getChangeTime() => time(info.ChangeTime);
-
-		public virtual long getFileAttributes() => (long)info.FileAttributes;
 	}
 }

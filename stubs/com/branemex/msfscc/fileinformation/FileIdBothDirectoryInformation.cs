@@ -11,11 +11,5 @@ namespace com.branemex.msfscc.fileinformation
 		}
 
 		public virtual string getFileName() => info.FileName;
-
-		public virtual long getEndOfFile() => info.EndOfFile;
-
-		public virtual long getFileAttributes() => (long)info.FileAttributes;
-
-		public virtual long getFileId() => (long)info.FileId;
 	}
 }

@@ -10,13 +10,7 @@ namespace com.branemex.msfscc.fileinformation
 			this.info = info;
 		}
 
-		public virtual long getAllocationSize() => info.AllocationSize;
-
 		public virtual long getEndOfFile() => info.EndOfFile;
-
-		public virtual long getNumberOfLinks() => info.NumberOfLinks;
-
-		public virtual bool isDeletePending() => info.DeletePending;
 
 		public virtual bool isDirectory() => info.Directory;
 	}

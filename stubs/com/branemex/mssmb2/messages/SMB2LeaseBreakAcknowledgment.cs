@@ -20,8 +20,6 @@ namespace com.branemex.mssmb2.messages
 			this.leaseState = leaseState;
 		}
 
-		public SMB2Dialect getDialect() => dialect;
-
 		// StructureSize (36), Reserved, Flags, LeaseKey, LeaseState, LeaseDuration.
 		protected override void writeBody(global::com.branemex.smb.SMBBuffer buffer)
 		{

@@ -37,8 +37,6 @@ namespace com.branemex.mssmb2.messages
 
 		public int getNewEpoch() => newEpoch;
 
-		public long getCurrentLeaseState() => currentLeaseState;
-
 		public long getNewLeaseState() => newLeaseState;
 
 		public bool isAckRequired() => (flags & SMB2_NOTIFY_BREAK_LEASE_FLAG_ACK_REQUIRED) != 0;

@@ -7,8 +7,6 @@ namespace com.branemex.smbj.connection
 
 		public virtual void put(string directory, global::java.util.List entries) => listings[directory] = entries;
 
-		public virtual global::java.util.List get(string directory) => listings.TryGetValue(directory, out global::java.util.List l) ? l : null;
-
 		public virtual int size() => listings.Count;
 
 		public virtual void invalidateAll() => listings.Clear();

@@ -21,8 +21,6 @@ namespace com.branemex.smbj.share
 		// Requests on one connection are sent one at a time.
 		internal object getLock() => connection;
 
-		public virtual string getShareName() => shareName;
-
 		// A status other than success raises SMBApiException with the server's status.
 		internal static void check(global::SMBLibrary.NTStatus status, string what)
 		{

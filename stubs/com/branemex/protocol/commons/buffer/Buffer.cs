@@ -55,14 +55,6 @@ namespace com.branemex.protocol.commons.buffer
 			return v;
 		}
 
-		public virtual long readLong()
-		{
-			ensureAvailable(8);
-			long v = global::System.Buffers.Binary.BinaryPrimitives.ReadInt64LittleEndian(new global::System.ReadOnlySpan<byte>(data, rpos, 8));
-			rpos += 8;
-			return v;
-		}
-
 		public virtual Buffer skip(int length)
 		{
 			ensureAvailable(length);
