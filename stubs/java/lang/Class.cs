@@ -92,5 +92,15 @@ namespace java.lang
 			}
 			return new reflect.Method(m);
 		}
+
+		// The object itself when it is an instance of this class (or null); otherwise ClassCastException.
+		public object cast(object obj)
+		{
+			if (obj != null && !isInstance(obj))
+			{
+				throw new ClassCastException("Cannot cast " + obj.GetType().FullName + " to " + getName());
+			}
+			return obj;
+		}
 	}
 }

@@ -53,9 +53,11 @@ namespace java.lang
 			return obj is string s ? String.instancehelper_hashCode(s) : obj.GetHashCode();
 		}
 
+		// IKVM's getClass on a reference of any .NET type.
 		public static Class instancehelper_getClass(object obj)
 		{
 			return Class.forType(obj.GetType());
 		}
+
 	}
 }

@@ -65,5 +65,49 @@ namespace java.lang
 		{
 			return charset.encoding.GetString(bytes);
 		}
+
+		public static int instancehelper_length(string s) => s.Length;
+
+		public static int instancehelper_lastIndexOf(string s, int ch) => s.LastIndexOf((char)ch);
+
+		public static int instancehelper_indexOf(string s, int ch) => s.IndexOf((char)ch);
+
+		public static string instancehelper_substring(string s, int beginIndex) => instancehelper_substring(s, beginIndex, s.Length);
+
+		public static string instancehelper_substring(string s, int beginIndex, int endIndex)
+		{
+			if (beginIndex < 0 || endIndex > s.Length || beginIndex > endIndex)
+			{
+				throw new IndexOutOfBoundsException("begin " + beginIndex + ", end " + endIndex + ", length " + s.Length);
+			}
+			return s.Substring(beginIndex, endIndex - beginIndex);
+		}
+
+		// Java's trim: drops leading and trailing characters up to U+0020.
+		public static string instancehelper_trim(string s)
+		{
+			int begin = 0;
+			int end = s.Length;
+			while (begin < end && s[begin] <= ' ')
+			{
+				begin++;
+			}
+			while (end > begin && s[end - 1] <= ' ')
+			{
+				end--;
+			}
+			return s.Substring(begin, end - begin);
+		}
+
+		public static char[] instancehelper_toCharArray(string s) => s.ToCharArray();
+
+		public static string instancehelper_toLowerCase(string s) => s.ToLowerInvariant();
+
+		public static string instancehelper_toLowerCase(string s, global::java.util.Locale locale) => s.ToLowerInvariant();
+
+		public static string instancehelper_replace(string s, char oldChar, char newChar) => s.Replace(oldChar, newChar);
+
+		// Lexicographic by UTF-16 code unit, as Java compares.
+		public static int instancehelper_compareTo(string s, string other) => string.CompareOrdinal(s, other);
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for java.lang.System: the process environment and array copies.
+// Stand-in for java.lang.System: the process environment, the wall clock and array copies.
 namespace java.lang
 {
 	public static class System
@@ -11,6 +11,12 @@ namespace java.lang
 		public static void arraycopy(object src, int srcPos, object dest, int destPos, int length)
 		{
 			global::IKVM.Runtime.ByteCodeHelper.arraycopy(src, srcPos, dest, destPos, length);
+		}
+
+		// Milliseconds since 1970-01-01T00:00:00Z.
+		public static long currentTimeMillis()
+		{
+			return global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
 		}
 	}
 }

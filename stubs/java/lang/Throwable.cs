@@ -96,5 +96,18 @@ namespace java.lang
 		public static void __n350b49d78442d68bfb57f494()
 		{
 		}
+
+		public static void instancehelper_addSuppressed(global::System.Exception x, global::System.Exception exception)
+		{
+			if (x is Throwable t)
+			{
+				t.addSuppressed(exception as Throwable ?? new RuntimeException(exception.Message, exception));
+			}
+		}
+
+		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
 	}
 }

@@ -127,5 +127,62 @@ namespace java.nio
 			}
 			return offset + index;
 		}
+
+		public static ByteBuffer allocate(int capacity)
+		{
+			if (capacity < 0)
+			{
+				throw new global::java.lang.IllegalArgumentException("capacity < 0: (" + capacity + " < 0)");
+			}
+			return new ByteBuffer(new byte[capacity], 0, capacity, 0, capacity);
+		}
+		public int capacity() => cap;
+		public ByteBuffer limit(int newLimit)
+		{
+			if (newLimit < 0 || newLimit > cap)
+			{
+				throw new global::java.lang.IllegalArgumentException("newLimit > capacity: (" + newLimit + " > " + cap + ")");
+			}
+			lim = newLimit;
+			if (pos > lim)
+			{
+				pos = lim;
+			}
+			return this;
+		}
+		public bool hasRemaining() => pos < lim;
+		public ByteBuffer clear()
+		{
+			pos = 0;
+			lim = cap;
+			return this;
+		}
+		public ByteBuffer flip()
+		{
+			lim = pos;
+			pos = 0;
+			return this;
+		}
+		public ByteBuffer get(byte[] dst) => get(dst, 0, dst.Length);
+		public ByteBuffer get(byte[] dst, int off, int length)
+		{
+			if (length > remaining())
+			{
+				throw new BufferUnderflowException();
+			}
+			global::System.Array.Copy(hb, offset + pos, dst, off, length);
+			pos += length;
+			return this;
+		}
+		public ByteBuffer put(byte[] src, int off, int length)
+		{
+			if (length > remaining())
+			{
+				throw new BufferOverflowException();
+			}
+			global::System.Array.Copy(src, off, hb, offset + pos, length);
+			pos += length;
+			return this;
+		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for java.util.Arrays: the array helpers the parts call.
+// Stand-in for java.util.Arrays: array hashing, list views and content equality.
 namespace java.util
 {
 	public static class Arrays
@@ -16,6 +16,22 @@ namespace java.util
 				result = 31 * result + (element == null ? 0 : element is string s ? java.lang.String.instancehelper_hashCode(s) : element.GetHashCode());
 			}
 			return result;
+		}
+
+		public static List asList(params object[] a)
+		{
+			ArrayList list = new ArrayList(a.Length);
+			list.items.AddRange(a);
+			return list;
+		}
+
+		public static bool equals(byte[] a, byte[] b)
+		{
+			if (a == b)
+			{
+				return true;
+			}
+			return a != null && b != null && global::System.MemoryExtensions.SequenceEqual<byte>(a, b);
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for java.util.Collections: read-only views of collections.
+// Stand-in for java.util.Collections: read-only views, empty and single-element collections.
 namespace java.util
 {
 	public static class Collections
@@ -25,6 +25,12 @@ namespace java.util
 
 			public bool add(object e) => throw new global::java.lang.UnsupportedOperationException();
 
+			public bool addAll(Collection c) => throw new global::java.lang.UnsupportedOperationException();
+
+			public bool remove(object o) => throw new global::java.lang.UnsupportedOperationException();
+
+			public void clear() => throw new global::java.lang.UnsupportedOperationException();
+
 			public object[] toArray() => s.toArray();
 
 			public Iterator iterator() => s.iterator();
@@ -35,5 +41,18 @@ namespace java.util
 
 			public override string toString() => s.ToString();
 		}
+
+		public static List emptyList() => new ArrayList();
+
+		public static List singletonList(object o) => Arrays.asList(o);
+
+		public static Set singleton(object o)
+		{
+			HashSet set = new HashSet();
+			set.add(o);
+			return set;
+		}
+
+		public static Iterator emptyIterator() => new ArrayList().iterator();
 	}
 }

@@ -47,6 +47,12 @@ namespace java.util
 
 		public virtual bool isEmpty() => map.Count == 0;
 
+		public virtual void clear()
+		{
+			map.Clear();
+			order.Clear();
+		}
+
 		// The views are copies taken when asked for.
 		public virtual Set keySet() => new View(order.ConvertAll(k => k == NullKey ? null : k));
 

@@ -11,5 +11,7 @@ namespace java.util
 		bool equals(object o);
 
 		int hashCode();
+
+		List subList(int fromIndex, int toIndex);
 	}
 }

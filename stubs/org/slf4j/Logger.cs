@@ -6,5 +6,9 @@ namespace org.slf4j
 		void debug(string format, object arg1, object arg2);
 
 		void warn(string format, object arg1, object arg2);
+
+		void debug(string format, object arg);
+
+		void error(string format, object arg1, object arg2);
 	}
 }

@@ -27,6 +27,16 @@ namespace org.slf4j
 				log("WARN", format, arg1, arg2);
 			}
 
+			public void debug(string format, object arg)
+			{
+				log("DEBUG", format, arg);
+			}
+
+			public void error(string format, object arg1, object arg2)
+			{
+				log("ERROR", format, arg1, arg2);
+			}
+
 			// Each "{}" takes the next argument; a throwable left over is written after the message.
 			private void log(string level, string format, params object[] args)
 			{

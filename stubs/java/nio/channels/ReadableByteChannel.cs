@@ -1,9 +1,8 @@
-// Stand-in for java.nio.channels.ReadableByteChannel: a channel that reads bytes into a buffer.
+// Stand-in for java.nio.channels.ReadableByteChannel: a channel bytes are read from.
 namespace java.nio.channels
 {
-	public interface ReadableByteChannel : global::java.io.Closeable
+	public interface ReadableByteChannel : Channel
 	{
-		// Bytes read into the buffer's remaining space, or -1 at the end of the stream.
 		int read(global::java.nio.ByteBuffer dst);
 	}
 }

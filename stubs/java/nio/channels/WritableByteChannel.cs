@@ -1,7 +1,7 @@
-// Stand-in for java.nio.channels.WritableByteChannel: a channel that writes bytes from a buffer.
+// Stand-in for java.nio.channels.WritableByteChannel: a channel bytes are written to.
 namespace java.nio.channels
 {
-	public interface WritableByteChannel : global::java.io.Closeable
+	public interface WritableByteChannel : Channel
 	{
 		int write(global::java.nio.ByteBuffer src);
 	}

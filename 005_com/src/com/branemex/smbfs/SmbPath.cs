@@ -470,6 +470,68 @@ namespace com.branemex.smbfs
 		{
 			return this.toRealPath(options);
 		}
+		/// <summary>
+		/// Drops "." names and lets ".." take away the name before it; ".." at the root of an absolute
+		/// path is dropped, while leading ".." of a relative path stay.
+		/// </summary>
+		public SmbPath normalize()
+		{
+			if (isRoot())
+			{
+				return this;
+			}
+			// The first num entries of arrayList are the names kept so far.
+			ArrayList arrayList = new ArrayList();
+			int num = 0;
+			for (int i = 0; i < elements.size(); i++)
+			{
+				string text = (string)elements.get(i);
+				if (String.instancehelper_equals(text, "."))
+				{
+					continue;
+				}
+				if (String.instancehelper_equals(text, "..") && num > 0 && !String.instancehelper_equals((string)arrayList.get(num - 1), ".."))
+				{
+					num--;
+					continue;
+				}
+				if (String.instancehelper_equals(text, "..") && isAbsolute())
+				{
+					continue;
+				}
+				if (num < arrayList.size())
+				{
+					arrayList.set(num, text);
+				}
+				else
+				{
+					arrayList.add(text);
+				}
+				num++;
+			}
+			if (isAbsolute() && num == 0)
+			{
+				return this.rootPath;
+			}
+			return withSameRoot(arrayList.subList(0, num));
+		}
+		/// <summary>
+		/// The absolute, normalized path, once the server has confirmed that it exists.
+		/// </summary>
+		public SmbPath toRealPath(params LinkOption[] options)
+		{
+			SmbPath smbPath = toAbsolutePath().normalize();
+			fileSystem.checkAccess(smbPath);
+			return smbPath;
+		}
+		/// <summary>
+		/// smb://user@host:port/share/a/b for the absolute form of this path.
+		/// </summary>
+		public java.net.URI toUri()
+		{
+			string text = String.instancehelper_replace(toAbsolutePath().toString(), '\\', '/');
+			return fileSystem.shareSource().toUri("/" + fileSystem.share() + text);
+		}
 		private sealed class NameFunction : IntFunction
 		{
 			private readonly SmbPath path;
