@@ -28,5 +28,15 @@ namespace java.lang
 		public override int hashCode() => (int)(value ^ (long)((ulong)value >> 32));
 
 		public override string toString() => value.ToString(global::System.Globalization.CultureInfo.InvariantCulture);
+
+		public static long highestOneBit(long i)
+		{
+			return i & (long)(0x8000000000000000UL >> numberOfLeadingZeros(i));
+		}
+
+		public static int numberOfLeadingZeros(long i)
+		{
+			return global::System.Numerics.BitOperations.LeadingZeroCount((ulong)i);
+		}
 	}
 }

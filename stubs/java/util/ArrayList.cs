@@ -114,5 +114,17 @@ namespace java.util
 				return list.items[position++];
 			}
 		}
+
+		// A copy of [fromIndex, toIndex), not a view: changes to it do not reach this list.
+		public virtual List subList(int fromIndex, int toIndex)
+		{
+			if (fromIndex < 0 || toIndex > items.Count || fromIndex > toIndex)
+			{
+				throw new global::java.lang.IndexOutOfBoundsException("fromIndex: " + fromIndex + ", toIndex: " + toIndex + ", size: " + items.Count);
+			}
+			ArrayList result = new ArrayList(toIndex - fromIndex);
+			result.items.AddRange(items.GetRange(fromIndex, toIndex - fromIndex));
+			return result;
+		}
 	}
 }

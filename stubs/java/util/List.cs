@@ -6,5 +6,7 @@ namespace java.util
 		object get(int index);
 
 		object set(int index, object element);
+
+		List subList(int fromIndex, int toIndex);
 	}
 }

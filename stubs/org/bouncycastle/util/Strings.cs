@@ -20,5 +20,16 @@ namespace org.bouncycastle.util
 		{
 			return global::System.Text.Encoding.UTF8.GetBytes(s);
 		}
+
+		// Each char to one byte (its low 8 bits), as for ASCII text.
+		public static byte[] toByteArray(string s)
+		{
+			byte[] bytes = new byte[s.Length];
+			for (int i = 0; i < bytes.Length; i++)
+			{
+				bytes[i] = (byte)s[i];
+			}
+			return bytes;
+		}
 	}
 }

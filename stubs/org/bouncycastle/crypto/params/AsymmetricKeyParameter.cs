@@ -1,0 +1,18 @@
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.AsymmetricKeyParameter: the base of public and private keys.
+namespace org.bouncycastle.crypto.@params
+{
+	public class AsymmetricKeyParameter : global::java.lang.Object, CipherParameters
+	{
+		private readonly bool privateKey;
+
+		public AsymmetricKeyParameter(bool privateKey)
+		{
+			this.privateKey = privateKey;
+		}
+
+		public virtual bool isPrivate()
+		{
+			return privateKey;
+		}
+	}
+}
