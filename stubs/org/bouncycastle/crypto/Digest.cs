@@ -1,18 +1,15 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.Digest: a message digest.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.Digest: a message digest; doFinal writes the hash and resets.
 namespace org.bouncycastle.crypto
 {
 	public interface Digest
 	{
-		string getAlgorithmName();
-
 		int getDigestSize();
 
-		void update(byte @in);
+		void update(byte input);
 
-		void update(byte[] @in, int inOff, int len);
+		void update(byte[] input, int off, int len);
 
-		// Writes the digest at outOff, returns its length and resets the digest.
-		int doFinal(byte[] @out, int outOff);
+		int doFinal(byte[] output, int off);
 
 		void reset();
 	}

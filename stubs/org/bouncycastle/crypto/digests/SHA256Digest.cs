@@ -9,11 +9,6 @@ namespace org.bouncycastle.crypto.digests
 		{
 		}
 
-		public virtual string getAlgorithmName()
-		{
-			return digest.AlgorithmName;
-		}
-
 		public virtual int getDigestSize()
 		{
 			return digest.GetDigestSize();

@@ -69,5 +69,15 @@ namespace org.bouncycastle.crypto.signers
 			}
 			return signer;
 		}
+
+		public virtual void update(byte b)
+		{
+			ready().Update(b);
+		}
+
+		public virtual void reset()
+		{
+			ready().Reset();
+		}
 	}
 }
