@@ -31,11 +31,6 @@ namespace org.bouncycastle.asn1
 			return elements[index];
 		}
 
-		public virtual ASN1Encodable[] toArray()
-		{
-			return (ASN1Encodable[])elements.Clone();
-		}
-
 		public static ASN1Set getInstance(object obj)
 		{
 			return getInstance<ASN1Set>(obj);
