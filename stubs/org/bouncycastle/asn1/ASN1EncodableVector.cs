@@ -1,12 +1,21 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1EncodableVector: the elements of a SEQUENCE or SET being built.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1EncodableVector: a growing list of elements for a SEQUENCE or SET.
 namespace org.bouncycastle.asn1
 {
 	public class ASN1EncodableVector : global::java.lang.Object
 	{
 		private readonly global::System.Collections.Generic.List<ASN1Encodable> elements;
 
+		public ASN1EncodableVector()
+		{
+			elements = new global::System.Collections.Generic.List<ASN1Encodable>();
+		}
+
 		public ASN1EncodableVector(int initialCapacity)
 		{
+			if (initialCapacity < 0)
+			{
+				throw new global::java.lang.IllegalArgumentException("'initialCapacity' must not be negative");
+			}
 			elements = new global::System.Collections.Generic.List<ASN1Encodable>(initialCapacity);
 		}
 
@@ -19,14 +28,23 @@ namespace org.bouncycastle.asn1
 			elements.Add(element);
 		}
 
-		internal global::Org.BouncyCastle.Asn1.Asn1EncodableVector toBc()
+		public virtual ASN1Encodable get(int i)
 		{
-			global::Org.BouncyCastle.Asn1.Asn1EncodableVector v = new global::Org.BouncyCastle.Asn1.Asn1EncodableVector(elements.Count);
-			foreach (ASN1Encodable e in elements)
+			if (i < 0 || i >= elements.Count)
 			{
-				v.Add(e.toASN1Primitive().bc);
+				throw new global::java.lang.IndexOutOfBoundsException(i + " >= " + elements.Count);
 			}
-			return v;
+			return elements[i];
+		}
+
+		public virtual int size()
+		{
+			return elements.Count;
+		}
+
+		internal ASN1Encodable[] toArray()
+		{
+			return elements.ToArray();
 		}
 	}
 }

@@ -1,26 +1,45 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1Integer: an ASN.1 INTEGER, handing on to BouncyCastle.Cryptography's DerInteger.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1Integer: an INTEGER, handing on to BouncyCastle.Cryptography's DerInteger.
 namespace org.bouncycastle.asn1
 {
+	using Bc = global::Org.BouncyCastle.Asn1;
+
 	public class ASN1Integer : ASN1Primitive
 	{
-		internal ASN1Integer(global::Org.BouncyCastle.Asn1.DerInteger bc)
-			: base(bc)
-		{
-		}
+		private readonly Bc.DerInteger value;
 
 		public ASN1Integer(long value)
-			: base(new global::Org.BouncyCastle.Asn1.DerInteger(value))
 		{
+			this.value = new Bc.DerInteger(value);
+		}
+
+		public ASN1Integer(global::java.math.BigInteger value)
+		{
+			this.value = new Bc.DerInteger(new global::Org.BouncyCastle.Math.BigInteger(value.toByteArray()));
+		}
+
+		internal ASN1Integer(Bc.DerInteger value)
+		{
+			this.value = value;
+		}
+
+		internal override Bc.Asn1Object toBouncyCastle()
+		{
+			return value;
+		}
+
+		public virtual global::java.math.BigInteger getValue()
+		{
+			return new global::java.math.BigInteger(value.Value.ToByteArray());
 		}
 
 		public static ASN1Integer getInstance(object obj)
 		{
-			return getInstance<ASN1Integer>(obj, "integer");
+			return getInstance<ASN1Integer>(obj);
 		}
 
 		public virtual bool hasValue(int x)
 		{
-			return ((global::Org.BouncyCastle.Asn1.DerInteger)bc).HasValue(x);
+			return value.HasValue(x);
 		}
 	}
 }

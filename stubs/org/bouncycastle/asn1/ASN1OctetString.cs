@@ -1,21 +1,29 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1OctetString: an ASN.1 OCTET STRING, handing on to BouncyCastle.Cryptography's Asn1OctetString.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1OctetString: the OCTET STRING base class.
 namespace org.bouncycastle.asn1
 {
-	public class ASN1OctetString : ASN1Primitive
-	{
-		internal ASN1OctetString(global::Org.BouncyCastle.Asn1.Asn1OctetString bc)
-			: base(bc)
-		{
-		}
+	using Bc = global::Org.BouncyCastle.Asn1;
 
-		public static ASN1OctetString getInstance(object obj)
+	public abstract class ASN1OctetString : ASN1Primitive
+	{
+		internal readonly byte[] @string;
+
+		internal ASN1OctetString(byte[] @string)
 		{
-			return getInstance<ASN1OctetString>(obj, "octet string");
+			if (@string == null)
+			{
+				throw new global::java.lang.NullPointerException("'string' cannot be null");
+			}
+			this.@string = @string;
 		}
 
 		public virtual byte[] getOctets()
 		{
-			return ((global::Org.BouncyCastle.Asn1.Asn1OctetString)bc).GetOctets();
+			return @string;
+		}
+
+		public static ASN1OctetString getInstance(object obj)
+		{
+			return getInstance<ASN1OctetString>(obj);
 		}
 	}
 }

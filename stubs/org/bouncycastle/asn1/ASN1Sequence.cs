@@ -1,26 +1,39 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1Sequence: an ASN.1 SEQUENCE, handing on to BouncyCastle.Cryptography's Asn1Sequence.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1Sequence: the SEQUENCE base class, holding its elements as given or as parsed.
 namespace org.bouncycastle.asn1
 {
-	public class ASN1Sequence : ASN1Primitive
+	public abstract class ASN1Sequence : ASN1Primitive
 	{
-		internal ASN1Sequence(global::Org.BouncyCastle.Asn1.Asn1Sequence bc)
-			: base(bc)
-		{
-		}
+		internal readonly ASN1Encodable[] elements;
 
-		public static ASN1Sequence getInstance(object obj)
+		internal ASN1Sequence(ASN1Encodable[] elements)
 		{
-			return getInstance<ASN1Sequence>(obj, "sequence");
+			foreach (ASN1Encodable e in elements)
+			{
+				if (e == null)
+				{
+					throw new global::java.lang.NullPointerException("'elements' cannot contain null");
+				}
+			}
+			this.elements = elements;
 		}
 
 		public virtual int size()
 		{
-			return ((global::Org.BouncyCastle.Asn1.Asn1Sequence)bc).Count;
+			return elements.Length;
 		}
 
 		public virtual ASN1Encodable getObjectAt(int index)
 		{
-			return wrap(((global::Org.BouncyCastle.Asn1.Asn1Sequence)bc)[index].ToAsn1Object());
+			if (index < 0 || index >= elements.Length)
+			{
+				throw new global::java.lang.IndexOutOfBoundsException(index + " >= " + elements.Length);
+			}
+			return elements[index];
+		}
+
+		public static ASN1Sequence getInstance(object obj)
+		{
+			return getInstance<ASN1Sequence>(obj);
 		}
 	}
 }

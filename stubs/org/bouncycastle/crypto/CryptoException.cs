@@ -1,8 +1,12 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.CryptoException: a checked failure of a cryptographic operation.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.CryptoException: a failure inside a cryptographic operation.
 namespace org.bouncycastle.crypto
 {
 	public class CryptoException : global::java.lang.Exception
 	{
+		public CryptoException()
+		{
+		}
+
 		public CryptoException(string message)
 			: base(message)
 		{

@@ -78,5 +78,13 @@ namespace org.bouncycastle.util
 			}
 			return x.mod(m).modInverse(m);
 		}
+
+		public static readonly BigInteger ONE = BigInteger.ONE;
+
+		// The value as a long; ArithmeticException when it does not fit in 64 bits.
+		public static long longValueExact(BigInteger x)
+		{
+			return x.longValueExact();
+		}
 	}
 }

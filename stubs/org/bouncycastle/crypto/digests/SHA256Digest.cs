@@ -1,7 +1,7 @@
 // Stand-in for BouncyCastle-Java's SHA256Digest, handing on to BouncyCastle.Cryptography's Sha256Digest.
 namespace org.bouncycastle.crypto.digests
 {
-	public class SHA256Digest : global::java.lang.Object, SavableDigest
+	public class SHA256Digest : global::java.lang.Object, SavableDigest, BouncyCastleForm<global::Org.BouncyCastle.Crypto.IDigest>
 	{
 		private readonly global::Org.BouncyCastle.Crypto.Digests.Sha256Digest digest = new global::Org.BouncyCastle.Crypto.Digests.Sha256Digest();
 
@@ -42,6 +42,11 @@ namespace org.bouncycastle.crypto.digests
 		public virtual void reset()
 		{
 			digest.Reset();
+		}
+
+		global::Org.BouncyCastle.Crypto.IDigest BouncyCastleForm<global::Org.BouncyCastle.Crypto.IDigest>.toBouncyCastle()
+		{
+			return new global::Org.BouncyCastle.Crypto.Digests.Sha256Digest();
 		}
 	}
 }

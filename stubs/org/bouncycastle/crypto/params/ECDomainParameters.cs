@@ -29,5 +29,10 @@ namespace org.bouncycastle.crypto.@params
 		{
 			return curve.hashCode() ^ (g.hashCode() * 37) ^ (n.hashCode() * 257);
 		}
+
+		public virtual global::org.bouncycastle.math.ec.ECCurve getCurve()
+		{
+			return curve;
+		}
 	}
 }
