@@ -1,5 +1,4 @@
 // Stand-in for java.io.InputStream: a byte source; subclasses read single bytes or ranges.
-// Stand-in for java.io.InputStream: a byte source; subclasses read single bytes, the array forms hand on to them.
 namespace java.io
 {
 	public abstract class InputStream : global::java.lang.Object, Closeable
@@ -8,12 +7,6 @@ namespace java.io
 		public abstract int read();
 
 		// Up to len bytes into b[off..]; -1 at the end of the stream, 0 only when len is 0.
-		public virtual int read(byte[] b)
-		{
-			return read(b, 0, b.Length);
-		}
-
-		// Up to len bytes; -1 at the end of the stream when len is not 0.
 		public virtual int read(byte[] b, int off, int len)
 		{
 			if (off < 0 || len < 0 || off > b.Length - len)
@@ -38,6 +31,11 @@ namespace java.io
 			return read(b, 0, b.Length);
 		}
 
+		public virtual int available()
+		{
+			return 0;
+		}
+
 		// Copies the rest of this stream into out and returns the number of bytes copied.
 		public virtual long transferTo(OutputStream @out)
 		{
@@ -50,9 +48,6 @@ namespace java.io
 				total += n;
 			}
 			return total;
-		public virtual int available()
-		{
-			return 0;
 		}
 
 		public virtual void close()

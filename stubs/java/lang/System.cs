@@ -1,5 +1,4 @@
 // Stand-in for java.lang.System: the process environment, the wall clock and array copies.
-// Stand-in for java.lang.System: array copying.
 namespace java.lang
 {
 	public static class System
@@ -18,17 +17,6 @@ namespace java.lang
 		public static long currentTimeMillis()
 		{
 			return global::System.DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
-			if (src == null || dest == null)
-			{
-				throw new NullPointerException();
-			}
-			global::System.Array s = (global::System.Array)src;
-			global::System.Array d = (global::System.Array)dest;
-			if (srcPos < 0 || destPos < 0 || length < 0 || srcPos > s.Length - length || destPos > d.Length - length)
-			{
-				throw new IndexOutOfBoundsException("arraycopy: last source index " + (srcPos + length) + " out of bounds for length " + s.Length);
-			}
-			global::System.Array.Copy(s, srcPos, d, destPos, length);
 		}
 	}
 }

@@ -136,7 +136,6 @@ namespace java.util
 		public virtual void clear() => items.Clear();
 
 		// A view of [fromIndex, toIndex) sharing this list's storage, as Java's subList.
-		// A copy of [fromIndex, toIndex), not a view: changes to it do not reach this list.
 		public virtual List subList(int fromIndex, int toIndex)
 		{
 			if (fromIndex < 0 || toIndex > items.Count || fromIndex > toIndex)
@@ -179,11 +178,6 @@ namespace java.util
 			public override bool remove(object o) => throw new global::java.lang.UnsupportedOperationException();
 
 			public override void clear() => throw new global::java.lang.UnsupportedOperationException();
-				throw new global::java.lang.IndexOutOfBoundsException("fromIndex: " + fromIndex + ", toIndex: " + toIndex + ", size: " + items.Count);
-			}
-			ArrayList result = new ArrayList(toIndex - fromIndex);
-			result.items.AddRange(items.GetRange(fromIndex, toIndex - fromIndex));
-			return result;
 		}
 	}
 }

@@ -1,5 +1,4 @@
 // Stand-in for java.util.Arrays: array hashing, list views and content equality.
-// Stand-in for java.util.Arrays: array helpers.
 namespace java.util
 {
 	public static class Arrays
@@ -33,15 +32,6 @@ namespace java.util
 				return true;
 			}
 			return a != null && b != null && global::System.MemoryExtensions.SequenceEqual<byte>(a, b);
-		// A list of the elements (a copy, where Java gives a fixed-size view).
-		public static List asList(params object[] a)
-		{
-			ArrayList list = new ArrayList(a.Length);
-			foreach (object e in a)
-			{
-				list.add(e);
-			}
-			return list;
 		}
 	}
 }

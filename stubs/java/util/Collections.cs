@@ -1,5 +1,4 @@
 // Stand-in for java.util.Collections: read-only views, empty and single-element collections.
-// Stand-in for java.util.Collections: empty and read-only lists.
 namespace java.util
 {
 	public static class Collections
@@ -43,7 +42,7 @@ namespace java.util
 			public override string toString() => s.ToString();
 		}
 
-		public static List emptyList() => new ArrayList();
+		public static List emptyList() => new UnmodifiableList(new ArrayList());
 
 		public static List singletonList(object o) => Arrays.asList(o);
 
@@ -55,10 +54,6 @@ namespace java.util
 		}
 
 		public static Iterator emptyIterator() => new ArrayList().iterator();
-		public static List emptyList()
-		{
-			return new UnmodifiableList(new ArrayList());
-		}
 
 		// A read-only view: reads go to the list, changes throw UnsupportedOperationException.
 		public static List unmodifiableList(List list)
@@ -96,6 +91,12 @@ namespace java.util
 			public bool add(object e) => throw new global::java.lang.UnsupportedOperationException();
 
 			public object set(int index, object element) => throw new global::java.lang.UnsupportedOperationException();
+
+			public bool addAll(Collection c) => throw new global::java.lang.UnsupportedOperationException();
+
+			public bool remove(object o) => throw new global::java.lang.UnsupportedOperationException();
+
+			public void clear() => throw new global::java.lang.UnsupportedOperationException();
 
 			public override bool equals(object o) => o == this || list.Equals(o);
 
