@@ -4,10 +4,10 @@ using org.bouncycastle.util;
 namespace org.bouncycastle.cbor.c509
 {
     /// <summary>Algorithm identifier in the C509 encoding: a 32-bit signed integer registry value or a fully-defined X.512 AlgorithmIdentifier.</summary>
-    public class C509AlgorithmIdentifier
+    public class C509AlgorithmIdentifier : java.lang.Object
     {
         /// <summary>
-        /// Set only for the short integer form; when it is set, encodeTo, Equals and GetHashCode
+        /// Set only for the short integer form; when it is set, encodeTo, equals and hashCode
         /// use it alone.
         /// </summary>
         private readonly java.lang.Integer value;
@@ -196,7 +196,7 @@ namespace org.bouncycastle.cbor.c509
             return registryValue;
         }
 
-        public override bool Equals(object obj)
+        public override bool equals(object obj)
         {
             if (obj == this)
             {
@@ -216,11 +216,11 @@ namespace org.bouncycastle.cbor.c509
             return (other.value == null) && oid.Equals(other.oid) && Arrays.areEqual(parameters, other.parameters);
         }
 
-        public override int GetHashCode()
+        public override int hashCode()
         {
             if (value != null)
             {
-                // Consistent with Equals: the short form hashes only the integer.
+                // Consistent with equals: the short form hashes only the integer.
                 return value.intValue();
             }
             return oid.GetHashCode() ^ Arrays.hashCode(parameters);

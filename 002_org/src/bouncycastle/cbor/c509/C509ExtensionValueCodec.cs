@@ -1089,8 +1089,9 @@ namespace org.bouncycastle.cbor.c509
 					}
 					return false;
 				}
-				// The output is always two slots, requireExplicitPolicy and then
-				// inhibitPolicyMapping, with null for an absent field.
+				// The output is always a two-element array, requireExplicitPolicy and then
+				// inhibitPolicyMapping, with null for an absent field, as the decoder requires.
+				cbore.writeArrayHeader(2);
 				writeUintOrNull(cbore, requireExplicitPolicy);
 				writeUintOrNull(cbore, inhibitPolicyMapping);
 				return true;
