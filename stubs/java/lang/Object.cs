@@ -42,5 +42,11 @@ namespace java.lang
 		{
 			return toString();
 		}
+
+		// getClass on an object IKVM does not see as a java.lang.Object (an exception, a string).
+		public static Class instancehelper_getClass(object o)
+		{
+			return Class.forType(o.GetType());
+		}
 	}
 }

@@ -91,5 +91,11 @@ namespace java.lang
 		}
 
 		private bool messageGiven => !string.IsNullOrEmpty(base.Message) && !base.Message.StartsWith("Exception of type '");
+
+		// getMessage on any exception: Java's message for a Throwable, the .NET one otherwise.
+		public static string instancehelper_getMessage(global::System.Exception e)
+		{
+			return e is Throwable t ? t.getMessage() : e.Message;
+		}
 	}
 }

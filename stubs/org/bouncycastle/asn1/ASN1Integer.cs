@@ -36,5 +36,10 @@ namespace org.bouncycastle.asn1
 		{
 			return getInstance<ASN1Integer>(obj);
 		}
+
+		public virtual bool hasValue(int x)
+		{
+			return value.HasValue(x);
+		}
 	}
 }

@@ -63,5 +63,22 @@ namespace org.bouncycastle.asn1
 		{
 			return getId();
 		}
+
+		// From the content octets alone (no tag or length): base-128 arcs, the first holding the first two.
+		public static ASN1ObjectIdentifier fromContents(byte[] contents)
+		{
+			if (contents == null)
+			{
+				throw new global::java.lang.NullPointerException("'contents' cannot be null");
+			}
+			try
+			{
+				return new ASN1ObjectIdentifier(Bc.DerObjectIdentifier.FromContents(contents));
+			}
+			catch (global::System.ArgumentException e)
+			{
+				throw new global::java.lang.IllegalArgumentException(e.Message, e);
+			}
+		}
 	}
 }

@@ -59,6 +59,10 @@ namespace org.bouncycastle.asn1
 					return new DERSet(fromBouncyCastle(x.ToArray()));
 				case Bc.Asn1TaggedObject x:
 					return new DERTaggedObject(x);
+				case Bc.DerIA5String x:
+					return new DERIA5String(x.GetString());
+				case Bc.Asn1Null:
+					return DERNull.INSTANCE;
 				default:
 					return new Opaque(o);
 			}

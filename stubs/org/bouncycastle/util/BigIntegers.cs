@@ -78,5 +78,12 @@ namespace org.bouncycastle.util
 			}
 			return x.mod(m).modInverse(m);
 		}
+
+		// The magnitude of a non-negative value, with no sign octet.
+		public static byte[] asUnsignedByteArray(BigInteger value)
+		{
+			byte[] bytes = value.toByteArray();
+			return bytes.Length > 1 && bytes[0] == 0 ? global::org.bouncycastle.util.Arrays.copyOfRange(bytes, 1, bytes.Length) : bytes;
+		}
 	}
 }

@@ -38,5 +38,16 @@ namespace org.bouncycastle.asn1.x500
 		{
 			return values;
 		}
+
+		public virtual bool isMultiValued()
+		{
+			return values.size() > 1;
+		}
+
+		// The first (for a single-valued RDN the only) type and value; null for an empty set.
+		public virtual AttributeTypeAndValue getFirst()
+		{
+			return values.size() == 0 ? null : AttributeTypeAndValue.getInstance(values.getObjectAt(0));
+		}
 	}
 }

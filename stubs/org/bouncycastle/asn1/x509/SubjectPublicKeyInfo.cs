@@ -40,5 +40,12 @@ namespace org.bouncycastle.asn1.x509
 		{
 			return new DERSequence(new ASN1Encodable[] { algId, keyData });
 		}
+
+		// The key bits as a BIT STRING with no unused bits.
+		public SubjectPublicKeyInfo(AlgorithmIdentifier algId, byte[] publicKey)
+		{
+			this.algId = algId;
+			keyData = new DERBitString(publicKey);
+		}
 	}
 }

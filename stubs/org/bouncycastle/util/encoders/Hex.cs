@@ -15,5 +15,16 @@ namespace org.bouncycastle.util.encoders
 				throw new global::java.lang.IllegalArgumentException("invalid hex string: " + e.Message, e);
 			}
 		}
+
+		// Lowercase hex of the whole array.
+		public static string toHexString(byte[] data)
+		{
+			return toHexString(data, 0, data.Length);
+		}
+
+		public static string toHexString(byte[] data, int off, int length)
+		{
+			return global::Org.BouncyCastle.Utilities.Encoders.Hex.ToHexString(data, off, length);
+		}
 	}
 }

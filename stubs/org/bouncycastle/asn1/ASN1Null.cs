@@ -1,0 +1,22 @@
+// Stand-in for BouncyCastle-Java's org.bouncycastle.asn1.ASN1Null: the NULL base class, handing on to BouncyCastle.Cryptography's DerNull.
+namespace org.bouncycastle.asn1
+{
+	using Bc = global::Org.BouncyCastle.Asn1;
+
+	public abstract class ASN1Null : ASN1Primitive
+	{
+		internal ASN1Null()
+		{
+		}
+
+		internal override Bc.Asn1Object toBouncyCastle()
+		{
+			return Bc.DerNull.Instance;
+		}
+
+		public static ASN1Null getInstance(object obj)
+		{
+			return getInstance<ASN1Null>(obj);
+		}
+	}
+}
