@@ -43,7 +43,8 @@ public class C509Tests
 		gen.AddExtension(BcX509.X509Extensions.KeyUsage, true, new BcX509.KeyUsage(BcX509.KeyUsage.DigitalSignature | BcX509.KeyUsage.KeyCertSign));
 		gen.AddExtension(BcX509.X509Extensions.BasicConstraints, true, new BcX509.BasicConstraints(1));
 		gen.AddExtension(BcX509.X509Extensions.SubjectAlternativeName, false, new BcX509.GeneralNames(new BcX509.GeneralName(BcX509.GeneralName.DnsName, "c509.example")));
-		gen.AddExtension(BcX509.X509Extensions.PolicyConstraints, true, new BcX509.PolicyConstraints(Bc.Math.BigInteger.Zero, Bc.Math.BigInteger.Two));
+		// RFC 5280 PolicyConstraints: requireExplicitPolicy [0] 0, inhibitPolicyMapping [1] 2.
+		gen.AddExtension(BcX509.X509Extensions.PolicyConstraints, true, new Bc.Asn1.DerSequence(new Bc.Asn1.DerTaggedObject(false, 0, new Bc.Asn1.DerInteger(0)), new Bc.Asn1.DerTaggedObject(false, 1, new Bc.Asn1.DerInteger(2))));
 		return gen.Generate(new Bc.Crypto.Operators.Asn1SignatureFactory(SignatureName(kind), issuerKey ?? kp.Private)).GetEncoded();
 	}
 

@@ -27,5 +27,22 @@ namespace java.lang
 		{
 			return enumName;
 		}
+
+		// The constant of the enum class with this name, found among its public static fields.
+		public static Enum valueOf(Class enumType, string name)
+		{
+			if (name == null)
+			{
+				throw new NullPointerException("Name is null");
+			}
+			foreach (global::System.Reflection.FieldInfo f in enumType.Type.GetFields(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static))
+			{
+				if (enumType.Type.IsAssignableFrom(f.FieldType) && f.GetValue(null) is Enum e && e.name() == name)
+				{
+					return e;
+				}
+			}
+			throw new IllegalArgumentException("No enum constant " + enumType.getName() + "." + name);
+		}
 	}
 }

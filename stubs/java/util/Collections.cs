@@ -51,5 +51,8 @@ namespace java.util
 
 			public override string toString() => list.ToString();
 		}
+
+		// A shared empty read-only list.
+		public static readonly List EMPTY_LIST = emptyList();
 	}
 }

@@ -41,5 +41,11 @@ namespace org.bouncycastle.asn1
 		{
 			return value.HasValue(x);
 		}
+
+		// The INTEGER under a tag, tagged explicitly or implicitly.
+		public static ASN1Integer getInstance(ASN1TaggedObject taggedObject, bool declaredExplicit)
+		{
+			return getInstance(taggedObject.getBaseUniversal(declaredExplicit, 2));
+		}
 	}
 }

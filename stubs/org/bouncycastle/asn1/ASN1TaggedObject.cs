@@ -34,7 +34,7 @@ namespace org.bouncycastle.asn1
 		}
 
 		// The value under an explicit tag.
-		public virtual ASN1Encodable getExplicitBaseObject()
+		public virtual ASN1Object getExplicitBaseObject()
 		{
 			return fromBouncyCastle(wrap(() => value.GetExplicitBaseObject()));
 		}

@@ -83,5 +83,10 @@ namespace org.bouncycastle.util
 		{
 			return BcArrays.GetHashCode(data, off, len);
 		}
+
+		public static void fill(byte[] data, byte value)
+		{
+			global::System.Array.Fill(data, value);
+		}
 	}
 }

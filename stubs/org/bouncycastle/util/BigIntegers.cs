@@ -84,6 +84,8 @@ namespace org.bouncycastle.util
 		{
 			byte[] bytes = value.toByteArray();
 			return bytes.Length > 1 && bytes[0] == 0 ? global::org.bouncycastle.util.Arrays.copyOfRange(bytes, 1, bytes.Length) : bytes;
+		}
+
 		public static readonly BigInteger ONE = BigInteger.ONE;
 
 		// The value as a long; ArithmeticException when it does not fit in 64 bits.

@@ -31,5 +31,19 @@ namespace org.bouncycastle.util
 			}
 			return bytes;
 		}
+
+		// ASCII letters only, as BouncyCastle-Java does; other characters are left as they are.
+		public static string toUpperCase(string str)
+		{
+			char[] chars = str.ToCharArray();
+			for (int i = 0; i < chars.Length; i++)
+			{
+				if (chars[i] >= 'a' && chars[i] <= 'z')
+				{
+					chars[i] = (char)(chars[i] - 32);
+				}
+			}
+			return new string(chars);
+		}
 	}
 }
