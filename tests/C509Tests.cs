@@ -223,12 +223,48 @@ public class C509Tests
 		var parsed = C509.C509PEM.getInstance(pem.getEncoded());
 
 		Assert.Equal(pem.getEncoded(), parsed.getEncoded());
+		// Section 3.6: C509PEM = [ C509PrivateKey, COSE_C509 ]; Section 3.4: two certificates are an array of byte
+		// strings, each holding one C509Certificate encoding.
+		Assert.Equal(Concat(new byte[] { 0x82 }, key.getEncoded(), new byte[] { 0x82 }, Bstr(leaf.getEncoded()), Bstr(root.getEncoded())), pem.getEncoded());
 		Assert.Equal(key, parsed.getPrivateKey());
 		Assert.Equal(new[] { leaf, root }, parsed.getCertificates());
 		Assert.False(parsed.getCertificates()[0].isSelfIssued());
 		parsed.destroy();
 		Assert.True(parsed.isDestroyed());
 		Assert.Throws<java.lang.IllegalStateException>(() => parsed.getPrivateKey().getEncoded());
+	}
+
+	// A CBOR byte string (RFC 8949 major type 2) with a one- or two-byte length argument.
+	private static byte[] Bstr(byte[] content) => Concat(content.Length < 256 ? new byte[] { 0x58, (byte)content.Length } : new byte[] { 0x59, (byte)(content.Length >> 8), (byte)content.Length }, content);
+
+	private static byte[] Concat(params byte[][] parts)
+	{
+		var all = new System.Collections.Generic.List<byte>();
+		foreach (byte[] part in parts)
+		{
+			all.AddRange(part);
+		}
+		return all.ToArray();
+	}
+
+	[Fact]
+	public void MalformedC509EncodingsAreRefused()
+	{
+		var kp = NewKeyPair("EC");
+		var certificate = new org.bouncycastle.cert.c509.C509CertificateBuilder(Name("CN=CA"), java.math.BigInteger.valueOf(1), Date(NotBefore), Date(NotAfter), Name("CN=Leaf"), PublicKeyInfo(kp))
+			.build(new FactorySigner("SHA256WITHECDSA", kp.Private)).toC509Certificate();
+		byte[] encoded = certificate.getEncoded();
+		byte[] tbs = certificate.getTBSCertificateEncoded();
+		byte[] signatureItem = encoded[(1 + tbs.Length)..];
+		var key = C509.C509PrivateKey.fromPrivateKeyInfo(J.pkcs.PrivateKeyInfo.getInstance(Bc.Pkcs.PrivateKeyInfoFactory.CreatePrivateKeyInfo(kp.Private).GetEncoded()));
+
+		// Trailing data after the certificate array.
+		Assert.Throws<java.io.IOException>(() => C509.C509Certificate.getInstance(Concat(encoded, new byte[] { 0x00 })));
+		// An ECDSA signature value whose r and s halves differ in length (one byte dropped).
+		byte[] value = signatureItem[2..];
+		Assert.Throws<java.io.IOException>(() => C509.C509Certificate.getInstance(Concat(new byte[] { 0x8B }, tbs, Bstr(value[..^1]))));
+		// A COSE_C509 array must hold at least two certificates; one goes as a bare byte string.
+		Assert.Throws<java.io.IOException>(() => C509.C509PEM.getInstance(Concat(new byte[] { 0x82 }, key.getEncoded(), new byte[] { 0x81 }, Bstr(encoded))));
 	}
 
 	[Fact]
