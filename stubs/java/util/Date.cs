@@ -24,10 +24,5 @@ namespace java.util
 		{
 			return (int)time ^ (int)(time >> 32);
 		}
-
-		public override string toString()
-		{
-			return global::System.DateTimeOffset.FromUnixTimeMilliseconds(time).UtcDateTime.ToString("ddd MMM dd HH:mm:ss 'UTC' yyyy", global::System.Globalization.CultureInfo.InvariantCulture);
-		}
 	}
 }

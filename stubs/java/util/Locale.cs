@@ -1,20 +1,23 @@
-// Stand-in for java.util.Locale: a language and country, handing on to System.Globalization.CultureInfo.
+// Stand-in for java.util.Locale: a language and country; the callers only name Locale.US.
 namespace java.util
 {
 	public sealed class Locale : global::java.lang.Object
 	{
-		public static readonly Locale US = new Locale("en-US");
+		public static readonly Locale US = new Locale("en", "US");
 
-		private readonly global::System.Globalization.CultureInfo culture;
+		private readonly string language;
 
-		private Locale(string name)
+		private readonly string country;
+
+		private Locale(string language, string country)
 		{
-			culture = global::System.Globalization.CultureInfo.GetCultureInfo(name);
+			this.language = language;
+			this.country = country;
 		}
 
 		public override string toString()
 		{
-			return culture.Name.Replace('-', '_');
+			return language + "_" + country;
 		}
 	}
 }
