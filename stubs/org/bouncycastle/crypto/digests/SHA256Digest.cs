@@ -1,7 +1,7 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.digests.SHA256Digest: SHA-256, handing on to BouncyCastle.Cryptography's Sha256Digest.
+// Stand-in for BouncyCastle-Java's SHA256Digest, handing on to BouncyCastle.Cryptography's Sha256Digest.
 namespace org.bouncycastle.crypto.digests
 {
-	public class SHA256Digest : global::java.lang.Object, Digest, BouncyCastleForm<global::Org.BouncyCastle.Crypto.IDigest>
+	public class SHA256Digest : global::java.lang.Object, SavableDigest, BouncyCastleForm<global::Org.BouncyCastle.Crypto.IDigest>
 	{
 		private readonly global::Org.BouncyCastle.Crypto.Digests.Sha256Digest digest = new global::Org.BouncyCastle.Crypto.Digests.Sha256Digest();
 
@@ -9,24 +9,34 @@ namespace org.bouncycastle.crypto.digests
 		{
 		}
 
+		public static SavableDigest newInstance()
+		{
+			return new SHA256Digest();
+		}
+
 		public virtual int getDigestSize()
 		{
 			return digest.GetDigestSize();
 		}
 
-		public virtual void update(byte @in)
+		public virtual int getByteLength()
 		{
-			digest.Update(@in);
+			return digest.GetByteLength();
 		}
 
-		public virtual void update(byte[] @in, int inOff, int len)
+		public virtual void update(byte input)
 		{
-			digest.BlockUpdate(@in, inOff, len);
+			digest.Update(input);
 		}
 
-		public virtual int doFinal(byte[] @out, int outOff)
+		public virtual void update(byte[] input, int off, int len)
 		{
-			return digest.DoFinal(@out, outOff);
+			digest.BlockUpdate(input, off, len);
+		}
+
+		public virtual int doFinal(byte[] output, int off)
+		{
+			return digest.DoFinal(output, off);
 		}
 
 		public virtual void reset()
