@@ -321,6 +321,9 @@ public class C509Tests
 		Assert.Equal(2, findings.Length);
 		Assert.All(findings, f => Assert.Equal(org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, f.getSeverity()));
 		Assert.All(findings, f => Assert.Equal("tbsCertificate.extensions", f.getLocation()));
+		// The good extension (index 0) is not reported; the two broken ones are, in order.
+		Assert.StartsWith("extension 1: ", findings[0].getMessage());
+		Assert.StartsWith("extension 2: ", findings[1].getMessage());
 	}
 
 	private static org.bouncycastle.cert.X509CertificateReviewer.Finding[] Findings(org.bouncycastle.cert.X509CertificateReviewer.Review review)
