@@ -29,7 +29,6 @@ namespace java.lang
 		}
 
 		// The constant of the enum class with that name, found among its public static fields.
-		// The constant of the enum class with this name, found among its public static fields.
 		public static Enum valueOf(Class enumType, string name)
 		{
 			if (name == null)
@@ -41,11 +40,6 @@ namespace java.lang
 				if (field.GetValue(null) is Enum constant && constant.GetType() == (global::System.Type)enumType && constant.name() == name)
 				{
 					return constant;
-			foreach (global::System.Reflection.FieldInfo f in enumType.Type.GetFields(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static))
-			{
-				if (enumType.Type.IsAssignableFrom(f.FieldType) && f.GetValue(null) is Enum e && e.name() == name)
-				{
-					return e;
 				}
 			}
 			throw new IllegalArgumentException("No enum constant " + enumType.getName() + "." + name);

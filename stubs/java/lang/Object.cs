@@ -59,10 +59,5 @@ namespace java.lang
 			return Class.forType(obj.GetType());
 		}
 
-		// getClass on an object IKVM does not see as a java.lang.Object (an exception, a string).
-		public static Class instancehelper_getClass(object o)
-		{
-			return Class.forType(o.GetType());
-		}
 	}
 }

@@ -108,6 +108,8 @@ namespace java.lang
 		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 			: base(info, context)
 		{
+		}
+
 		// getMessage on any exception: Java's message for a Throwable, the .NET one otherwise.
 		public static string instancehelper_getMessage(global::System.Exception e)
 		{

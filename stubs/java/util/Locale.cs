@@ -1,16 +1,10 @@
-// Stand-in for java.util.Locale: only the language-neutral ROOT locale, handing on to the invariant culture.
-// Stand-in for java.util.Locale: a language and country; the callers only name Locale.US.
+// Stand-in for java.util.Locale: a language and country; the callers name only Locale.ROOT and Locale.US.
 namespace java.util
 {
 	public sealed class Locale : global::java.lang.Object
 	{
-		public static readonly Locale ROOT = new Locale();
+		public static readonly Locale ROOT = new Locale("", "");
 
-		private Locale()
-		{
-		}
-
-		public override string toString() => "";
 		public static readonly Locale US = new Locale("en", "US");
 
 		private readonly string language;
@@ -25,7 +19,7 @@ namespace java.util
 
 		public override string toString()
 		{
-			return language + "_" + country;
+			return language.Length == 0 ? "" : language + "_" + country;
 		}
 	}
 }
