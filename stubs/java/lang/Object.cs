@@ -42,5 +42,11 @@ namespace java.lang
 		{
 			return toString();
 		}
+
+		// IKVM's toString for any object, Java or .NET.
+		public static string instancehelper_toString(object o)
+		{
+			return o.ToString();
+		}
 	}
 }

@@ -23,5 +23,21 @@ namespace java.lang
 		{
 			return o == null ? "null" : o is bool b ? (b ? "true" : "false") : o.ToString();
 		}
+
+		public static string instancehelper_toString(string s)
+		{
+			return s;
+		}
+
+		public static string instancehelper_replace(string s, CharSequence target, CharSequence replacement)
+		{
+			return s.Replace(target.ToString(), replacement.ToString());
+		}
+
+		// Java's regex replaceAll: "\\x" in the replacement is a plain x, "$n" a group (as in .NET).
+		public static string instancehelper_replaceAll(string s, string regex, string replacement)
+		{
+			return global::System.Text.RegularExpressions.Regex.Replace(s, regex, global::System.Text.RegularExpressions.Regex.Replace(replacement, @"\\(.)", m => m.Groups[1].Value == "$" ? "$$" : m.Groups[1].Value));
+		}
 	}
 }

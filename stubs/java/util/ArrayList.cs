@@ -114,5 +114,12 @@ namespace java.util
 				return list.items[position++];
 			}
 		}
+	
+
+		public virtual bool addAll(Collection c)
+		{
+			items.AddRange(c.toArray());
+			return c.size() != 0;
+		}
 	}
 }

@@ -12,5 +12,16 @@ namespace java.util
 		bool add(object e);
 
 		object[] toArray();
+	
+
+		bool addAll(Collection c)
+		{
+			bool changed = false;
+			for (Iterator it = c.iterator(); it.hasNext();)
+			{
+				changed |= add(it.next());
+			}
+			return changed;
+		}
 	}
 }

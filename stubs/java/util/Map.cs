@@ -27,5 +27,14 @@ namespace java.util
 
 			object getValue();
 		}
+	
+
+		void putAll(Map m)
+		{
+			foreach (object key in m.keySet().toArray())
+			{
+				put(key, m.get(key));
+			}
+		}
 	}
 }

@@ -251,9 +251,13 @@ namespace ch.talrinex.core.brick.io.swagger.client.api {
 	/// Each marker holds its owning API instance and is passed to invokeAPI so the response can be
 	/// typed. One marker is made per call and is not reused.
 	/// </summary>
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/util/List<Lch/talrinex/core/brick/io/swagger/client/model/ClickwrapEntity;>;>;")]
 	internal class ClickwrapListType : javax.ws.rs.core.GenericType { internal readonly ClickwrapsApi api; internal ClickwrapListType(ClickwrapsApi owner) { api = owner; } }
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/brick/io/swagger/client/model/ClickwrapEntity;>;")]
 	internal class GetClickwrapType : javax.ws.rs.core.GenericType { internal readonly ClickwrapsApi api; internal GetClickwrapType(ClickwrapsApi owner) { api = owner; } }
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/brick/io/swagger/client/model/ClickwrapEntity;>;")]
 	internal class PatchClickwrapType : javax.ws.rs.core.GenericType { internal readonly ClickwrapsApi api; internal PatchClickwrapType(ClickwrapsApi owner) { api = owner; } }
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/brick/io/swagger/client/model/ClickwrapEntity;>;")]
 	internal class PostClickwrapType : javax.ws.rs.core.GenericType { internal readonly ClickwrapsApi api; internal PostClickwrapType(ClickwrapsApi owner) { api = owner; } }
     }
 }

@@ -77,6 +77,7 @@ namespace ch.talrinex.core.brick.io.swagger.client.api {
 	/// <summary>
 	/// A typing marker for the list response; it keeps a reference to its owner.
 	/// </summary>
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/util/List;>;")]
 	internal class DnsRecordListType : javax.ws.rs.core.GenericType { internal readonly DnsRecordsApi api; internal DnsRecordListType(DnsRecordsApi owner) { api = owner; } }
     }
 }

@@ -172,8 +172,11 @@ namespace ch.talrinex.core.brick.io.swagger.client.api {
 	/// Typing markers for the three response shapes. Each holds its owner and is made once per
 	/// call.
 	/// </summary>
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/util/List<Lch/talrinex/core/brick/io/swagger/client/model/ExternalEventEntity;>;>;")]
 	internal class ExternalEventListType : javax.ws.rs.core.GenericType { internal readonly ExternalEventsApi api; internal ExternalEventListType(ExternalEventsApi owner) { api = owner; } }
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/brick/io/swagger/client/model/ExternalEventEntity;>;")]
 	internal class GetExternalEventType : javax.ws.rs.core.GenericType { internal readonly ExternalEventsApi api; internal GetExternalEventType(ExternalEventsApi owner) { api = owner; } }
+	[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/brick/io/swagger/client/model/ExternalEventEntity;>;")]
 	internal class PostExternalEventType : javax.ws.rs.core.GenericType { internal readonly ExternalEventsApi api; internal PostExternalEventType(ExternalEventsApi owner) { api = owner; } }
     }
 }

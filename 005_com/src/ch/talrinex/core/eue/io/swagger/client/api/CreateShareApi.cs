@@ -11,6 +11,8 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
     /// </summary>
     public class CreateShareApi : global::java.lang.Object
     {
+        private global::ch.talrinex.core.eue.io.swagger.client.ApiClient apiClient;
+
         [LineNumberTable(new byte[] { 159, 136, 98, 105, 104 })]
         public CreateShareApi(ApiClient apiClient)
         {

@@ -98,6 +98,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 		/// Response type token for listTrash. It keeps a reference to the creating API instance but
 		/// reads nothing from it.
 		/// </summary>
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/NodeContent;>;")]
 		private class GenericTypeAnonymousInnerClassHelper : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -153,6 +154,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 		/// Response type token for listBoxes. Each helper class below pairs with exactly one
 		/// method, in the order the methods appear.
 		/// </summary>
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/Boxes;>;")]
 		private class GenericTypeAnonymousInnerClassHelper2 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -214,6 +216,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 			GenericType localVarReturnType = new GenericTypeAnonymousInnerClassHelper3(this);
 			return (NodeContent) apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, localVarReturnType);
 		}
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/NodeContent;>;")]
 		private class GenericTypeAnonymousInnerClassHelper3 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -273,6 +276,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 			GenericType localVarReturnType = new GenericTypeAnonymousInnerClassHelper4(this);
 			return (NodeContent) apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, localVarReturnType);
 		}
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/NodeContent;>;")]
 		private class GenericTypeAnonymousInnerClassHelper4 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -334,6 +338,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 			GenericType localVarReturnType = new GenericTypeAnonymousInnerClassHelper5(this);
 			return (NodeContent) apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, localVarReturnType);
 		}
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/NodeContent;>;")]
 		private class GenericTypeAnonymousInnerClassHelper5 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -376,6 +381,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 			GenericType localVarReturnType = new GenericTypeAnonymousInnerClassHelper6(this);
 			return (EvneRio) apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, localVarReturnType);
 		}
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/EvneRio;>;")]
 		private class GenericTypeAnonymousInnerClassHelper6 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -425,6 +431,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 			GenericType localVarReturnType = new GenericTypeAnonymousInnerClassHelper7(this);
 			return (Box) apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, localVarReturnType);
 		}
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/Box;>;")]
 		private class GenericTypeAnonymousInnerClassHelper7 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -504,6 +511,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 		/// <summary>
 		/// Response type token for addContent's list of nodes.
 		/// </summary>
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/util/List<Lch/talrinex/core/evnerio/io/swagger/client/model/Node;>;>;")]
 		private class GenericTypeAnonymousInnerClassHelper8 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -562,6 +570,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 			GenericType localVarReturnType = new GenericTypeAnonymousInnerClassHelper9(this);
 			return (List) apiClient.invokeAPI(path, "POST", queryParams, localVarBody, headerParams, formParams, accept, contentType, authNames, localVarReturnType);
 		}
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/util/List<Lch/talrinex/core/evnerio/io/swagger/client/model/Node;>;>;")]
 		private class GenericTypeAnonymousInnerClassHelper9 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -660,6 +669,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 		/// <summary>
 		/// Response type token for addQueue's list of nodes.
 		/// </summary>
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/util/List<Lch/talrinex/core/evnerio/io/swagger/client/model/Node;>;>;")]
 		private class GenericTypeAnonymousInnerClassHelper10 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -748,6 +758,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 		/// <summary>
 		/// Response type token for listEvneRioes.
 		/// </summary>
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/EvneRioes;>;")]
 		private class GenericTypeAnonymousInnerClassHelper11 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;
@@ -806,6 +817,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.api
 		/// <summary>
 		/// Response type token for listFiles.
 		/// </summary>
+		[global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/evnerio/io/swagger/client/model/NodeContent;>;")]
 		private class GenericTypeAnonymousInnerClassHelper12 : GenericType
 		{
 			private readonly BoxRestControllerApi outerInstance;

@@ -3,10 +3,6 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.Text;
 using ch.talrinex.core;
-using ch.talrinex.core.date;
-using ch.talrinex.core.local;
-using ch.talrinex.core.preferences;
-using ch.talrinex.core.shared;
 using Object = java.lang.Object;
 
 namespace ch.talrinex.core.sds.io.swagger.client.model

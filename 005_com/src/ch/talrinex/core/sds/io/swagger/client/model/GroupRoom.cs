@@ -8,10 +8,6 @@ using Object = java.lang.Object;
 using Integer = java.lang.Integer;
 using Long = java.lang.Long;
 using Double = java.lang.Double;
-using Float = java.lang.Float;
-using Byte = java.lang.Byte;
-using Short = java.lang.Short;
-using Character = java.lang.Character;
 using String = java.lang.String;
 using Boolean = java.lang.Boolean;
 

@@ -354,6 +354,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
         /// These nested types only mark the expected response model for invokeAPI. Each one keeps a
         /// reference to the PublicSharesApi that created it.
         /// </summary>
+        [global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/storegate/io/swagger/client/model/FileContents;>;")]
         internal class FileContentsType : GenericType
         {
             internal readonly PublicSharesApi outer;
@@ -364,6 +365,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             }
         }
 
+        [global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/storegate/io/swagger/client/model/File;>;")]
         internal class FileType : GenericType
         {
             internal readonly PublicSharesApi outer;
@@ -374,6 +376,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             }
         }
 
+        [global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/storegate/io/swagger/client/model/MediaItemContents;>;")]
         internal class MediaItemContentsType : GenericType
         {
             internal readonly PublicSharesApi outer;
@@ -384,6 +387,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             }
         }
 
+        [global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Lch/talrinex/core/storegate/io/swagger/client/model/PublicShareInfo;>;")]
         internal class PublicShareInfoType : GenericType
         {
             internal readonly PublicSharesApi outer;
@@ -394,6 +398,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             }
         }
 
+        [global::IKVM.Attributes.Signature("Ljavax/ws/rs/core/GenericType<Ljava/lang/Boolean;>;")]
         internal class BooleanType : GenericType
         {
             internal readonly PublicSharesApi outer;
