@@ -1,0 +1,197 @@
+using System;
+using System.IO;
+using box = ch.talrinex.core.box.io.swagger.client;
+using brick = ch.talrinex.core.brick.io.swagger.client;
+using eue = ch.talrinex.core.eue.io.swagger.client;
+using evnerio = ch.talrinex.core.evnerio.io.swagger.client;
+using sds = ch.talrinex.core.sds.io.swagger.client;
+using storegate = ch.talrinex.core.storegate.io.swagger.client;
+using Xunit;
+
+// The six generated REST clients against the in-memory JSON resource server (stubs/servers):
+// what a call stores is what a later call reads back.
+public class RestClientTests : IDisposable
+{
+	private readonly servers.JsonResourceServer server = new servers.JsonResourceServer();
+
+	public void Dispose() => server.Dispose();
+
+	private T client<T>() where T : ch.talrinex.core.swagger.client.ApiClientBase, new()
+	{
+		T apiClient = new T();
+		apiClient.setBasePath(server.getBaseUrl());
+		return apiClient;
+	}
+
+	private static java.lang.Integer I(int i) => java.lang.Integer.valueOf(i);
+
+	[Fact]
+	public void BoxFileAndFolderSharedLinkReadAddUpdateRemove()
+	{
+		server.put("/files/7", "{\"id\":\"7\",\"name\":\"a.txt\",\"size\":12}");
+		server.put("/folders/9", "{\"id\":\"9\",\"name\":\"docs\"}");
+		box.api.SharedLinksFilesApi files = new box.api.SharedLinksFilesApi(client<box.ApiClient>());
+		box.model.FileSharedLink link = new box.model.FileSharedLink();
+		link.setVanityName("report");
+		link.setAccess(box.model.FileSharedLink.AccessEnum.OPEN);
+		box.model.FilesFileIdaddSharedLinkBody add = new box.model.FilesFileIdaddSharedLinkBody();
+		add.setSharedLink(link);
+		Assert.Equal("report", files.putFilesIdAddSharedLink("shared_link", "7", add).getSharedLink().getVanityName());
+		Assert.Contains("\"access\":\"open\"", server.get("/files/7"));
+		link.setVanityName("report-2");
+		box.model.FilesFileIdupdateSharedLinkBody update = new box.model.FilesFileIdupdateSharedLinkBody();
+		update.setSharedLink(link);
+		files.putFilesIdUpdateSharedLink("shared_link", "7", update);
+		box.model.File file = files.getFilesIdGetSharedLink("7", "shared_link");
+		Assert.Equal("report-2", file.getSharedLink().getVanityName());
+		Assert.Same(box.model.FileSharedLink.AccessEnum.OPEN, file.getSharedLink().getAccess());
+		Assert.Equal(12L, file.getSize().longValue());
+		Assert.Null(files.putFilesIdRemoveSharedLink("shared_link", "7", new box.model.FilesFileIdremoveSharedLinkBody()).getSharedLink());
+
+		box.api.SharedLinksFoldersApi folders = new box.api.SharedLinksFoldersApi(client<box.ApiClient>());
+		box.model.FoldersFolderIdaddSharedLinkBody folderAdd = new box.model.FoldersFolderIdaddSharedLinkBody();
+		folderAdd.setSharedLink(link);
+		folders.putFoldersIdAddSharedLink("shared_link", "9", folderAdd);
+		box.model.FoldersFolderIdupdateSharedLinkBody folderUpdate = new box.model.FoldersFolderIdupdateSharedLinkBody();
+		link.setVanityName("docs-link");
+		folderUpdate.setSharedLink(link);
+		folders.putFoldersIdUpdateSharedLink("shared_link", "9", folderUpdate);
+		box.model.Folder folder = folders.getFoldersIdGetSharedLink("9", "shared_link");
+		Assert.Equal("docs", folder.getName());
+		Assert.Equal("docs-link", folder.getSharedLink().getVanityName());
+		Assert.Null(folders.putFoldersIdRemoveSharedLink("shared_link", "9", new box.model.FoldersFolderIdremoveSharedLinkBody()).getSharedLink());
+	}
+
+	[Fact]
+	public void BrickClickwrapsCreateReadPatchListDelete()
+	{
+		brick.api.ClickwrapsApi api = new brick.api.ClickwrapsApi(client<brick.ApiClient>());
+		brick.model.ClickwrapsBody body = new brick.model.ClickwrapsBody();
+		body.setName("Terms");
+		body.setBody("Be nice.");
+		brick.model.ClickwrapEntity created = api.postClickwraps(body);
+		Assert.Equal("Terms", api.getClickwrapsId(created.getId()).getName());
+		brick.model.ClickwrapsIdBody patch = new brick.model.ClickwrapsIdBody();
+		patch.setBody("Be very nice.");
+		patch.setName("Terms");
+		Assert.Equal("Be very nice.", api.patchClickwrapsId(created.getId(), patch).getBody());
+		java.util.List all = api.getClickwraps(null, I(10));
+		Assert.Equal(1, all.size());
+		Assert.Equal(created.getId(), ((brick.model.ClickwrapEntity)all.get(0)).getId());
+		api.deleteClickwrapsId(created.getId());
+		Assert.Equal(404, Assert.Throws<brick.ApiException>(() => api.getClickwrapsId(created.getId())).getCode());
+	}
+
+	[Fact]
+	public void BrickDnsRecordsList()
+	{
+		server.put("/dns_records/1", "{\"id\":1,\"domain\":\"files.example.com\",\"rrtype\":\"A\",\"value\":\"192.0.2.1\"}");
+		java.util.List records = new brick.api.DnsRecordsApi(client<brick.ApiClient>()).getDnsRecords(null, null);
+		java.util.Map record = (java.util.Map)records.get(0);
+		Assert.Equal("files.example.com", record.get("domain"));
+		Assert.Equal(I(1), record.get("id"));
+	}
+
+	[Fact]
+	public void BrickExternalEventsCreateReadList()
+	{
+		brick.api.ExternalEventsApi api = new brick.api.ExternalEventsApi(client<brick.ApiClient>());
+		brick.model.ExternalEventEntity created = api.postExternalEvents(new brick.model.ExternalEventsBody());
+		Assert.Equal(created.getId(), api.getExternalEventsId(created.getId()).getId());
+		Assert.Equal(1, api.getExternalEvents(null, null, null, null, null, null, null, null, null).size());
+	}
+
+	[Fact]
+	public void BrickGroupUsersCreatePatchListDelete()
+	{
+		brick.api.GroupUsersApi api = new brick.api.GroupUsersApi(client<brick.ApiClient>());
+		brick.model.GroupUsersBody body = new brick.model.GroupUsersBody();
+		body.setGroupId(I(3));
+		body.setUserId(I(5));
+		brick.model.GroupUserEntity created = api.postGroupUsers(body);
+		brick.model.GroupUsersIdBody patch = new brick.model.GroupUsersIdBody();
+		patch.setGroupId(I(4));
+		patch.setUserId(I(5));
+		Assert.Equal(I(4), api.patchGroupUsersId(patch, created.getId()).getGroupId());
+		brick.model.GroupUserEntity listed = (brick.model.GroupUserEntity)api.getGroupUsers(null, null, null, null).get(0);
+		Assert.Equal(I(4), listed.getGroupId());
+		api.deleteGroupUsersId(created.getId(), I(4), I(5));
+		Assert.Equal(404, Assert.Throws<brick.ApiException>(() => api.getGroupUsers(null, null, null, null)).getCode());
+	}
+
+	[Fact]
+	public void BrickHistoryLists()
+	{
+		// A path argument is escaped into one segment: "docs/a.txt" is stored under "docs%2Fa.txt".
+		server.put("/history/files/docs%2Fa.txt/1", "{\"id\":1}");
+		server.put("/history/files/docs%2Fa.txt/2", "{\"id\":2}");
+		server.put("/history/folders/docs/3", "{\"id\":3}");
+		server.put("/history/users/5/4", "{\"id\":4}");
+		server.put("/history/login/5", "{\"id\":5}");
+		brick.api.HistoryApi api = new brick.api.HistoryApi(client<brick.ApiClient>());
+		Assert.Equal(2, api.listForFile("docs/a.txt", null, null, null, null, null, null).size());
+		Assert.Equal(1, api.listForFolder("docs", null, null, null, null, null, null).size());
+		Assert.Equal(1, api.listForUser(I(5), null, null, null, null, null, null).size());
+		Assert.IsType<brick.model.ActionEntity>(api.listLogins(null, null, null, null, null, null).get(0));
+		Assert.Equal(404, Assert.Throws<brick.ApiException>(() => api.list(null, null, null, null, null, null, null, null, null, null, null, null)).getCode());
+	}
+
+	[Fact]
+	public void BrickRequestsUserRequestsAndSettingsChanges()
+	{
+		brick.api.RequestsApi requests = new brick.api.RequestsApi(client<brick.ApiClient>());
+		brick.model.RequestsBody body = new brick.model.RequestsBody();
+		body.setPath("inbox");
+		brick.model.RequestEntity request = requests.postRequests(body);
+		Assert.Equal("inbox", ((brick.model.RequestEntity)requests.getRequests(null, null, null, null, null).get(0)).getPath());
+		requests.deleteRequestsId(request.getId());
+		Assert.Equal(404, Assert.Throws<brick.ApiException>(() => requests.getRequests(null, null, null, null, null)).getCode());
+
+		brick.api.UserRequestsApi userRequests = new brick.api.UserRequestsApi(client<brick.ApiClient>());
+		brick.model.UserRequestEntity userRequest = userRequests.postUserRequests(new brick.model.UserRequestsBody());
+		Assert.Equal(userRequest.getId(), userRequests.getUserRequestsId(userRequest.getId()).getId());
+		Assert.Equal(1, userRequests.getUserRequests(null, null).size());
+		userRequests.deleteUserRequestsId(userRequest.getId());
+		Assert.Equal(404, Assert.Throws<brick.ApiException>(() => userRequests.getUserRequestsId(userRequest.getId())).getCode());
+
+		server.put("/settings_changes/1", "{\"id\":1}");
+		Assert.IsType<brick.model.SettingsChangeEntity>(new brick.api.SettingsChangesApi(client<brick.ApiClient>()).getSettingsChanges(null, null, null, null, null, null, null, null, null).get(0));
+	}
+
+	[Fact]
+	public void BrickSessionLoginLogout()
+	{
+		brick.api.SessionsApi api = new brick.api.SessionsApi(client<brick.ApiClient>());
+		Assert.NotNull(api.postSessions(new brick.model.SessionsBody()));
+		api.deleteSessions();
+		Assert.Equal(404, Assert.Throws<brick.ApiException>(() => api.deleteSessions()).getCode());
+	}
+
+	[Fact]
+	public void EueListResourceByIdAndAlias()
+	{
+		server.put("/resource/r1", "{\"id\":\"r1\"}");
+		server.put("/resourceAlias/home", "{\"id\":\"home\"}");
+		Assert.NotNull(new eue.api.ListResourceApi(client<eue.ApiClient>()).resourceResourceIdGet("r1", null, null, null, null, null, null, null, null));
+		Assert.NotNull(new eue.api.ListResourceAliasApi(client<eue.ApiClient>()).resourceAliasAliasGet("home", null, null, null, null, null, null, null, null));
+	}
+
+	[Fact]
+	public void EueCopyChildrenCreateShareDeleteAndUserShares()
+	{
+		java.util.List entries = new java.util.ArrayList();
+		entries.add("c1");
+		Assert.NotNull(new eue.api.CopyChildrenApi(client<eue.ApiClient>()).resourceResourceIdChildrenCopyPost("r1", entries, null, null, null, null, null));
+		Assert.Equal("{\"items\":[\"c1\"],\"id\":1}", server.get("/resource/r1/children/copy/1"));
+		Assert.NotNull(new eue.api.CopyChildrenForAliasApiApi(client<eue.ApiClient>()).resourceAliasAliasChildrenCopyPost("home", entries, null, null, null, null, null));
+		Assert.NotNull(server.get("/resourceAlias/home/children/copy/2"));
+		Assert.NotNull(new eue.api.CreateShareApi(client<eue.ApiClient>()).resourceResourceIdSharePost("r1", entries, null, null));
+		Assert.NotNull(server.get("/resource/r1/share/3"));
+		server.put("/share", "{\"shares\":[]}");
+		Assert.NotNull(new eue.api.GetUserSharesApi(client<eue.ApiClient>()).shareGet(null, null));
+
+		new eue.api.DeleteResourceApi(client<eue.ApiClient>()).resourceResourceIdDelete("r1", null, null);
+		Assert.Null(server.get("/resource/r1/share/3"));
+		Assert.Equal(404, Assert.Throws<eue.ApiException>(() => new eue.api.ListResourceApi(client<eue.ApiClient>()).resourceResourceIdGet("r1", null, null, null, null, null, null, null, null)).getCode());
+	}
+}
