@@ -194,4 +194,140 @@ public class RestClientTests : IDisposable
 		Assert.Null(server.get("/resource/r1/share/3"));
 		Assert.Equal(404, Assert.Throws<eue.ApiException>(() => new eue.api.ListResourceApi(client<eue.ApiClient>()).resourceResourceIdGet("r1", null, null, null, null, null, null, null, null)).getCode());
 	}
+
+	[Fact]
+	public void EvnerioAccessesListUpdateDelete()
+	{
+		server.put("/api/v1/nodes/n1/accesses", "{\"accesses\":[{\"id\":\"a1\"}],\"availablePermissions\":[{\"id\":\"read\"},{\"id\":\"write\"}]}");
+		evnerio.api.AccessRestControllerApi api = new evnerio.api.AccessRestControllerApi(client<evnerio.ApiClient>());
+		evnerio.model.AccessData data = api.listAccesses("n1");
+		Assert.IsType<evnerio.model.Access>(data.getAccesses().get(0));
+		Assert.IsType<evnerio.model.Permission>(data.getAvailablePermissions().get(1));
+		evnerio.model.AccessUpdate update = new evnerio.model.AccessUpdate();
+		update.setPermissionId("read");
+		api.updateAccess(update, "n1", "a1");
+		Assert.Equal("{\"permissionId\":\"read\"}", server.get("/api/v1/nodes/n1/accesses/a1"));
+		server.put("/api/v1/accesses/a1", "{\"id\":\"a1\"}");
+		api.deleteAccess("a1");
+		Assert.Null(server.get("/api/v1/accesses/a1"));
+	}
+
+	[Fact]
+	public void EvnerioAddressesCreateUpdateReadDelete()
+	{
+		evnerio.api.AddressRestControllerApi api = new evnerio.api.AddressRestControllerApi(client<evnerio.ApiClient>());
+		Assert.Equal("1", api.createAddress("n1", new evnerio.model.AddressAdd()).getId());
+		Assert.NotNull(server.get("/api/v1/nodes/n1/addresses/1"));
+		server.put("/api/v1/addresses/ad1", "{\"id\":\"ad1\"}");
+		Assert.Equal("ad1", api.updateAddress(new evnerio.model.AddressUpdate(), "ad1").getId());
+		Assert.Equal("ad1", api.getAddress("ad1").getId());
+		api.deleteAddress("ad1");
+		Assert.Equal(404, Assert.Throws<evnerio.ApiException>(() => api.getAddress("ad1")).getCode());
+	}
+
+	[Fact]
+	public void EvnerioBoxesTrashAndMultipartQueueUpload()
+	{
+		server.put("/api/v1/evneRioes/e1/boxes/b1", "{\"id\":\"b1\",\"name\":\"Inbox\"}");
+		server.put("/api/v1/evneRioes/e1/boxes/b1/trash", "{\"items\":[]}");
+		evnerio.api.BoxRestControllerApi api = new evnerio.api.BoxRestControllerApi(client<evnerio.ApiClient>());
+		Assert.Equal("Inbox", api.getBox("e1", "b1").getName());
+		Assert.NotNull(api.listTrash("e1", "b1", null, null, null));
+		api.emptyTrash("e1", "b1");
+		Assert.Equal(404, Assert.Throws<evnerio.ApiException>(() => api.listTrash("e1", "b1", null, null, null)).getCode());
+
+		string path = Path.Combine(Path.GetTempPath(), "queue-" + Guid.NewGuid() + ".txt");
+		File.WriteAllText(path, "hello queue");
+		try
+		{
+			java.util.List files = new java.util.ArrayList();
+			files.add(new java.io.File(path));
+			java.util.List analyze = new java.util.ArrayList();
+			analyze.add("ocr");
+			java.util.List nodes = api.addQueue(files, "{}", "tag1", analyze, "e1", "b1");
+			Assert.Equal(Path.GetFileName(path), ((evnerio.model.Node)nodes.get(0)).getName());
+			// The server keeps what the multipart body carried: the file's byte count and the text fields.
+			string stored = server.get("/api/v1/evneRioes/e1/boxes/b1/queue/" + ((evnerio.model.Node)nodes.get(0)).getId());
+			Assert.Contains("\"size\":" + new FileInfo(path).Length, stored);
+			Assert.Contains("\"fileTags\":\"tag1\"", stored);
+		}
+		finally
+		{
+			File.Delete(path);
+		}
+	}
+
+	[Fact]
+	public void EvnerioDownloadEditAndFavourite()
+	{
+		evnerio.api.DownloadRestControllerApi downloads = new evnerio.api.DownloadRestControllerApi(client<evnerio.ApiClient>());
+		evnerio.model.Download download = downloads.requestDownload(new evnerio.model.DownloadAdd());
+		server.put("/api/v1/downloads/" + download.getId() + "/status", "{\"id\":\"" + download.getId() + "\"}");
+		Assert.Equal(download.getId(), downloads.downloadStatus(download.getId(), null).getId());
+		server.put("/api/v1/nodes/n1/downloadUrl", "\"https://files.example.com/d/1\"");
+		Assert.Equal("https://files.example.com/d/1", downloads.downloadUrl("n1", null));
+
+		Assert.NotNull(new evnerio.api.EditRestControllerApi(client<evnerio.ApiClient>()).createEdit("n1"));
+		Assert.Equal("{}", server.get("/api/v1/nodes/n1/edit"));
+
+		evnerio.api.FavoriteRestControllerApi favorites = new evnerio.api.FavoriteRestControllerApi(client<evnerio.ApiClient>());
+		favorites.createBoxFavorite("e1", "b1");
+		// The second resource this server created (the download was the first).
+		Assert.NotNull(server.get("/api/v1/evneRioes/e1/boxes/b1/favorites/2"));
+		favorites.deleteBoxFavorite("e1", "b1");
+		Assert.Equal(404, Assert.Throws<evnerio.ApiException>(() => favorites.deleteBoxFavorite("e1", "b1")).getCode());
+	}
+
+	[Fact]
+	public void SdsDownloadAndUploadShares()
+	{
+		sds.api.SharesApi api = new sds.api.SharesApi(client<sds.ApiClient>());
+		sds.model.DownloadShare download = api.createDownloadShare(new sds.model.CreateDownloadShareRequest(), "iso8601");
+		Assert.Equal(download.getId(), api.requestDownloadShare(download.getId(), null).getId());
+		Assert.Equal(download.getId(), api.updateDownloadShare(new sds.model.UpdateDownloadShareRequest(), download.getId(), null).getId());
+		api.removeDownloadShare(download.getId());
+		Assert.Equal(404, Assert.Throws<sds.ApiException>(() => api.requestDownloadShare(download.getId(), null)).getCode());
+
+		sds.model.UploadShare upload = api.createUploadShare(new sds.model.CreateUploadShareRequest(), null);
+		Assert.Equal(upload.getId(), api.requestUploadShare(upload.getId(), null).getId());
+		Assert.Equal(upload.getId(), api.updateUploadShare(new sds.model.UpdateUploadShareRequest(), upload.getId(), null).getId());
+		api.removeUploadShare(upload.getId());
+		Assert.Equal(404, Assert.Throws<sds.ApiException>(() => api.requestUploadShare(upload.getId(), null)).getCode());
+	}
+
+	[Fact]
+	public void StoregatePublicShares()
+	{
+		server.put("/v4.2/publicshares/s1", "{\"id\":\"s1\"}");
+		server.put("/v4.2/publicshares/s1/file", "{\"name\":\"a.txt\"}");
+		server.put("/v4.2/publicshares/s1/files", "{\"files\":[]}");
+		server.put("/v4.2/publicshares/s1/media", "{\"items\":[]}");
+		storegate.api.PublicSharesApi api = new storegate.api.PublicSharesApi(client<storegate.ApiClient>());
+		Assert.Equal("s1", api.publicSharesGetPublicShare("s1").getId());
+		Assert.NotNull(api.publicSharesGetPublicFileShareFile("s1"));
+		Assert.NotNull(api.publicSharesGetPublicFileShareContents("s1", "/", I(0), I(10), "name", I(0), java.lang.Boolean.valueOf(false)));
+		Assert.NotNull(api.publicSharesGetPublicMediaShareContents("s1", I(0), I(10), "name", java.lang.Boolean.valueOf(false)));
+		api.publicSharesSendUploadNotification("s1");
+		Assert.NotNull(server.get("/v4.2/publicshares/s1/uploadnotification/1"));
+	}
+
+	[Fact]
+	public void RequiredArgumentLeftNullFailsWith400BeforeSending()
+	{
+		// No server listens at this base path: a call that sent anything would fail with an HTTP error instead.
+		brick.ApiClient unreachable = new brick.ApiClient();
+		unreachable.setBasePath("http://127.0.0.1:9");
+		brick.ApiException e = Assert.Throws<brick.ApiException>(() => new brick.api.ClickwrapsApi(unreachable).getClickwrapsId(null));
+		Assert.Equal(400, e.getCode());
+		Assert.Equal("Missing the required parameter 'id' when calling getClickwrapsId", e.Message);
+	}
+
+	[Fact]
+	public void ServerNotFoundReachesCallerWithBody()
+	{
+		sds.ApiException e = Assert.Throws<sds.ApiException>(() => new sds.api.SharesApi(client<sds.ApiClient>()).requestDownloadShare(java.lang.Long.valueOf(42), null));
+		Assert.Equal(404, e.getCode());
+		Assert.Equal("{\"status\":404,\"message\":\"No resource at /v4/shares/downloads/42\"}", e.getResponseBody());
+		Assert.Equal("application/json", ((java.util.List)e.getResponseHeaders().get("Content-Type")).get(0));
+	}
 }

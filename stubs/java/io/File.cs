@@ -14,10 +14,6 @@ namespace java.io
 
 		public virtual string getPath() => path;
 
-		public virtual bool exists() => global::System.IO.File.Exists(path) || global::System.IO.Directory.Exists(path);
-
-		public virtual long length() => global::System.IO.File.Exists(path) ? new global::System.IO.FileInfo(path).Length : 0L;
-
 		public override bool equals(object obj) => obj is File f && f.path == path;
 
 		public override int hashCode() => global::java.lang.String.instancehelper_hashCode(path) ^ 1234321;

@@ -5,11 +5,6 @@ namespace org.joda.time
 	{
 		private readonly global::System.DateTimeOffset value;
 
-		public DateTime(long millis)
-		{
-			this.value = global::System.DateTimeOffset.FromUnixTimeMilliseconds(millis);
-		}
-
 		private DateTime(global::System.DateTimeOffset value)
 		{
 			this.value = value;
@@ -19,8 +14,6 @@ namespace org.joda.time
 		{
 			return new DateTime(global::System.DateTimeOffset.Parse(str, global::System.Globalization.CultureInfo.InvariantCulture, global::System.Globalization.DateTimeStyles.RoundtripKind));
 		}
-
-		public long getMillis() => value.ToUnixTimeMilliseconds();
 
 		public override bool equals(object obj) => obj is DateTime d && d.value.Equals(value) && d.value.Offset == value.Offset;
 

@@ -14,24 +14,14 @@ namespace ch.talrinex.core.swagger.client
 
 		private string basePath = "http://localhost";
 
-		private readonly global::java.util.Map defaultHeaderMap = new global::java.util.HashMap();
-
 		protected readonly global::java.util.Map authentications = new global::java.util.HashMap();
 
 		/// <summary>The client's own ApiException, with the reply's status, headers and body.</summary>
 		protected abstract global::System.Exception newApiException(int code, string message, global::java.util.Map responseHeaders, string responseBody);
 
-		public virtual string getBasePath() => basePath;
-
 		public virtual ApiClientBase setBasePath(string basePath)
 		{
 			this.basePath = basePath;
-			return this;
-		}
-
-		public virtual ApiClientBase addDefaultHeader(string key, string value)
-		{
-			defaultHeaderMap.put(key, value);
 			return this;
 		}
 
@@ -188,16 +178,13 @@ namespace ch.talrinex.core.swagger.client
 			{
 				request.Headers.TryAddWithoutValidation("Accept", accept);
 			}
-			foreach (global::java.util.Map headers in new[] { defaultHeaderMap, headerParams })
+			foreach (object key in headerParams.keySet().toArray())
 			{
-				foreach (object key in headers.keySet().toArray())
+				string value = parameterToString(headerParams.get(key));
+				if (!request.Headers.TryAddWithoutValidation((string)key, value) && request.Content != null)
 				{
-					string value = parameterToString(headers.get(key));
-					if (!request.Headers.TryAddWithoutValidation((string)key, value) && request.Content != null)
-					{
-						request.Content.Headers.Remove((string)key);
-						request.Content.Headers.TryAddWithoutValidation((string)key, value);
-					}
+					request.Content.Headers.Remove((string)key);
+					request.Content.Headers.TryAddWithoutValidation((string)key, value);
 				}
 			}
 			using HttpResponseMessage response = http.Send(request);

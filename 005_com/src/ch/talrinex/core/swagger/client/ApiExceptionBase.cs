@@ -25,11 +25,6 @@ namespace ch.talrinex.core.swagger.client
 			this.responseBody = responseBody;
 		}
 
-		public ApiExceptionBase(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
 		public virtual int getCode() => code;
 
 		/// <summary>Header name to a java.util.List of its values.</summary>

@@ -24,7 +24,7 @@ namespace ch.talrinex.core.swagger.client
 			return fromJson(JsonNode.Parse(text), type);
 		}
 
-		public static JsonNode toJson(object value)
+		private static JsonNode toJson(object value)
 		{
 			switch (value)
 			{

@@ -1,8 +1,8 @@
 namespace ch.talrinex.core.swagger.client.auth
 {
 	/// <summary>
-	/// An API key sent as a header or a query parameter of the given name, with an optional
-	/// prefix ("Token abc"); nothing is sent until a key is set.
+	/// An API key sent as a header or a query parameter of the given name; nothing is sent until
+	/// a key is set.
 	/// </summary>
 	public class ApiKeyAuth : global::java.lang.Object, Authentication
 	{
@@ -11,8 +11,6 @@ namespace ch.talrinex.core.swagger.client.auth
 		private readonly string paramName;
 
 		private string apiKey;
-
-		private string apiKeyPrefix;
 
 		public ApiKeyAuth(string location, string paramName)
 		{
@@ -25,25 +23,19 @@ namespace ch.talrinex.core.swagger.client.auth
 			this.apiKey = apiKey;
 		}
 
-		public virtual void setApiKeyPrefix(string apiKeyPrefix)
-		{
-			this.apiKeyPrefix = apiKeyPrefix;
-		}
-
 		public virtual void applyToParams(global::java.util.List queryParams, global::java.util.Map headerParams)
 		{
 			if (apiKey == null)
 			{
 				return;
 			}
-			string value = apiKeyPrefix != null ? apiKeyPrefix + " " + apiKey : apiKey;
 			if (location == "query")
 			{
-				queryParams.add(new Pair(paramName, value));
+				queryParams.add(new Pair(paramName, apiKey));
 			}
 			else
 			{
-				headerParams.put(paramName, value);
+				headerParams.put(paramName, apiKey);
 			}
 		}
 	}

@@ -8,8 +8,6 @@ namespace ch.talrinex.core.swagger.client.auth
 	{
 		private string bearerToken;
 
-		public virtual string getBearerToken() => bearerToken;
-
 		public virtual void setBearerToken(string bearerToken)
 		{
 			this.bearerToken = bearerToken;
