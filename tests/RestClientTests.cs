@@ -28,7 +28,7 @@ public class RestClientTests : IDisposable
 	[Fact]
 	public void BoxFileAndFolderSharedLinkReadAddUpdateRemove()
 	{
-		server.put("/files/7", "{\"id\":\"7\",\"name\":\"a.txt\",\"size\":12}");
+		server.put("/files/7", "{\"id\":\"7\",\"name\":\"a.txt\",\"size\":12,\"created_at\":\"2024-01-02T03:04:05.000Z\"}");
 		server.put("/folders/9", "{\"id\":\"9\",\"name\":\"docs\"}");
 		box.api.SharedLinksFilesApi files = new box.api.SharedLinksFilesApi(client<box.ApiClient>());
 		box.model.FileSharedLink link = new box.model.FileSharedLink();
@@ -46,6 +46,7 @@ public class RestClientTests : IDisposable
 		Assert.Equal("report-2", file.getSharedLink().getVanityName());
 		Assert.Same(box.model.FileSharedLink.AccessEnum.OPEN, file.getSharedLink().getAccess());
 		Assert.Equal(12L, file.getSize().longValue());
+		Assert.Equal("2024-01-02T03:04:05.000Z", file.getCreatedAt().toString());
 		Assert.Null(files.putFilesIdRemoveSharedLink("shared_link", "7", new box.model.FilesFileIdremoveSharedLinkBody()).getSharedLink());
 
 		box.api.SharedLinksFoldersApi folders = new box.api.SharedLinksFoldersApi(client<box.ApiClient>());
@@ -329,5 +330,31 @@ public class RestClientTests : IDisposable
 		Assert.Equal(404, e.getCode());
 		Assert.Equal("{\"status\":404,\"message\":\"No resource at /v4/shares/downloads/42\"}", e.getResponseBody());
 		Assert.Equal("application/json", ((java.util.List)e.getResponseHeaders().get("Content-Type")).get(0));
+	}
+
+	[Fact]
+	public void QueryCollectionCookieHeaderAndBearerTokenReachTheServer()
+	{
+		server.put("/resource/r%201", "{}");
+		eue.ApiClient apiClient = client<eue.ApiClient>();
+		apiClient.setAccessToken("t0k");
+		java.util.List option = new java.util.ArrayList();
+		option.add("a");
+		option.add("b");
+		new eue.api.ListResourceApi(apiClient).resourceResourceIdGet("r 1", "session=s1", "\"e1\"", null, "id,name", I(5), null, option, null);
+		// RFC 3986 percent-encoding: a space as %20, a comma as %2C; "multi" repeats the key.
+		Assert.Equal("GET /resource/r%201?fields=id%2Cname&length=5&option=a&option=b", server.getLastRequest());
+		Assert.Equal("Bearer t0k", server.getLastHeader("Authorization"));
+		Assert.Equal("session=s1", server.getLastHeader("Cookie"));
+		Assert.Equal("\"e1\"", server.getLastHeader("If-None-Match"));
+	}
+
+	[Fact]
+	public void DateQueryParameterGoesOutInIsoForm()
+	{
+		server.put("/history/login/1", "{\"id\":1}");
+		new brick.api.HistoryApi(client<brick.ApiClient>()).listLogins(org.joda.time.DateTime.parse("2024-01-02T03:04:05Z"), null, null, null, null, null);
+		// ISO 8601 with milliseconds, as Joda-Time prints a UTC DateTime; ':' escaped as %3A.
+		Assert.Equal("GET /history/login?start_at=2024-01-02T03%3A04%3A05.000Z", server.getLastRequest());
 	}
 }

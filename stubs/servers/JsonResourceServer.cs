@@ -26,6 +26,10 @@ namespace servers
 
 		private long nextId = 1;
 
+		private string lastRequest;
+
+		private global::System.Collections.Specialized.NameValueCollection lastHeaders;
+
 		public JsonResourceServer()
 		{
 			global::System.Net.Sockets.TcpListener probe = new global::System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
@@ -58,6 +62,12 @@ namespace servers
 			}
 		}
 
+		/// <summary>The method, path and query of the last request, as received.</summary>
+		public string getLastRequest() => lastRequest;
+
+		/// <summary>A header of the last request, as received.</summary>
+		public string getLastHeader(string name) => lastHeaders?[name];
+
 		public void Dispose()
 		{
 			listener.Close();
@@ -84,6 +94,8 @@ namespace servers
 		{
 			HttpListenerRequest request = context.Request;
 			string path = request.Url.AbsolutePath.TrimEnd('/');
+			lastRequest = request.HttpMethod + " " + request.RawUrl;
+			lastHeaders = request.Headers;
 			int status;
 			JsonNode reply;
 			try

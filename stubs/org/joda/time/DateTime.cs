@@ -19,6 +19,7 @@ namespace org.joda.time
 
 		public override int hashCode() => value.GetHashCode();
 
-		public override string toString() => value.ToString("yyyy-MM-dd'T'HH:mm:ss.fffzzz", global::System.Globalization.CultureInfo.InvariantCulture);
+		// Joda's ISO form: milliseconds, and "Z" for UTC.
+		public override string toString() => value.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", global::System.Globalization.CultureInfo.InvariantCulture) + (value.Offset == global::System.TimeSpan.Zero ? "Z" : value.ToString("zzz", global::System.Globalization.CultureInfo.InvariantCulture));
 	}
 }
