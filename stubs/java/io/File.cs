@@ -1,4 +1,5 @@
 // Stand-in for java.io.File: a path name on the local file system.
+// Stand-in for java.io.File: a file path, handing on to System.IO.
 namespace java.io
 {
 	public class File : global::java.lang.Object
@@ -9,6 +10,17 @@ namespace java.io
 		{
 			path = pathname;
 		}
+
+			this.path = pathname;
+		}
+
+		public virtual string getName() => global::System.IO.Path.GetFileName(path);
+
+		public virtual string getPath() => path;
+
+		public override bool equals(object obj) => obj is File f && f.path == path;
+
+		public override int hashCode() => global::java.lang.String.instancehelper_hashCode(path) ^ 1234321;
 
 		public override string toString() => path;
 	}

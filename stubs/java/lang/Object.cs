@@ -59,5 +59,10 @@ namespace java.lang
 			return Class.forType(obj.GetType());
 		}
 
+		// IKVM's toString for any object, Java or .NET.
+		public static string instancehelper_toString(object o)
+		{
+			return o.ToString();
+		}
 	}
 }

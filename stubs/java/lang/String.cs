@@ -109,5 +109,20 @@ namespace java.lang
 
 		// Lexicographic by UTF-16 code unit, as Java compares.
 		public static int instancehelper_compareTo(string s, string other) => string.CompareOrdinal(s, other);
+		public static string instancehelper_toString(string s)
+		{
+			return s;
+		}
+
+		public static string instancehelper_replace(string s, CharSequence target, CharSequence replacement)
+		{
+			return s.Replace(target.ToString(), replacement.ToString());
+		}
+
+		// Java's regex replaceAll: "\\x" in the replacement is a plain x, "$n" a group (as in .NET).
+		public static string instancehelper_replaceAll(string s, string regex, string replacement)
+		{
+			return global::System.Text.RegularExpressions.Regex.Replace(s, regex, global::System.Text.RegularExpressions.Regex.Replace(replacement, @"\\(.)", m => m.Groups[1].Value == "$" ? "$$" : m.Groups[1].Value));
+		}
 	}
 }
