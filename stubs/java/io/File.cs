@@ -1,5 +1,4 @@
 // Stand-in for java.io.File: a path name on the local file system.
-// Stand-in for java.io.File: a file path, handing on to System.IO.
 namespace java.io
 {
 	public class File : global::java.lang.Object
@@ -11,8 +10,7 @@ namespace java.io
 			path = pathname;
 		}
 
-			this.path = pathname;
-		}
+		public override string toString() => path;
 
 		public virtual string getName() => global::System.IO.Path.GetFileName(path);
 
@@ -21,7 +19,5 @@ namespace java.io
 		public override bool equals(object obj) => obj is File f && f.path == path;
 
 		public override int hashCode() => global::java.lang.String.instancehelper_hashCode(path) ^ 1234321;
-
-		public override string toString() => path;
 	}
 }

@@ -1,5 +1,4 @@
 // Stand-in for java.lang.Double: a boxed double; equality and hash go by the IEEE 754 bits, as Java's do.
-// Stand-in for java.lang.Double: a boxed double.
 namespace java.lang
 {
 	public sealed class Double : Number, Comparable
@@ -57,19 +56,6 @@ namespace java.lang
 			int exponent = (parts.Length > 1 ? int.Parse(parts[1], global::System.Globalization.CultureInfo.InvariantCulture) : 0) + (parts[0].IndexOf('.') < 0 ? parts[0].Length : parts[0].IndexOf('.')) - 1 - (digits.Length - digits.TrimStart('0').Length);
 			string mantissa = digits.TrimStart('0').TrimEnd('0');
 			return sign + mantissa[0] + "." + (mantissa.Length > 1 ? mantissa.Substring(1) : "0") + "E" + exponent;
-		public override bool equals(object obj) => obj is Double d && global::System.BitConverter.DoubleToInt64Bits(d.value) == global::System.BitConverter.DoubleToInt64Bits(value);
-
-		public override int hashCode()
-		{
-			long bits = global::System.BitConverter.DoubleToInt64Bits(value);
-			return (int)(bits ^ (long)((ulong)bits >> 32));
-		}
-
-		// Java prints a whole double with ".0" (1.0), otherwise the shortest round-trip digits.
-		public override string toString()
-		{
-			string s = value.ToString("R", global::System.Globalization.CultureInfo.InvariantCulture);
-			return s.IndexOfAny(new[] { '.', 'E', 'N', 'I' }) < 0 ? s + ".0" : s;
 		}
 	}
 }

@@ -40,16 +40,6 @@ namespace java.lang
 				if (field.GetValue(null) is Enum constant && constant.GetType() == (global::System.Type)enumType && constant.name() == name)
 				{
 					return constant;
-	
-
-		// The constant of the enum class with that name (its public static fields of its own type).
-		public static Enum valueOf(Class enumType, string name)
-		{
-			foreach (global::System.Reflection.FieldInfo field in ((global::System.Type)enumType).GetFields(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static))
-			{
-				if (field.GetValue(null) is Enum e && ((global::System.Type)enumType).IsInstanceOfType(e) && e.name() == name)
-				{
-					return e;
 				}
 			}
 			throw new IllegalArgumentException("No enum constant " + enumType.getName() + "." + name);

@@ -109,6 +109,7 @@ namespace java.lang
 
 		// Lexicographic by UTF-16 code unit, as Java compares.
 		public static int instancehelper_compareTo(string s, string other) => string.CompareOrdinal(s, other);
+
 		public static string instancehelper_toString(string s)
 		{
 			return s;

@@ -178,12 +178,6 @@ namespace java.util
 			public override bool remove(object o) => throw new global::java.lang.UnsupportedOperationException();
 
 			public override void clear() => throw new global::java.lang.UnsupportedOperationException();
-	
-
-		public virtual bool addAll(Collection c)
-		{
-			items.AddRange(c.toArray());
-			return c.size() != 0;
 		}
 	}
 }

@@ -18,16 +18,5 @@ namespace java.util
 		bool remove(object o);
 
 		void clear();
-	
-
-		bool addAll(Collection c)
-		{
-			bool changed = false;
-			for (Iterator it = c.iterator(); it.hasNext();)
-			{
-				changed |= add(it.next());
-			}
-			return changed;
-		}
 	}
 }

@@ -29,7 +29,6 @@ namespace java.util
 
 			object getValue();
 		}
-	
 
 		void putAll(Map m)
 		{
