@@ -45,7 +45,6 @@ namespace org.bouncycastle.util
 		{
 			return BcArrays.Concatenate(a, b);
 		}
-	
 
 		// A copy of a with b added at the end.
 		public static byte[] append(byte[] a, byte b)
