@@ -131,11 +131,14 @@ namespace org.bouncycastle.math.ec.sm9
 
 		private static Fp12 fpTo12(java.math.BigInteger bi)
 		{
+			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Fp2).TypeHandle);
 			return fp2To12(new Fp2(bi, java.math.BigInteger.ZERO));
 		}
 
 		private static Fp12 fp2To12(Fp2 f)
 		{
+			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Fp12).TypeHandle);
+			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Fp4).TypeHandle);
 			return new Fp12(new Fp4(f, Fp2.ZERO), Fp4.ZERO, Fp4.ZERO);
 		}
 
