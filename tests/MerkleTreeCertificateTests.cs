@@ -334,6 +334,28 @@ public class MerkleTreeCertificateTests
 	}
 
 	[Fact]
+	public void EcdsaP256CosignatureFromDotNetVerifies()
+	{
+		// Key, curve and P1363 r || s signature from .NET's own ECDsa.
+		using ECDsa ec = ECDsa.Create(ECCurve.NamedCurves.nistP256);
+		ECParameters p = ec.ExportExplicitParameters(false);
+		static java.math.BigInteger J(byte[] b) => new java.math.BigInteger(1, b);
+		var curve = new org.bouncycastle.math.ec.ECCurve.Fp(J(p.Curve.Prime), J(p.Curve.A), J(p.Curve.B), J(p.Curve.Order), J(p.Curve.Cofactor));
+		var domain = new org.bouncycastle.crypto.@params.ECDomainParameters(curve, curve.createPoint(J(p.Curve.G.X), J(p.Curve.G.Y)), J(p.Curve.Order), J(p.Curve.Cofactor));
+		var key = new org.bouncycastle.crypto.@params.ECPublicKeyParameters(curve.createPoint(J(p.Q.X), J(p.Q.Y)), domain);
+		byte[] cosignerId = TrustAnchorIDs.fromDottedDecimal("32473.9");
+		var log = new MTCLog(new MTCCertAuth(TrustAnchorIDs.fromDottedDecimal("32473.1"), Sha256), 1, 0, 8);
+		byte[] message = MTCCosignedMessage.encode(log, SHA256.HashData(new byte[] { 7 }), cosignerId);
+		byte[] signature = ec.SignData(message, HashAlgorithmName.SHA256);
+
+		MTCCosignerVerifier provided = BcMTCCosignerVerifierProvider.singleCosigner(cosignerId, key).get(cosignerId);
+		Write(provided, message);
+		Assert.True(provided.verify(signature));
+		Write(provided, Flip(message, 20));
+		Assert.False(provided.verify(signature));
+	}
+
+	[Fact]
 	public void UnsupportedCosignerKeysAreRefused()
 	{
 		var (key, _) = NewKey();

@@ -1,7 +1,9 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.ECDomainParameters: a curve with its base point, order and cofactor.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.ECDomainParameters: a curve with its base point, order and cofactor, handing on to BouncyCastle.Cryptography's ECDomainParameters over an FpCurve.
 namespace org.bouncycastle.crypto.@params
 {
-	public class ECDomainParameters : global::java.lang.Object
+	using Bc = global::Org.BouncyCastle.Crypto.Parameters;
+
+	public class ECDomainParameters : global::java.lang.Object, BouncyCastleForm<Bc.ECDomainParameters>
 	{
 		private readonly global::org.bouncycastle.math.ec.ECCurve curve;
 
@@ -33,6 +35,18 @@ namespace org.bouncycastle.crypto.@params
 		public virtual global::org.bouncycastle.math.ec.ECCurve getCurve()
 		{
 			return curve;
+		}
+
+		// The prime-field curve with this domain's order and cofactor; the base point by its uncompressed encoding.
+		Bc.ECDomainParameters BouncyCastleForm<Bc.ECDomainParameters>.toBouncyCastle()
+		{
+			global::Org.BouncyCastle.Math.EC.FpCurve bcCurve = new global::Org.BouncyCastle.Math.EC.FpCurve(toBouncyCastle(((global::org.bouncycastle.math.ec.ECCurve.AbstractFp)curve).getQ()), toBouncyCastle(curve.getA().toBigInteger()), toBouncyCastle(curve.getB().toBigInteger()), toBouncyCastle(n), toBouncyCastle(h));
+			return new Bc.ECDomainParameters(bcCurve, bcCurve.DecodePoint(g.getEncoded(false)), toBouncyCastle(n), toBouncyCastle(h));
+		}
+
+		private static global::Org.BouncyCastle.Math.BigInteger toBouncyCastle(global::java.math.BigInteger x)
+		{
+			return new global::Org.BouncyCastle.Math.BigInteger(x.toByteArray());
 		}
 	}
 }

@@ -1,17 +1,16 @@
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.ECPublicKeyParameters: an EC public point with its domain parameters.
+// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.ECPublicKeyParameters: an EC public point with its domain parameters, handing on to BouncyCastle.Cryptography's ECPublicKeyParameters.
 namespace org.bouncycastle.crypto.@params
 {
-	public class ECPublicKeyParameters : AsymmetricKeyParameter
+	using Bc = global::Org.BouncyCastle.Crypto.Parameters;
+
+	public class ECPublicKeyParameters : ECKeyParameters, BouncyCastleForm<global::Org.BouncyCastle.Crypto.ICipherParameters>
 	{
 		private readonly global::org.bouncycastle.math.ec.ECPoint q;
 
-		private readonly ECDomainParameters parameters;
-
 		public ECPublicKeyParameters(global::org.bouncycastle.math.ec.ECPoint q, ECDomainParameters parameters)
-			: base(false)
+			: base(false, parameters)
 		{
 			this.q = q.normalize();
-			this.parameters = parameters;
 		}
 
 		public virtual global::org.bouncycastle.math.ec.ECPoint getQ()
@@ -19,9 +18,11 @@ namespace org.bouncycastle.crypto.@params
 			return q;
 		}
 
-		public virtual ECDomainParameters getParameters()
+		// The point is carried over by its uncompressed encoding onto the BouncyCastle.Cryptography curve.
+		global::Org.BouncyCastle.Crypto.ICipherParameters BouncyCastleForm<global::Org.BouncyCastle.Crypto.ICipherParameters>.toBouncyCastle()
 		{
-			return parameters;
+			Bc.ECDomainParameters domain = ((BouncyCastleForm<Bc.ECDomainParameters>)getParameters()).toBouncyCastle();
+			return new Bc.ECPublicKeyParameters(domain.Curve.DecodePoint(q.getEncoded(false)), domain);
 		}
 	}
 }
