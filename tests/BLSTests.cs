@@ -40,6 +40,7 @@ public class BLSTests
 		byte[] okm = System.Security.Cryptography.HKDF.DeriveKey(System.Security.Cryptography.HashAlgorithmName.SHA256, [.. Ikm(1), 0], 48, System.Security.Cryptography.SHA256.HashData(Msg("BLS-SIG-KEYGEN-SALT-")), new byte[] { 0, 48 });
 		Assert.Equal(new BigInteger(1, okm).mod(BLS12_381G1.ORDER), Sk1);
 		Assert.True(Sk1.signum() > 0 && Sk1.compareTo(BLS12_381G1.ORDER) < 0);
+		Assert.Throws<java.lang.IllegalArgumentException>(() => BLS12_381BasicScheme.keyGen(new byte[31], null));
 	}
 
 	[Fact]
@@ -50,12 +51,6 @@ public class BLSTests
 		Assert.True(BLS12_381BasicScheme.verify(pk, Msg("hello"), sig));
 		Assert.False(BLS12_381BasicScheme.verify(pk, Msg("hellO"), sig));
 		Assert.False(BLS12_381BasicScheme.verify(BLS12_381BasicScheme.skToPk(Sk2), Msg("hello"), sig));
-	}
-
-	[Fact]
-	public void KeyGenRefusesShortIkm()
-	{
-		Assert.Throws<java.lang.IllegalArgumentException>(() => BLS12_381BasicScheme.keyGen(new byte[31], null));
 	}
 
 	// (0, 2) lies on y² = x³ + 4 but has order 3, outside the prime-order subgroup.
@@ -69,21 +64,16 @@ public class BLSTests
 	}
 
 	[Fact]
-	public void AggregateVerifiesThreeSignersAndFailsWithASwappedMessage()
+	public void AggregateVerifiesThreeSignersAndFailsWithASwappedOrRepeatedMessage()
 	{
 		ECPoint[] pks = { BLS12_381BasicScheme.skToPk(Sk1), BLS12_381BasicScheme.skToPk(Sk2), BLS12_381BasicScheme.skToPk(Sk3) };
 		byte[][] msgs = { Msg("one"), Msg("two"), Msg("three") };
 		BLS12_381G2Point agg = BLS12_381Aggregation.aggregate(new[] { BLS12_381BasicScheme.sign(Sk1, msgs[0]), BLS12_381BasicScheme.sign(Sk2, msgs[1]), BLS12_381BasicScheme.sign(Sk3, msgs[2]) });
 		Assert.True(BLS12_381BasicScheme.aggregateVerify(pks, msgs, agg));
 		Assert.False(BLS12_381BasicScheme.aggregateVerify(pks, new[] { msgs[0], Msg("four"), msgs[2] }, agg));
-	}
-
-	[Fact]
-	public void BasicSchemeRefusesRepeatedMessages()
-	{
-		ECPoint[] pks = { BLS12_381BasicScheme.skToPk(Sk1), BLS12_381BasicScheme.skToPk(Sk2) };
-		BLS12_381G2Point agg = BLS12_381Aggregation.aggregate(new[] { BLS12_381BasicScheme.sign(Sk1, Msg("same")), BLS12_381BasicScheme.sign(Sk2, Msg("same")) });
-		Assert.False(BLS12_381BasicScheme.aggregateVerify(pks, new[] { Msg("same"), Msg("same") }, agg));
+		// The basic scheme refuses repeated messages, even with a valid aggregate over them.
+		BLS12_381G2Point same = BLS12_381Aggregation.aggregate(new[] { BLS12_381BasicScheme.sign(Sk1, Msg("same")), BLS12_381BasicScheme.sign(Sk2, Msg("same")) });
+		Assert.False(BLS12_381BasicScheme.aggregateVerify(new[] { pks[0], pks[1] }, new[] { Msg("same"), Msg("same") }, same));
 	}
 
 	[Fact]

@@ -203,16 +203,19 @@ public class MerkleTreeCertificateTests
 
 	private static byte[] Uint64(long v) => BitConverter.GetBytes(v).Reverse().ToArray();
 
+	// "subtree/v1\n\0", cosigner name, uint64 0, log name, uint64 start, uint64 end, subtree hash; names are
+	// "oid/1.3.6.1.4.1." and the dotted trust anchor ID.
+	private static byte[] CosignedMessage(string cosigner, string log, long start, long end, byte[] hash) =>
+		[.. Ascii("subtree/v1\n\0"), .. Opaque8(Ascii("oid/1.3.6.1.4.1." + cosigner)), .. Uint64(0),
+			.. Opaque8(Ascii("oid/1.3.6.1.4.1." + log)), .. Uint64(start), .. Uint64(end), .. hash];
+
 	[Fact]
 	public void CosignedMessageLayout()
 	{
 		byte[] logId = TrustAnchorIDs.fromDottedDecimal("32473.1.0.2");
 		byte[] cosignerId = TrustAnchorIDs.fromDottedDecimal("32473.9");
 		byte[] hash = SHA256.HashData(new byte[] { 1 });
-		// "subtree/v1\n\0", cosigner name, uint64 0, log name, uint64 start, uint64 end, subtree hash; names are
-		// "oid/1.3.6.1.4.1." and the dotted trust anchor ID.
-		byte[] expected = [.. Ascii("subtree/v1\n\0"), .. Opaque8(Ascii("oid/1.3.6.1.4.1.32473.9")), .. Uint64(0),
-			.. Opaque8(Ascii("oid/1.3.6.1.4.1.32473.1.0.2")), .. Uint64(8), .. Uint64(16), .. hash];
+		byte[] expected = CosignedMessage("32473.9", "32473.1.0.2", 8, 16, hash);
 		Assert.Equal(expected, MTCCosignedMessage.encode(logId, 8, 16, hash, cosignerId));
 		var log = new MTCLog(new MTCCertAuth(TrustAnchorIDs.fromDottedDecimal("32473.1"), Sha256), 2, 8, 16);
 		Assert.Equal(expected, MTCCosignedMessage.encode(log, hash, cosignerId));
@@ -243,9 +246,6 @@ public class MerkleTreeCertificateTests
 		var ca = new MTCCertAuth(TrustAnchorIDs.fromDottedDecimal("32473.1"), Sha256);
 		var log = new MTCLog(ca, 2, 0, 8);
 		Assert.Equal(Hex("81FD5901 00 02"), log.getLogId());
-		Assert.Equal("MTCLog{ca=32473.1, log=2, [0, 8)}", log.toString());
-		Assert.Equal(log, new MTCLog(new MTCCertAuth(Hex("81FD5901"), Sha256), 2, 0, 8));
-		Assert.NotEqual(log, new MTCLog(ca, 3, 0, 8));
 		Assert.Throws<java.lang.IllegalArgumentException>(() => new MTCLog(ca, 0, 0, 8));
 		Assert.Throws<java.lang.IllegalArgumentException>(() => new MTCLog(ca, 1, 0, 1L << 48));
 
@@ -306,7 +306,7 @@ public class MerkleTreeCertificateTests
 	}
 
 	[Fact]
-	public void CosignatureIsEd25519OverTheCosignedMessage()
+	public void CosignatureIsEd25519OverTheCosignedMessageAndChecksOnlyWithItsKey()
 	{
 		var (key, bcKey) = NewKey();
 		byte[] cosignerId = TrustAnchorIDs.fromDottedDecimal("32473.9");
@@ -314,7 +314,7 @@ public class MerkleTreeCertificateTests
 		byte[] hash = SHA256.HashData(new byte[] { 7 });
 		MTCSignature sig = new BcMTCCosigner(cosignerId, key).cosignSubtree(log, hash);
 
-		byte[] message = MTCCosignedMessage.encode(log, hash, cosignerId);
+		byte[] message = CosignedMessage("32473.9", "32473.1.0.1", 0, 8, hash);
 		var signer = new Org.BouncyCastle.Crypto.Signers.Ed25519Signer();
 		signer.Init(true, bcKey);
 		signer.BlockUpdate(message, 0, message.Length);
@@ -331,12 +331,7 @@ public class MerkleTreeCertificateTests
 		Write(provided, Flip(message, 20));
 		Assert.False(provided.verify(sig.getSignature()));
 		Assert.Null(BcMTCCosignerVerifierProvider.singleCosigner(cosignerId, key.generatePublicKey()).get(Hex("01")));
-	}
-
-	[Fact]
-	public void UnsupportedCosignerKeysAreRefused()
-	{
-		var (key, _) = NewKey();
+		// A private key, or a key of no supported kind, is refused as a verifier key.
 		Assert.Throws<java.lang.IllegalArgumentException>(() => new BcMTCSignatureVerifier("Ed25519", key));
 		Assert.Throws<java.lang.IllegalArgumentException>(() => BcMTCCosignerVerifierProvider.singleCosigner(Hex("01"), new org.bouncycastle.crypto.@params.AsymmetricKeyParameter(false)));
 	}

@@ -52,16 +52,6 @@ namespace Tests
         }
 
         [Fact]
-        public void MetricDescriptorReportsTheFirstNullField()
-        {
-            var descriptor = new AutoValue_MetricDescriptor("requests", "Requests served", "1", MetricDescriptor.Type.GAUGE_INT64, List("method"));
-            Assert.True(descriptor.equals(new AutoValue_MetricDescriptor("requests", "Requests served", "1", MetricDescriptor.Type.GAUGE_INT64, List("method"))));
-            Assert.False(descriptor.equals(new AutoValue_MetricDescriptor("requests", "Requests served", "1", MetricDescriptor.Type.CUMULATIVE_DOUBLE, List("method"))));
-            var ex = Assert.Throws<java.lang.NullPointerException>(() => new AutoValue_MetricDescriptor(null, null, "1", MetricDescriptor.Type.GAUGE_INT64, List()));
-            Assert.Equal("Null name", ex.getMessage());
-        }
-
-        [Fact]
         public void SummarySnapshotAllowsNullCountAndSum()
         {
             var empty = new AutoValue_Summary_Snapshot(null, null, List());

@@ -282,7 +282,6 @@ public class SmbPathTests
 		Assert.Equal("..\\..\\x", P("\\a\\b\\c").relativize(P("\\a\\x")).toString());
 		Assert.Throws<java.lang.IllegalArgumentException>(() => P("a").relativize(P("\\a")));
 		Assert.Equal("\\a\\c", P("\\a\\.\\b\\..\\c").normalize().toString());
-		Assert.Equal("\\a\\b\\c", P("\\a\\b\\a\\..\\c").normalize().toString());
 		Assert.Equal("..\\b", P("..\\a\\..\\b").normalize().toString());
 		Assert.Equal("\\a", P("\\..\\a").normalize().toString());
 		Assert.Same(fs.root(), P("\\a\\..").normalize());

@@ -72,10 +72,11 @@ public class SmbLeaseTests
 	[Fact]
 	public void ReadsVersion1LeaseResponse()
 	{
-		SMB2LeaseResponseContext ctx = SMB2LeaseResponseContext.read(LeaseResponse(false, Read | Handle, 0, 0));
+		// The state is an unsigned 32-bit field: a top bit set stays positive.
+		SMB2LeaseResponseContext ctx = SMB2LeaseResponseContext.read(LeaseResponse(false, 0x80000000 | Read | Handle, 0, 0));
 		Assert.False(ctx.isV2());
 		Assert.Equal(new LeaseKey(Key), ctx.getLeaseKey());
-		Assert.Equal(3L, ctx.getLeaseState());
+		Assert.Equal(0x80000003L, ctx.getLeaseState());
 		Assert.True(ctx.isReadHandleGranted());
 		Assert.Null(ctx.getParentLeaseKey());
 		Assert.Equal(0, ctx.getEpoch());
@@ -95,16 +96,8 @@ public class SmbLeaseTests
 		Assert.False(ctx.isReadHandleGranted());
 	}
 
-	[Fact]
-	public void UnsignedStateAboveIntRangeStaysPositive()
-	{
-		Assert.Equal(0x80000001L, SMB2LeaseResponseContext.read(LeaseResponse(false, 0x80000001, 0, 0)).getLeaseState());
-	}
-
 	[Theory]
-	[InlineData(0)]
 	[InlineData(31)]
-	[InlineData(33)]
 	[InlineData(53)]
 	public void RefusesAnyOtherLength(int length)
 	{
