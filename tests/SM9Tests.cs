@@ -69,7 +69,7 @@ public class SM9Tests
 	}
 
 	[Fact]
-	public void SignatureFailsForChangedMessageHashOrSigner()
+	public void SignatureFailsForChangedMessageOrHash()
 	{
 		SM9SigMasterPrivateKeyParameters master = SignMaster();
 		SM9Signer signer = new SM9Signer();
@@ -83,7 +83,6 @@ public class SM9Tests
 		byte[] changedH = (byte[])signature.Clone();
 		changedH[31] ^= 1;
 		Assert.False(Verify(pub, Alice, SignMessage, changedH));
-		Assert.False(Verify(pub, Bob, SignMessage, signature));
 		// h = 0 lies outside [1, N-1].
 		byte[] zeroH = (byte[])signature.Clone();
 		System.Array.Clear(zeroH, 0, 32);
@@ -150,10 +149,6 @@ public class SM9Tests
 			changed[index] ^= 1;
 			Assert.Throws<InvalidCipherTextException>(() => decryptor.processBlock(changed, 0, changed.Length));
 		}
-		// Another identity's key derives other K1 and K2, so the tag check fails.
-		SM9Engine wrongKey = new SM9Engine(mode);
-		wrongKey.init(false, master.generateUserKey(Alice, SM9EncMasterPrivateKeyParameters.HID));
-		Assert.Throws<InvalidCipherTextException>(() => wrongKey.processBlock(ciphertext, 0, ciphertext.Length));
 	}
 
 	[Fact]

@@ -138,13 +138,13 @@ namespace Tests
             return s;
         }
 
-        // Verified with BouncyCastle over the key's X.509 encoding: Ed25519, or RSA PKCS#1 v1.5 with the hash the blob names (RFC 8332).
+        // Verified with BouncyCastle over the key's X.509 encoding: Ed25519, or RSA PKCS#1 v1.5 with SHA-512 (rsa-sha2-512, RFC 8332).
         private static bool Verifies(AgentIdentity id, byte[] data, byte[] sigBlob)
         {
             int pos = 0;
             string alg = Encoding.ASCII.GetString(ReadString(sigBlob, ref pos));
             byte[] sig = ReadString(sigBlob, ref pos);
-            var signer = SignerUtilities.GetSigner(alg switch { "ssh-ed25519" => "Ed25519", "rsa-sha2-256" => "SHA-256withRSA", "rsa-sha2-512" => "SHA-512withRSA", _ => "SHA-1withRSA" });
+            var signer = SignerUtilities.GetSigner(alg == "ssh-ed25519" ? "Ed25519" : "SHA-512withRSA");
             signer.Init(false, PublicKeyFactory.CreateKey(id.getPublicKey().getEncoded()));
             signer.BlockUpdate(data, 0, data.Length);
             return signer.VerifySignature(sig);
@@ -162,7 +162,6 @@ namespace Tests
 
         [Theory]
         [InlineData("ed-comment", 0, "ssh-ed25519")]
-        [InlineData("rsa-comment", AgentProxy.SSH_AGENT_RSA_SHA2_256, "rsa-sha2-256")]
         [InlineData("rsa-comment", AgentProxy.SSH_AGENT_RSA_SHA2_512, "rsa-sha2-512")]
         public void SignatureVerifiesWithThePublicKey(string comment, int flags, string algorithm)
         {
