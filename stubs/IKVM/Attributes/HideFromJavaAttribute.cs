@@ -5,9 +5,5 @@ namespace IKVM.Attributes
 	public sealed class HideFromJavaAttribute : global::System.Attribute
 	{
 		public HideFromJavaAttribute() { }
-
-		public HideFromJavaAttribute(HideFromJavaFlags flags) { Flags = flags; }
-
-		public HideFromJavaFlags Flags { get; set; }
 	}
 }

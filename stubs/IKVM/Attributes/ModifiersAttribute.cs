@@ -6,8 +6,6 @@ namespace IKVM.Attributes
 	{
 		public ModifiersAttribute(Modifiers modifiers) { Modifiers = modifiers; }
 
-		public ModifiersAttribute(Modifiers modifiers, bool isInternal) { Modifiers = modifiers; }
-
 		public Modifiers Modifiers { get; }
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for IKVM's ByteCodeHelper: the helpers that compiled Java bytecode calls (array copies, exception mapping, numeric casts).
+// Stand-in for IKVM's ByteCodeHelper: the helpers that compiled Java bytecode calls (array copies, exception mapping).
 namespace IKVM.Runtime
 {
 	public static class ByteCodeHelper
@@ -11,16 +11,6 @@ namespace IKVM.Runtime
 		}
 
 		public static void arraycopy_primitive_1(global::System.Array src, int srcPos, global::System.Array dest, int destPos, int length)
-		{
-			arraycopy(src, srcPos, dest, destPos, length);
-		}
-
-		public static void arraycopy_primitive_4(global::System.Array src, int srcPos, global::System.Array dest, int destPos, int length)
-		{
-			arraycopy(src, srcPos, dest, destPos, length);
-		}
-
-		public static void arraycopy_primitive_8(global::System.Array src, int srcPos, global::System.Array dest, int destPos, int length)
 		{
 			arraycopy(src, srcPos, dest, destPos, length);
 		}
@@ -39,48 +29,6 @@ namespace IKVM.Runtime
 				throw new global::java.lang.IndexOutOfBoundsException("arraycopy: last source index " + (srcPos + length) + " out of bounds for length " + s.Length);
 			}
 			global::System.Array.Copy(s, srcPos, d, destPos, length);
-		}
-
-		// Java's (long) cast of a double: NaN is 0, out-of-range values saturate.
-		public static long d2l(double d)
-		{
-			if (double.IsNaN(d))
-			{
-				return 0L;
-			}
-			if (d >= long.MaxValue)
-			{
-				return long.MaxValue;
-			}
-			if (d <= long.MinValue)
-			{
-				return long.MinValue;
-			}
-			return (long)d;
-		}
-
-		// new T[d0][d1]...: every level but the last filled with arrays of the next length.
-		public static object multianewarray(global::System.RuntimeTypeHandle typeHandle, params int[] lengths)
-		{
-			return newArray(global::System.Type.GetTypeFromHandle(typeHandle), lengths, 0);
-		}
-
-		private static global::System.Array newArray(global::System.Type arrayType, int[] lengths, int level)
-		{
-			if (lengths[level] < 0)
-			{
-				throw new global::java.lang.RuntimeException("NegativeArraySizeException: " + lengths[level]);
-			}
-			global::System.Type element = arrayType.GetElementType();
-			global::System.Array array = global::System.Array.CreateInstance(element, lengths[level]);
-			if (level + 1 < lengths.Length)
-			{
-				for (int i = 0; i < array.Length; i++)
-				{
-					array.SetValue(newArray(element, lengths, level + 1), i);
-				}
-			}
-			return array;
 		}
 
 		// The Java view of a caught exception: .NET's own faults map to their Java forms; null when it is no T.

@@ -62,10 +62,5 @@ namespace ikvm.@internal
 		{
 			return getValue(name) is object o ? global::System.Convert.ToChar(o) : '\0';
 		}
-
-		public global::java.lang.Class annotationType()
-		{
-			return annotationClass;
-		}
 	}
 }

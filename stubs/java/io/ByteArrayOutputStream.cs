@@ -9,14 +9,6 @@ namespace java.io
 		{
 		}
 
-		public ByteArrayOutputStream(int size)
-		{
-			if (size < 0)
-			{
-				throw new global::java.lang.IllegalArgumentException("Negative initial size: " + size);
-			}
-		}
-
 		public override void write(int b)
 		{
 			buffer.WriteByte((byte)b);

@@ -6,20 +6,5 @@ namespace java.io
 		public EOFException()
 		{
 		}
-
-		public EOFException(string message)
-			: base(message)
-		{
-		}
-
-		public EOFException(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public EOFException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

@@ -3,10 +3,6 @@ namespace java.lang
 {
 	public class ArithmeticException : RuntimeException
 	{
-		public ArithmeticException()
-		{
-		}
-
 		public ArithmeticException(string message)
 			: base(message)
 		{
@@ -14,11 +10,6 @@ namespace java.lang
 
 		public ArithmeticException(string message, global::System.Exception cause)
 			: base(message, cause)
-		{
-		}
-
-		public ArithmeticException(global::System.Exception cause)
-			: base(cause)
 		{
 		}
 	}

@@ -12,8 +12,6 @@ namespace java.lang
 			this.type = type;
 		}
 
-		internal global::System.Type Type => type;
-
 		public static Class forType(global::System.Type type)
 		{
 			return classes.GetOrAdd(type, t => new Class(t));
@@ -24,21 +22,9 @@ namespace java.lang
 			return type.FullName;
 		}
 
-		public string getSimpleName()
-		{
-			string name = type.Name;
-			int tick = name.IndexOf('`');
-			return tick < 0 ? name : name.Substring(0, tick);
-		}
-
 		public bool isInstance(object obj)
 		{
 			return obj != null && type.IsInstanceOfType(obj);
-		}
-
-		public bool isAssignableFrom(Class c)
-		{
-			return type.IsAssignableFrom(c.type);
 		}
 
 		public override string toString()

@@ -16,10 +16,5 @@ namespace java.lang
 			: base(message, cause)
 		{
 		}
-
-		public IllegalArgumentException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

@@ -16,10 +16,5 @@ namespace java.lang
 			: base(message, cause)
 		{
 		}
-
-		public IllegalStateException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

@@ -6,20 +6,5 @@ namespace java.lang
 		public IncompatibleClassChangeError()
 		{
 		}
-
-		public IncompatibleClassChangeError(string message)
-			: base(message)
-		{
-		}
-
-		public IncompatibleClassChangeError(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public IncompatibleClassChangeError(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

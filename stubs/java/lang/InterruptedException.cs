@@ -6,20 +6,5 @@ namespace java.lang
 		public InterruptedException()
 		{
 		}
-
-		public InterruptedException(string message)
-			: base(message)
-		{
-		}
-
-		public InterruptedException(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public InterruptedException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

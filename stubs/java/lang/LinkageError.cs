@@ -6,20 +6,5 @@ namespace java.lang
 		public LinkageError()
 		{
 		}
-
-		public LinkageError(string message)
-			: base(message)
-		{
-		}
-
-		public LinkageError(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public LinkageError(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

@@ -4,7 +4,5 @@ namespace java.lang
 	public static class Math
 	{
 		public static int min(int a, int b) => a <= b ? a : b;
-
-		public static long min(long a, long b) => a <= b ? a : b;
 	}
 }

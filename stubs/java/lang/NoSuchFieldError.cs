@@ -6,20 +6,5 @@ namespace java.lang
 		public NoSuchFieldError()
 		{
 		}
-
-		public NoSuchFieldError(string message)
-			: base(message)
-		{
-		}
-
-		public NoSuchFieldError(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public NoSuchFieldError(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

@@ -16,10 +16,5 @@ namespace java.lang
 			: base(message, cause)
 		{
 		}
-
-		public NullPointerException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

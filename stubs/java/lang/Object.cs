@@ -23,11 +23,6 @@ namespace java.lang
 			return Class.forType(GetType());
 		}
 
-		protected virtual object clone()
-		{
-			return MemberwiseClone();
-		}
-
 		public override bool Equals(object obj)
 		{
 			return equals(obj);

@@ -3,10 +3,6 @@ namespace java.lang
 {
 	public class OutOfMemoryError : VirtualMachineError
 	{
-		public OutOfMemoryError()
-		{
-		}
-
 		public OutOfMemoryError(string message)
 			: base(message)
 		{
@@ -14,11 +10,6 @@ namespace java.lang
 
 		public OutOfMemoryError(string message, global::System.Exception cause)
 			: base(message, cause)
-		{
-		}
-
-		public OutOfMemoryError(global::System.Exception cause)
-			: base(cause)
 		{
 		}
 	}

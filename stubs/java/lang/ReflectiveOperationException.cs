@@ -3,17 +3,8 @@ namespace java.lang
 {
 	public class ReflectiveOperationException : Exception
 	{
-		public ReflectiveOperationException()
-		{
-		}
-
 		public ReflectiveOperationException(string message)
 			: base(message)
-		{
-		}
-
-		public ReflectiveOperationException(string message, global::System.Exception cause)
-			: base(message, cause)
 		{
 		}
 

@@ -17,11 +17,6 @@ namespace java.lang
 		{
 		}
 
-		public RuntimeException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
-
 		protected RuntimeException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 			: base(info, context)
 		{

@@ -3,10 +3,6 @@ namespace java.lang
 {
 	public class SecurityException : RuntimeException
 	{
-		public SecurityException()
-		{
-		}
-
 		public SecurityException(string message)
 			: base(message)
 		{
@@ -14,11 +10,6 @@ namespace java.lang
 
 		public SecurityException(string message, global::System.Exception cause)
 			: base(message, cause)
-		{
-		}
-
-		public SecurityException(global::System.Exception cause)
-			: base(cause)
 		{
 		}
 	}

@@ -44,12 +44,6 @@ namespace java.lang
 			return this;
 		}
 
-		public StringBuilder append(bool b)
-		{
-			sb.Append(b ? "true" : "false");
-			return this;
-		}
-
 		public int length()
 		{
 			return sb.Length;

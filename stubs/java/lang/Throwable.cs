@@ -42,35 +42,9 @@ namespace java.lang
 			return getMessage();
 		}
 
-		public virtual Throwable getCause()
-		{
-			return cause ?? (InnerException == null ? null : InnerException as Throwable ?? new RuntimeException(InnerException.Message, InnerException));
-		}
-
-		public virtual Throwable initCause(Throwable cause)
-		{
-			if (causeSet)
-			{
-				throw new IllegalStateException("Can't overwrite cause");
-			}
-			this.cause = cause;
-			causeSet = true;
-			return this;
-		}
-
 		public void addSuppressed(Throwable exception)
 		{
 			suppressed.Add(exception);
-		}
-
-		public Throwable[] getSuppressed()
-		{
-			return suppressed.ToArray();
-		}
-
-		public virtual void printStackTrace()
-		{
-			global::System.Console.Error.WriteLine(ToString());
 		}
 
 		public virtual string toString()

@@ -11,15 +11,5 @@ namespace java.lang
 			: base(message)
 		{
 		}
-
-		public UnsupportedOperationException(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public UnsupportedOperationException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

@@ -3,10 +3,6 @@ namespace java.lang
 {
 	public class VirtualMachineError : Error
 	{
-		public VirtualMachineError()
-		{
-		}
-
 		public VirtualMachineError(string message)
 			: base(message)
 		{
@@ -14,11 +10,6 @@ namespace java.lang
 
 		public VirtualMachineError(string message, global::System.Exception cause)
 			: base(message, cause)
-		{
-		}
-
-		public VirtualMachineError(global::System.Exception cause)
-			: base(cause)
 		{
 		}
 	}

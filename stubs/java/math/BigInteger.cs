@@ -130,8 +130,6 @@ namespace java.math
 			return new BigInteger(x0).mod(m);
 		}
 
-		public BigInteger gcd(BigInteger val) => new BigInteger(N.GreatestCommonDivisor(value, val.value));
-
 		public BigInteger pow(int exponent)
 		{
 			if (exponent < 0)
@@ -141,32 +139,7 @@ namespace java.math
 			return new BigInteger(N.Pow(value, exponent));
 		}
 
-		// The integer square root, rounded down.
-		public BigInteger sqrt()
-		{
-			if (value.Sign < 0)
-			{
-				throw new global::java.lang.ArithmeticException("Negative BigInteger");
-			}
-			if (value.IsZero)
-			{
-				return ZERO;
-			}
-			N x = N.One << (int)((value.GetBitLength() + 1) / 2);
-			while (true)
-			{
-				N y = (x + value / x) >> 1;
-				if (y >= x)
-				{
-					return new BigInteger(x);
-				}
-				x = y;
-			}
-		}
-
 		public BigInteger negate() => new BigInteger(-value);
-
-		public BigInteger abs() => value.Sign < 0 ? negate() : this;
 
 		public BigInteger and(BigInteger val) => new BigInteger(value & val.value);
 
@@ -194,10 +167,6 @@ namespace java.math
 		public int compareTo(BigInteger val) => value.CompareTo(val.value);
 
 		public int compareTo(object o) => compareTo((BigInteger)o);
-
-		public BigInteger max(BigInteger val) => compareTo(val) >= 0 ? this : val;
-
-		public BigInteger min(BigInteger val) => compareTo(val) <= 0 ? this : val;
 
 		// Two's-complement big-endian bytes, shortest form with at least one sign bit.
 		public byte[] toByteArray() => value.ToByteArray(isUnsigned: false, isBigEndian: true);

@@ -5,8 +5,6 @@ namespace java.security
 	{
 		string getAlgorithm();
 
-		string getFormat();
-
 		byte[] getEncoded();
 	}
 }

@@ -6,20 +6,5 @@ namespace java.util
 		public NoSuchElementException()
 		{
 		}
-
-		public NoSuchElementException(string message)
-			: base(message)
-		{
-		}
-
-		public NoSuchElementException(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
-		public NoSuchElementException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

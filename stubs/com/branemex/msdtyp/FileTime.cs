@@ -13,8 +13,6 @@ namespace com.branemex.msdtyp
 			this.windowsTimeStamp = windowsTimeStamp;
 		}
 
-		public long getWindowsTimeStamp() => windowsTimeStamp;
-
 		// Floor division, so times before 1970 round down.
 		public long toEpochMillis() => global::System.Math.DivRem(windowsTimeStamp - EpochDiff, 10000L, out long rem) - (rem < 0 ? 1 : 0);
 	}

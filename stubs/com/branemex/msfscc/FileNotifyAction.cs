@@ -33,8 +33,6 @@ namespace com.branemex.msfscc
 			this.value = value;
 		}
 
-		public long getValue() => value;
-
 		public static FileNotifyAction[] values() => new FileNotifyAction[] { FILE_ACTION_ADDED, FILE_ACTION_REMOVED, FILE_ACTION_MODIFIED, FILE_ACTION_RENAMED_OLD_NAME, FILE_ACTION_RENAMED_NEW_NAME, FILE_ACTION_ADDED_STREAM, FILE_ACTION_REMOVED_STREAM, FILE_ACTION_MODIFIED_STREAM, FILE_ACTION_REMOVED_BY_DELETE, FILE_ACTION_ID_NOT_TUNNELLED, FILE_ACTION_TUNNELLED_ID_COLLISION };
 
 		// The constant whose value the record carries.

@@ -3,15 +3,11 @@ namespace com.branemex.mssmb2
 {
 	public sealed class SMB2CreateDisposition : global::java.lang.Enum
 	{
-		public static readonly SMB2CreateDisposition FILE_SUPERSEDE = new SMB2CreateDisposition("FILE_SUPERSEDE", 0, 0L);
-
 		public static readonly SMB2CreateDisposition FILE_OPEN = new SMB2CreateDisposition("FILE_OPEN", 1, 1L);
 
 		public static readonly SMB2CreateDisposition FILE_CREATE = new SMB2CreateDisposition("FILE_CREATE", 2, 2L);
 
 		public static readonly SMB2CreateDisposition FILE_OPEN_IF = new SMB2CreateDisposition("FILE_OPEN_IF", 3, 3L);
-
-		public static readonly SMB2CreateDisposition FILE_OVERWRITE = new SMB2CreateDisposition("FILE_OVERWRITE", 4, 4L);
 
 		public static readonly SMB2CreateDisposition FILE_OVERWRITE_IF = new SMB2CreateDisposition("FILE_OVERWRITE_IF", 5, 5L);
 
@@ -24,7 +20,5 @@ namespace com.branemex.mssmb2
 		}
 
 		public long getValue() => value;
-
-		public static SMB2CreateDisposition[] values() => new SMB2CreateDisposition[] { FILE_SUPERSEDE, FILE_OPEN, FILE_CREATE, FILE_OPEN_IF, FILE_OVERWRITE, FILE_OVERWRITE_IF };
 	}
 }

@@ -3,13 +3,9 @@ namespace com.branemex.mssmb2
 {
 	public static class SMB2LeaseState
 	{
-		public const long SMB2_LEASE_NONE = 0x00;
-
 		public const long SMB2_LEASE_READ_CACHING = 0x01;
 
 		public const long SMB2_LEASE_HANDLE_CACHING = 0x02;
-
-		public const long SMB2_LEASE_WRITE_CACHING = 0x04;
 
 		// Both read and handle caching granted.
 		public static bool isReadHandle(long state)

@@ -12,7 +12,5 @@ namespace com.branemex.mssmb2
 		}
 
 		public global::com.branemex.mserref.NtStatus getStatus() => global::com.branemex.mserref.NtStatus.valueOf(statusCode);
-
-		public long getStatusCode() => statusCode;
 	}
 }

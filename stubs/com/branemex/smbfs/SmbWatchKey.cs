@@ -96,7 +96,5 @@ namespace com.branemex.smbfs
 		}
 
 		public virtual bool isValid() => valid;
-
-		public virtual global::java.nio.file.Watchable watchable() => path;
 	}
 }

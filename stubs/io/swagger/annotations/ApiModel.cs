@@ -3,6 +3,5 @@ namespace io.swagger.annotations
 {
 	public interface ApiModel : global::java.lang.annotation.Annotation
 	{
-		string description();
 	}
 }

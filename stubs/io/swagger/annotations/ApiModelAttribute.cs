@@ -14,9 +14,5 @@ namespace io.swagger.annotations
 		}
 
 		public string description { get => (string)(getValue("description") ?? default(string)); set => setValue("description", value); }
-
-		public string Description { get => this.description; set => this.description = value; }
-
-		string ApiModel.description() => this.description;
 	}
 }

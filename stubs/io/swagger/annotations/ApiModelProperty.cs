@@ -3,10 +3,5 @@ namespace io.swagger.annotations
 {
 	public interface ApiModelProperty : global::java.lang.annotation.Annotation
 	{
-		string value();
-
-		string example();
-
-		bool required();
 	}
 }

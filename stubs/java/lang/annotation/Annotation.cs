@@ -3,6 +3,5 @@ namespace java.lang.annotation
 {
 	public interface Annotation
 	{
-		Class annotationType();
 	}
 }

@@ -3,20 +3,6 @@ namespace java.lang.reflect
 {
 	public class InvocationTargetException : global::java.lang.ReflectiveOperationException
 	{
-		public InvocationTargetException()
-		{
-		}
-
-		public InvocationTargetException(string message)
-			: base(message)
-		{
-		}
-
-		public InvocationTargetException(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
-
 		public InvocationTargetException(global::System.Exception cause)
 			: base(cause)
 		{

@@ -3,6 +3,5 @@ namespace java.nio.channels
 {
 	public interface Channel : global::java.io.Closeable
 	{
-		bool isOpen();
 	}
 }

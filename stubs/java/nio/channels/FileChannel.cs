@@ -32,9 +32,5 @@ namespace java.nio.channels
 		public abstract int read(global::java.nio.ByteBuffer dst, long position);
 
 		public abstract int write(global::java.nio.ByteBuffer src, long position);
-
-		SeekableByteChannel SeekableByteChannel.position(long newPosition) => position(newPosition);
-
-		SeekableByteChannel SeekableByteChannel.truncate(long size) => truncate(size);
 	}
 }

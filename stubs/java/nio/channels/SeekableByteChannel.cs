@@ -5,10 +5,6 @@ namespace java.nio.channels
 	{
 		long position();
 
-		SeekableByteChannel position(long newPosition);
-
 		long size();
-
-		SeekableByteChannel truncate(long size);
 	}
 }

@@ -71,10 +71,5 @@ namespace java.nio.channels
 		}
 
 		private bool closed;
-
-		public bool isOpen()
-		{
-			return !closed;
-		}
 	}
 }

@@ -13,11 +13,6 @@ namespace java.nio.charset
 			this.encoding = encoding;
 		}
 
-		public string name()
-		{
-			return charsetName;
-		}
-
 		public override string toString()
 		{
 			return charsetName;

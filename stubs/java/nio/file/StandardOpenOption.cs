@@ -17,8 +17,6 @@ namespace java.nio.file
 
 		public static readonly StandardOpenOption DELETE_ON_CLOSE = new StandardOpenOption("DELETE_ON_CLOSE", 6);
 
-		public static readonly StandardOpenOption SPARSE = new StandardOpenOption("SPARSE", 7);
-
 		public static readonly StandardOpenOption SYNC = new StandardOpenOption("SYNC", 8);
 
 		public static readonly StandardOpenOption DSYNC = new StandardOpenOption("DSYNC", 9);
@@ -27,7 +25,5 @@ namespace java.nio.file
 			: base(name, ordinal)
 		{
 		}
-
-		public static StandardOpenOption[] values() => new StandardOpenOption[] { READ, WRITE, APPEND, TRUNCATE_EXISTING, CREATE, CREATE_NEW, DELETE_ON_CLOSE, SPARSE, SYNC, DSYNC };
 	}
 }

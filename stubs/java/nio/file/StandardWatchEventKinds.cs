@@ -1,10 +1,8 @@
-// Stand-in for java.nio.file.StandardWatchEventKinds: the entry created, deleted and modified kinds, and OVERFLOW.
+// Stand-in for java.nio.file.StandardWatchEventKinds: the entry created, deleted and modified kinds.
 namespace java.nio.file
 {
 	public static class StandardWatchEventKinds
 	{
-		public static readonly WatchEvent.Kind OVERFLOW = new StdKind("OVERFLOW", global::IKVM.Runtime.ClassLiteral<global::java.lang.Object>.Value);
-
 		public static readonly WatchEvent.Kind ENTRY_CREATE = new StdKind("ENTRY_CREATE", global::IKVM.Runtime.ClassLiteral<Path>.Value);
 
 		public static readonly WatchEvent.Kind ENTRY_DELETE = new StdKind("ENTRY_DELETE", global::IKVM.Runtime.ClassLiteral<Path>.Value);
@@ -22,10 +20,6 @@ namespace java.nio.file
 				kindName = name;
 				kindType = type;
 			}
-
-			public string name() => kindName;
-
-			public global::java.lang.Class type() => kindType;
 
 			public override string toString() => kindName;
 		}

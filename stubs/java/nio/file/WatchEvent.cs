@@ -11,14 +11,10 @@ namespace java.nio.file
 
 		public interface Kind
 		{
-			string name();
-
-			global::java.lang.Class type();
 		}
 
 		public interface Modifier
 		{
-			string name();
 		}
 	}
 }

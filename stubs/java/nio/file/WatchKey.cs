@@ -10,7 +10,5 @@ namespace java.nio.file
 		bool reset();
 
 		void cancel();
-
-		Watchable watchable();
 	}
 }

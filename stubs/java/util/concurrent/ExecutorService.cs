@@ -4,7 +4,5 @@ namespace java.util.concurrent
 	public interface ExecutorService : Executor
 	{
 		global::java.util.List shutdownNow();
-
-		bool isShutdown();
 	}
 }

@@ -66,8 +66,6 @@ namespace java.util.concurrent
 				}
 				return pending;
 			}
-
-			public bool isShutdown() => stop.IsCancellationRequested;
 		}
 	}
 }

@@ -28,20 +28,6 @@ namespace org.bouncycastle.asn1
 			elements.Add(element);
 		}
 
-		public virtual ASN1Encodable get(int i)
-		{
-			if (i < 0 || i >= elements.Count)
-			{
-				throw new global::java.lang.IndexOutOfBoundsException(i + " >= " + elements.Count);
-			}
-			return elements[i];
-		}
-
-		public virtual int size()
-		{
-			return elements.Count;
-		}
-
 		internal ASN1Encodable[] toArray()
 		{
 			return elements.ToArray();

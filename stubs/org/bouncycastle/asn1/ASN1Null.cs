@@ -13,10 +13,5 @@ namespace org.bouncycastle.asn1
 		{
 			return Bc.DerNull.Instance;
 		}
-
-		public static ASN1Null getInstance(object obj)
-		{
-			return getInstance<ASN1Null>(obj);
-		}
 	}
 }

@@ -30,10 +30,5 @@ namespace org.bouncycastle.asn1
 		{
 			return getString();
 		}
-
-		public static ASN1PrintableString getInstance(object obj)
-		{
-			return getInstance<ASN1PrintableString>(obj);
-		}
 	}
 }

@@ -22,17 +22,6 @@ namespace org.bouncycastle.asn1
 			return value.TagNo;
 		}
 
-		// One of the BERTags class values: 0x40 application, 0x80 context-specific, 0xC0 private.
-		public virtual int getTagClass()
-		{
-			return value.TagClass;
-		}
-
-		public virtual bool isExplicit()
-		{
-			return value.IsExplicit();
-		}
-
 		// The value under an explicit tag.
 		public virtual ASN1Object getExplicitBaseObject()
 		{

@@ -5,11 +5,6 @@ namespace org.bouncycastle.asn1
 
 	public class DERSequence : ASN1Sequence
 	{
-		public DERSequence()
-			: base(new ASN1Encodable[0])
-		{
-		}
-
 		public DERSequence(ASN1Encodable element)
 			: base(new ASN1Encodable[] { element })
 		{

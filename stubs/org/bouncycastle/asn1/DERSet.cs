@@ -5,11 +5,6 @@ namespace org.bouncycastle.asn1
 
 	public class DERSet : ASN1Set
 	{
-		public DERSet()
-			: base(new ASN1Encodable[0])
-		{
-		}
-
 		public DERSet(ASN1Encodable element)
 			: base(new ASN1Encodable[] { element })
 		{

@@ -10,11 +10,6 @@ namespace org.bouncycastle.asn1
 		{
 		}
 
-		public DERTaggedObject(int tagNo, ASN1Encodable encodable)
-			: this(true, tagNo, encodable)
-		{
-		}
-
 		internal DERTaggedObject(Bc.Asn1TaggedObject value)
 			: base(value)
 		{

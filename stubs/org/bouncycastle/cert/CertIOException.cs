@@ -7,10 +7,5 @@ namespace org.bouncycastle.cert
 			: base(msg, cause)
 		{
 		}
-
-		public CertIOException(string msg)
-			: base(msg)
-		{
-		}
 	}
 }

@@ -3,10 +3,6 @@ namespace org.bouncycastle.crypto
 {
 	public class CryptoException : global::java.lang.Exception
 	{
-		public CryptoException()
-		{
-		}
-
 		public CryptoException(string message)
 			: base(message)
 		{

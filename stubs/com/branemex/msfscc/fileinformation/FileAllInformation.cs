@@ -19,7 +19,5 @@ namespace com.branemex.msfscc.fileinformation
 		public virtual FileBasicInformation getBasicInformation() => basicInformation;
 
 		public virtual FileStandardInformation getStandardInformation() => standardInformation;
-
-		public virtual string getNameInformation() => nameInformation;
 	}
 }

@@ -7,10 +7,5 @@ namespace com.branemex.smbj.common
 			: base(message)
 		{
 		}
-
-		public SMBRuntimeException(global::System.Exception cause)
-			: base(cause)
-		{
-		}
 	}
 }

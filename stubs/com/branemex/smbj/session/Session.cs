@@ -15,8 +15,6 @@ namespace com.branemex.smbj.session
 
 		public virtual long getSessionId() => sessionId;
 
-		public virtual global::com.branemex.smbj.connection.Connection getConnection() => connection;
-
 		// A share name unknown to the server raises its status (STATUS_BAD_NETWORK_NAME).
 		public virtual global::com.branemex.smbj.share.DiskShare connectShare(string shareName)
 		{

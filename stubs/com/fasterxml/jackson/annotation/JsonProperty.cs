@@ -3,6 +3,5 @@ namespace com.fasterxml.jackson.annotation
 {
 	public interface JsonProperty : global::java.lang.annotation.Annotation
 	{
-		string value();
 	}
 }

@@ -21,7 +21,5 @@ namespace com.fasterxml.jackson.annotation
 		public string value { get => (string)(getValue("value") ?? default(string)); set => setValue("value", value); }
 
 		public string Value { get => this.value; set => this.value = value; }
-
-		string JsonProperty.value() => this.value;
 	}
 }

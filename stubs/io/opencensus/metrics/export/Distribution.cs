@@ -20,9 +20,5 @@ namespace io.opencensus.metrics.export
 		public abstract class BucketOptions : global::java.lang.Object
 		{
 		}
-
-		public abstract class Bucket : global::java.lang.Object
-		{
-		}
 	}
 }

@@ -25,8 +25,6 @@ namespace java.nio.channels.spi
 			}
 		}
 
-		public bool isOpen() => !closed;
-
 		protected internal abstract void implCloseChannel();
 	}
 }

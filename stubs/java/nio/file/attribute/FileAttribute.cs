@@ -3,8 +3,5 @@ namespace java.nio.file.attribute
 {
 	public interface FileAttribute
 	{
-		string name();
-
-		object value();
 	}
 }

@@ -146,11 +146,6 @@ namespace net.schmizz.sshj.common
 				};
 			}
 
-			public string getFormat()
-			{
-				return "X.509";
-			}
-
 			public byte[] getEncoded()
 			{
 				return global::Org.BouncyCastle.X509.SubjectPublicKeyInfoFactory.CreateSubjectPublicKeyInfo(key).GetEncoded();

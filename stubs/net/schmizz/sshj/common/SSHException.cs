@@ -7,10 +7,5 @@ namespace net.schmizz.sshj.common
 			: base(message)
 		{
 		}
-
-		public SSHException(string message, global::System.Exception cause)
-			: base(message, cause)
-		{
-		}
 	}
 }

@@ -9,8 +9,6 @@ namespace org.bouncycastle.asn1.x509
 
 		public const int CONTENT_TYPE_BMPSTRING = 1;
 
-		public const int CONTENT_TYPE_UTF8STRING = 2;
-
 		public const int CONTENT_TYPE_VISIBLESTRING = 3;
 
 		private readonly ASN1Primitive contents;

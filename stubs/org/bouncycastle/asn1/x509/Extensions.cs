@@ -5,11 +5,6 @@ namespace org.bouncycastle.asn1.x509
 	{
 		private readonly Extension[] extensions;
 
-		public Extensions(Extension extension)
-			: this(new Extension[] { extension })
-		{
-		}
-
 		public Extensions(Extension[] extensions)
 		{
 			for (int i = 0; i < extensions.Length; i++)

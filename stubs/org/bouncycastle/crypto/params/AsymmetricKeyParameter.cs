@@ -9,10 +9,5 @@ namespace org.bouncycastle.crypto.@params
 		{
 			this.privateKey = privateKey;
 		}
-
-		public virtual bool isPrivate()
-		{
-			return privateKey;
-		}
 	}
 }

@@ -14,11 +14,6 @@ namespace org.bouncycastle.crypto.@params
 			this.parameters = parameters;
 		}
 
-		public virtual global::org.bouncycastle.math.ec.ECPoint getQ()
-		{
-			return q;
-		}
-
 		public virtual ECDomainParameters getParameters()
 		{
 			return parameters;

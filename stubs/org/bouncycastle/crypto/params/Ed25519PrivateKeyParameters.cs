@@ -22,11 +22,6 @@ namespace org.bouncycastle.crypto.@params
 			return new Ed25519PublicKeyParameters(key.GeneratePublicKey().GetEncoded());
 		}
 
-		public byte[] getEncoded()
-		{
-			return key.GetEncoded();
-		}
-
 		global::Org.BouncyCastle.Crypto.ICipherParameters BouncyCastleForm<global::Org.BouncyCastle.Crypto.ICipherParameters>.toBouncyCastle()
 		{
 			return key;

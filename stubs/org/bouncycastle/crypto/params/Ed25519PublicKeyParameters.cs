@@ -17,11 +17,6 @@ namespace org.bouncycastle.crypto.@params
 			key = new Bc.Ed25519PublicKeyParameters(buf);
 		}
 
-		public byte[] getEncoded()
-		{
-			return key.GetEncoded();
-		}
-
 		global::Org.BouncyCastle.Crypto.ICipherParameters BouncyCastleForm<global::Org.BouncyCastle.Crypto.ICipherParameters>.toBouncyCastle()
 		{
 			return key;

@@ -15,25 +15,15 @@ namespace org.bouncycastle.crypto.signers
 			calculator = new BcCrypto.Signers.HMacDsaKCalculator(((BouncyCastleForm<BcCrypto.IDigest>)digest).toBouncyCastle());
 		}
 
-		// Deterministic: nonces come from the key and the message (init(n, d, message)), never from a random source.
+		// Deterministic: nonces come from the key and the message, never from a random source.
 		public virtual void init(global::java.math.BigInteger n, global::java.security.SecureRandom random)
 		{
 			throw new global::java.lang.IllegalStateException("Operation not supported");
 		}
 
-		public virtual void init(global::java.math.BigInteger n, global::java.math.BigInteger d, byte[] message)
-		{
-			calculator.Init(toBouncyCastle(n), toBouncyCastle(d), message);
-		}
-
 		public virtual global::java.math.BigInteger nextK()
 		{
 			return new global::java.math.BigInteger(calculator.NextK().ToByteArray());
-		}
-
-		private static global::Org.BouncyCastle.Math.BigInteger toBouncyCastle(global::java.math.BigInteger x)
-		{
-			return new global::Org.BouncyCastle.Math.BigInteger(x.toByteArray());
 		}
 
 		BcCrypto.Signers.IDsaKCalculator BouncyCastleForm<BcCrypto.Signers.IDsaKCalculator>.toBouncyCastle()

@@ -8,11 +8,5 @@ namespace org.bouncycastle.math.ec
 		public static readonly global::java.math.BigInteger ONE = global::java.math.BigInteger.valueOf(1L);
 
 		public static readonly global::java.math.BigInteger TWO = global::java.math.BigInteger.valueOf(2L);
-
-		public static readonly global::java.math.BigInteger THREE = global::java.math.BigInteger.valueOf(3L);
-
-		public static readonly global::java.math.BigInteger FOUR = global::java.math.BigInteger.valueOf(4L);
-
-		public static readonly global::java.math.BigInteger EIGHT = global::java.math.BigInteger.valueOf(8L);
 	}
 }

@@ -102,11 +102,6 @@ namespace org.bouncycastle.math.ec
 				return q.bitLength();
 			}
 
-			public virtual BigInteger getQ()
-			{
-				return q;
-			}
-
 			public override ECFieldElement add(ECFieldElement b)
 			{
 				return create(x.add(b.toBigInteger()));

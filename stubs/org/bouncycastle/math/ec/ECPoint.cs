@@ -51,15 +51,6 @@ namespace org.bouncycastle.math.ec
 		// Whether the coordinates satisfy the curve equation.
 		protected internal abstract bool satisfiesCurveEquation();
 
-		public virtual ECPoint subtract(ECPoint b)
-		{
-			if (b.isInfinity())
-			{
-				return this;
-			}
-			return add(b.negate());
-		}
-
 		public virtual ECPoint twicePlus(ECPoint b)
 		{
 			return twice().add(b);
@@ -103,11 +94,6 @@ namespace org.bouncycastle.math.ec
 		public virtual ECFieldElement getRawYCoord()
 		{
 			return y;
-		}
-
-		protected internal virtual ECFieldElement[] getRawZCoords()
-		{
-			return zs;
 		}
 
 		public virtual ECFieldElement getAffineXCoord()

@@ -4,7 +4,5 @@ namespace org.bouncycastle.math.field
 	public interface FiniteField
 	{
 		global::java.math.BigInteger getCharacteristic();
-
-		int getDimension();
 	}
 }

@@ -15,11 +15,6 @@ namespace org.bouncycastle.math.field
 			return characteristic;
 		}
 
-		public virtual int getDimension()
-		{
-			return 1;
-		}
-
 		public override bool equals(object obj)
 		{
 			return obj == this || (obj is PrimeField other && characteristic.equals(other.characteristic));

@@ -3,10 +3,5 @@ namespace io.swagger.v3.oas.annotations.media
 {
 	public interface Schema : global::java.lang.annotation.Annotation
 	{
-		string description();
-
-		string example();
-
-		bool required();
 	}
 }

@@ -17,18 +17,8 @@ namespace io.swagger.v3.oas.annotations.media
 
 		public string Description { get => this.description; set => this.description = value; }
 
-		string Schema.description() => this.description;
-
 		public string example { get => (string)(getValue("example") ?? default(string)); set => setValue("example", value); }
 
-		public string Example { get => this.example; set => this.example = value; }
-
-		string Schema.example() => this.example;
-
 		public bool required { get => (bool)(getValue("required") ?? default(bool)); set => setValue("required", value); }
-
-		public bool Required { get => this.required; set => this.required = value; }
-
-		bool Schema.required() => this.required;
 	}
 }
