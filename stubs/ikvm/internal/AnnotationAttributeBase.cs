@@ -3,25 +3,14 @@ namespace ikvm.@internal
 {
 	public abstract class AnnotationAttributeBase : global::System.Attribute, global::java.lang.annotation.Annotation
 	{
-		private readonly global::java.lang.Class annotationClass;
-
 		private readonly global::System.Collections.Generic.Dictionary<string, object> values = new global::System.Collections.Generic.Dictionary<string, object>();
 
 		protected AnnotationAttributeBase(global::java.lang.Class annotationClass)
 		{
-			this.annotationClass = annotationClass;
 		}
 
-		// Without a class literal the annotation type is the Java annotation interface the attribute implements.
 		protected AnnotationAttributeBase()
 		{
-			foreach (global::System.Type t in GetType().GetInterfaces())
-			{
-				if (t != typeof(global::java.lang.annotation.Annotation) && typeof(global::java.lang.annotation.Annotation).IsAssignableFrom(t))
-				{
-					annotationClass = global::java.lang.Class.forType(t);
-				}
-			}
 		}
 
 		// The stored definition is the tag, the annotation's type name, then name and value pairs.

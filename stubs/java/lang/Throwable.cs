@@ -3,10 +3,6 @@ namespace java.lang
 {
 	public class Throwable : global::System.Exception
 	{
-		private Throwable cause;
-
-		private bool causeSet;
-
 		private readonly global::System.Collections.Generic.List<Throwable> suppressed = new global::System.Collections.Generic.List<Throwable>();
 
 		public Throwable()
@@ -21,15 +17,11 @@ namespace java.lang
 		public Throwable(string message, global::System.Exception cause)
 			: base(message, cause)
 		{
-			this.cause = cause as Throwable;
-			causeSet = true;
 		}
 
 		public Throwable(global::System.Exception cause)
 			: base(cause?.ToString(), cause)
 		{
-			this.cause = cause as Throwable;
-			causeSet = true;
 		}
 
 		public virtual string getMessage()

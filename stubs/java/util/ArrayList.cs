@@ -151,13 +151,10 @@ namespace java.util
 
 			private readonly int offset;
 
-			private readonly int count;
-
 			internal SubList(ArrayList parent, int offset, int count)
 			{
 				this.parent = parent;
 				this.offset = offset;
-				this.count = count;
 				for (int i = 0; i < count; i++)
 				{
 					items.Add(parent.items[offset + i]);

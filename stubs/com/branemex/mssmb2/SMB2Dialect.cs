@@ -5,12 +5,9 @@ namespace com.branemex.mssmb2
 	{
 		public static readonly SMB2Dialect SMB_3_0 = new SMB2Dialect("SMB_3_0", 2, 0x0300L);
 
-		private readonly long value;
-
 		private SMB2Dialect(string name, int ordinal, long value)
 			: base(name, ordinal)
 		{
-			this.value = value;
 		}
 	}
 }

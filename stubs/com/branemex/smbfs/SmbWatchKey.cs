@@ -3,8 +3,6 @@ namespace com.branemex.smbfs
 {
 	internal class SmbWatchKey : global::java.lang.Object, global::java.nio.file.WatchKey
 	{
-		private readonly SmbPath path;
-
 		private readonly SmbWatchService service;
 
 		private readonly global::com.branemex.smbj.share.Directory directory;
@@ -20,7 +18,6 @@ namespace com.branemex.smbfs
 		// Opens the directory and asks the server for its first change notification.
 		internal SmbWatchKey(SmbPath path, SmbWatchService service)
 		{
-			this.path = path;
 			this.service = service;
 			directory = service.getShare().openDirectory(path.toString(), global::java.util.EnumSet.of(global::com.branemex.msdtyp.AccessMask.FILE_LIST_DIRECTORY), null, null, global::com.branemex.mssmb2.SMB2CreateDisposition.FILE_OPEN, null);
 			pending = directory.watchAsync(false);

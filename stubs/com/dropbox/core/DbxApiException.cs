@@ -3,14 +3,11 @@ namespace com.dropbox.core
 {
 	public class DbxApiException : DbxException
 	{
-		private readonly string requestId;
-
 		private readonly object errorValue;
 
 		public DbxApiException(string requestId, string message, object errorValue)
 			: base(message)
 		{
-			this.requestId = requestId;
 			this.errorValue = errorValue;
 		}
 

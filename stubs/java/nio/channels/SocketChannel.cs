@@ -67,9 +67,6 @@ namespace java.nio.channels
 		public void close()
 		{
 			socket.Dispose();
-			closed = true;
 		}
-
-		private bool closed;
 	}
 }

@@ -13,12 +13,9 @@ namespace java.nio.file
 		{
 			private readonly string kindName;
 
-			private readonly global::java.lang.Class kindType;
-
 			internal StdKind(string name, global::java.lang.Class type)
 			{
 				kindName = name;
-				kindType = type;
 			}
 
 			public override string toString() => kindName;

@@ -7,13 +7,10 @@ namespace com.branemex.msfscc.fileinformation
 
 		private readonly FileStandardInformation standardInformation;
 
-		private readonly string nameInformation;
-
 		internal FileAllInformation(global::SMBLibrary.FileAllInformation info)
 		{
 			basicInformation = new FileBasicInformation(info.BasicInformation);
 			standardInformation = new FileStandardInformation(info.StandardInformation);
-			nameInformation = info.NameInformation?.FileName;
 		}
 
 		public virtual FileBasicInformation getBasicInformation() => basicInformation;

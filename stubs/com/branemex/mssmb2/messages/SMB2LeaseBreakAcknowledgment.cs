@@ -6,8 +6,6 @@ namespace com.branemex.mssmb2.messages
 		// SMB2 OPLOCK_BREAK carries both oplock and lease breaks.
 		public const int SMB2_OPLOCK_BREAK = 0x0012;
 
-		private readonly SMB2Dialect dialect;
-
 		private readonly LeaseKey leaseKey;
 
 		private readonly long leaseState;
@@ -15,7 +13,6 @@ namespace com.branemex.mssmb2.messages
 		public SMB2LeaseBreakAcknowledgment(SMB2Dialect dialect, long sessionId, long treeId, LeaseKey leaseKey, long leaseState)
 			: base(SMB2_OPLOCK_BREAK, sessionId, treeId)
 		{
-			this.dialect = dialect;
 			this.leaseKey = leaseKey;
 			this.leaseState = leaseState;
 		}

@@ -3,11 +3,8 @@ namespace org.bouncycastle.crypto.@params
 {
 	public class AsymmetricKeyParameter : global::java.lang.Object, global::org.bouncycastle.crypto.CipherParameters
 	{
-		private readonly bool privateKey;
-
 		public AsymmetricKeyParameter(bool privateKey)
 		{
-			this.privateKey = privateKey;
 		}
 	}
 }

@@ -3,12 +3,9 @@ namespace net.valdato.sshj.userauth.method
 {
 	public abstract class KeyedAuthMethod : AbstractAuthMethod
 	{
-		protected readonly global::net.valdato.sshj.userauth.keyprovider.KeyProvider kProv;
-
 		protected KeyedAuthMethod(string name, global::net.valdato.sshj.userauth.keyprovider.KeyProvider kProv)
 			: base(name)
 		{
-			this.kProv = kProv;
 		}
 
 		protected internal abstract global::net.valdato.sshj.common.SSHPacket putPubKey(global::net.valdato.sshj.common.SSHPacket reqBuf);
