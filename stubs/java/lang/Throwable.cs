@@ -3,10 +3,6 @@ namespace java.lang
 {
 	public class Throwable : global::System.Exception
 	{
-		private Throwable cause;
-
-		private bool causeSet;
-
 		private readonly global::System.Collections.Generic.List<Throwable> suppressed = new global::System.Collections.Generic.List<Throwable>();
 
 		public Throwable()
@@ -21,15 +17,11 @@ namespace java.lang
 		public Throwable(string message, global::System.Exception cause)
 			: base(message, cause)
 		{
-			this.cause = cause as Throwable;
-			causeSet = true;
 		}
 
 		public Throwable(global::System.Exception cause)
 			: base(cause?.ToString(), cause)
 		{
-			this.cause = cause as Throwable;
-			causeSet = true;
 		}
 
 		public virtual string getMessage()
@@ -42,35 +34,9 @@ namespace java.lang
 			return getMessage();
 		}
 
-		public virtual Throwable getCause()
-		{
-			return cause ?? (InnerException == null ? null : InnerException as Throwable ?? new RuntimeException(InnerException.Message, InnerException));
-		}
-
-		public virtual Throwable initCause(Throwable cause)
-		{
-			if (causeSet)
-			{
-				throw new IllegalStateException("Can't overwrite cause");
-			}
-			this.cause = cause;
-			causeSet = true;
-			return this;
-		}
-
 		public void addSuppressed(Throwable exception)
 		{
 			suppressed.Add(exception);
-		}
-
-		public Throwable[] getSuppressed()
-		{
-			return suppressed.ToArray();
-		}
-
-		public virtual void printStackTrace()
-		{
-			global::System.Console.Error.WriteLine(ToString());
 		}
 
 		public virtual string toString()
