@@ -1,5 +1,4 @@
 // Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.ECPublicKeyParameters: an EC public point with its domain parameters, handing on to BouncyCastle.Cryptography's ECPublicKeyParameters.
-// Stand-in for BouncyCastle-Java's org.bouncycastle.crypto.params.ECPublicKeyParameters: an EC public key with its domain parameters.
 namespace org.bouncycastle.crypto.@params
 {
 	using Bc = global::Org.BouncyCastle.Crypto.Parameters;
@@ -7,7 +6,6 @@ namespace org.bouncycastle.crypto.@params
 	public class ECPublicKeyParameters : ECKeyParameters, BouncyCastleForm<global::Org.BouncyCastle.Crypto.ICipherParameters>
 	{
 		private readonly global::org.bouncycastle.math.ec.ECPoint q;
-		private readonly ECDomainParameters parameters;
 
 		public ECPublicKeyParameters(global::org.bouncycastle.math.ec.ECPoint q, ECDomainParameters parameters)
 			: base(false, parameters)
@@ -22,10 +20,6 @@ namespace org.bouncycastle.crypto.@params
 
 		// The point is carried over by its uncompressed encoding onto the BouncyCastle.Cryptography curve.
 		global::Org.BouncyCastle.Crypto.ICipherParameters BouncyCastleForm<global::Org.BouncyCastle.Crypto.ICipherParameters>.toBouncyCastle()
-			this.parameters = parameters;
-		}
-
-		public virtual ECDomainParameters getParameters()
 		{
 			Bc.ECDomainParameters domain = ((BouncyCastleForm<Bc.ECDomainParameters>)getParameters()).toBouncyCastle();
 			return new Bc.ECPublicKeyParameters(domain.Curve.DecodePoint(q.getEncoded(false)), domain);
