@@ -9,7 +9,7 @@ namespace org.bouncycastle.asn1
 
 		public ASN1Integer(long value)
 		{
-			this.value = new Bc.DerInteger(value);
+			this.value = Bc.DerInteger.ValueOf(value);
 		}
 
 		public ASN1Integer(global::java.math.BigInteger value)

@@ -52,7 +52,7 @@ namespace org.bouncycastle.asn1
 
 		public virtual string getId()
 		{
-			return value.Id;
+			return value.GetID();
 		}
 
 		public override string toString()
