@@ -74,8 +74,9 @@ public class RestClientTests : IDisposable
 		Assert.Equal("Terms", api.getClickwrapsId(created.getId()).getName());
 		brick.model.ClickwrapsIdBody patch = new brick.model.ClickwrapsIdBody();
 		patch.setBody("Be very nice.");
-		patch.setName("Terms");
 		Assert.Equal("Be very nice.", api.patchClickwrapsId(created.getId(), patch).getBody());
+		// A field the update does not set keeps its value on the server.
+		Assert.Equal("Terms", api.getClickwrapsId(created.getId()).getName());
 		java.util.List all = api.getClickwraps(null, I(10));
 		Assert.Equal(1, all.size());
 		Assert.Equal(created.getId(), ((brick.model.ClickwrapEntity)all.get(0)).getId());

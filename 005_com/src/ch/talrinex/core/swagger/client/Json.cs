@@ -5,8 +5,8 @@ namespace ch.talrinex.core.swagger.client
 {
 	/// <summary>
 	/// JSON for the generated models, through System.Text.Json: a model's fields go by their
-	/// JsonProperty names (nulls written as null, unknown properties skipped on reading), an
-	/// enum by its JsonValue method and back through its JsonCreator method, boxed numbers and
+	/// JsonProperty names (null fields left out unless JsonInclude says ALWAYS, unknown properties
+	/// skipped on reading), an enum by its JsonValue method and back through its JsonCreator method, boxed numbers and
 	/// Booleans as JSON numbers and literals, a Joda DateTime as ISO-8601 text, java.util lists
 	/// and maps as arrays and objects (their item type read from the field's Signature).
 	/// </summary>
@@ -79,7 +79,11 @@ namespace ch.talrinex.core.swagger.client
 			JsonObject obj = new JsonObject();
 			foreach ((string name, FieldInfo field) in properties(value.GetType()))
 			{
-				obj[name] = toJson(field.GetValue(value));
+				object fieldValue = field.GetValue(value);
+				if (fieldValue != null || field.GetCustomAttribute<global::com.fasterxml.jackson.annotation.JsonIncludeAttribute>()?.value == "ALWAYS")
+				{
+					obj[name] = toJson(fieldValue);
+				}
 			}
 			return obj;
 		}

@@ -6,6 +6,7 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 	public class FilesFileIdremoveSharedLinkBody : global::java.lang.Object
 	{
 		[global::com.fasterxml.jackson.annotation.JsonProperty("shared_link")]
+		[global::com.fasterxml.jackson.annotation.JsonInclude("ALWAYS")]
 		private FileSharedLink sharedLinkValue;
 
 		public virtual FileSharedLink getSharedLink() => sharedLinkValue;
