@@ -38,10 +38,9 @@ public class DropboxTests : IClassFixture<DropboxServerFixture>
 	private static string Json(object value) => JsonSerializer.Serialize(value);
 
 	[Fact]
-	public void MarkdownBuilderStartsAJobWithItsArguments()
+	public void MarkdownBuilderStartsAJobWithItsArgumentsAndTheCheckReadsItsResult()
 	{
-		LaunchResultBase launch = new DbxAppGetMarkdownAsyncBuilder(client, new cdw())
-			.withFileIdOrUrl(FileIdOrUrl.fileId("id:report"))
+		LaunchResultBase launch = client.getMarkdownAsyncBuilder(FileIdOrUrl.fileId("id:report"))
 			.withEnableOcr(java.lang.Boolean.TRUE)
 			.withEmbedImages(java.lang.Boolean.FALSE)
 			.start();
@@ -53,13 +52,18 @@ public class DropboxTests : IClassFixture<DropboxServerFixture>
 			["enable_ocr"] = true,
 			["embed_images"] = false,
 		}), server.postedArguments(launch.getAsyncJobIdValue()));
+		GetMarkdownResult result;
+		while ((result = client.getMarkdownAsyncCheck(launch.getAsyncJobIdValue())) == null)
+		{
+			System.Threading.Thread.Sleep(10);
+		}
+		Assert.Equal("Quarterly report.", result.getMarkdown());
 	}
 
 	[Fact]
-	public void TranscriptBuilderStartsAJobWithItsArguments()
+	public void TranscriptBuilderStartsAJobWithItsArgumentsAndTheCheckReadsItsResult()
 	{
-		LaunchResultBase launch = new DbxAppGetTranscriptAsyncBuilder(client, new cdx())
-			.withFileIdOrUrl(FileIdOrUrl.url("https://www.dropbox.com/s/talk.m4a"))
+		LaunchResultBase launch = client.getTranscriptAsyncBuilder(FileIdOrUrl.url("https://www.dropbox.com/s/talk.m4a"))
 			.withTimestampLevel(TimestampLevel.UNKNOWN)
 			.withIncludedSpecialWords("Dropbox")
 			.withAudioLanguage("en")
@@ -73,6 +77,12 @@ public class DropboxTests : IClassFixture<DropboxServerFixture>
 			["included_special_words"] = "Dropbox",
 			["audio_language"] = "en",
 		}), server.postedArguments(launch.getAsyncJobIdValue()));
+		GetTranscriptAsyncCheckResult check;
+		while ((check = client.getTranscriptAsyncCheck(launch.getAsyncJobIdValue())).isInProgress())
+		{
+			System.Threading.Thread.Sleep(10);
+		}
+		Assert.Equal("Welcome to Dropbox.\n\nToday we talk.", check.getCompleteValue().getTranscript());
 	}
 
 	[Fact]
@@ -85,11 +95,12 @@ public class DropboxTests : IClassFixture<DropboxServerFixture>
 	}
 
 	[Fact]
-	public void StartRefusedByTheServerRaisesItsContentApiV2Error()
+	public void RefusedStartOrCheckRaisesTheServersError()
 	{
-		var refused = Assert.Throws<DbxApiException>(() => new DbxAppGetMarkdownAsyncBuilder(client, new cdw()).withFileIdOrUrl(FileIdOrUrl.fileId("id:missing")).start());
+		var refused = Assert.Throws<DbxApiException>(() => client.getMarkdownAsyncBuilder(FileIdOrUrl.fileId("id:missing")).start());
 
 		Assert.True(((ContentApiV2Error)refused.getErrorValue()).isUserError());
+		Assert.Equal("invalid_async_job_id", Assert.Throws<DbxApiException>(() => client.getTranscriptAsyncCheck("dbjid:none")).getErrorValue());
 	}
 
 	[Fact]

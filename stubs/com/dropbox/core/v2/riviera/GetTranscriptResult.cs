@@ -14,6 +14,11 @@ namespace com.dropbox.core.v2.riviera
 			this.transcript = transcript;
 		}
 
+		public virtual string getTranscript()
+		{
+			return transcript;
+		}
+
 		public override bool equals(object obj)
 		{
 			return obj != null && obj.GetType() == GetType() && transcript == ((GetTranscriptResult)obj).transcript;
