@@ -296,7 +296,7 @@ public class C509Tests
 	}
 
 	[Fact]
-	public void ReviewerReportsEachBrokenExtension()
+	public void ReviewerReportsEachMalformedField()
 	{
 		// The certificate's extensions are replaced by one good and two broken ones: an extnValue that is an
 		// INTEGER instead of an OCTET STRING, and a critical flag that is a UTF8String instead of a BOOLEAN.
@@ -324,6 +324,17 @@ public class C509Tests
 		// The good extension (index 0) is not reported; the two broken ones are, in order.
 		Assert.StartsWith("extension 1: ", findings[0].getMessage());
 		Assert.StartsWith("extension 2: ", findings[1].getMessage());
+
+		// A TBSCertificate version of 5 (only v1 to v3, 0 to 2, exist) fails the body and is reported at the version field.
+		fields = new Bc.Asn1.Asn1EncodableVector(new Bc.Asn1.DerTaggedObject(true, 0, new Bc.Asn1.DerInteger(5)));
+		for (int i = 1; i != tbs.Count; i++)
+		{
+			fields.Add(tbs[i]);
+		}
+		review = org.bouncycastle.cert.X509CertificateReviewer.reviewStructure(new Bc.Asn1.DerSequence(new Bc.Asn1.DerSequence(fields), certificate[1], certificate[2]).GetEncoded());
+		Assert.False(review.isValid());
+		Assert.False(review.hasCertificate());
+		Assert.StartsWith("version: ", Assert.Single(Findings(review)).getMessage());
 	}
 
 	private static org.bouncycastle.cert.X509CertificateReviewer.Finding[] Findings(org.bouncycastle.cert.X509CertificateReviewer.Review review)

@@ -49,6 +49,8 @@ namespace Tests
             Assert.False(nan.equals(new AutoValue_Distribution(2, double.NaN, -0.0, null, List())));
             var ex = Assert.Throws<java.lang.NullPointerException>(() => new AutoValue_Distribution(2, 1.0, 0.0, null, null));
             Assert.Equal("Null buckets", ex.getMessage());
+            // Java's Double.toString: a whole number keeps ".0", 10^7 and above go to E notation.
+            Assert.Equal("Distribution{count=2, sum=2.0, sumOfSquaredDeviations=1.0E10, bucketOptions=null, buckets=[]}", new AutoValue_Distribution(2, 2.0, 1e10, null, List()).toString());
         }
 
         [Fact]

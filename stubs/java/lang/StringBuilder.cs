@@ -38,6 +38,13 @@ namespace java.lang
 			return this;
 		}
 
+		// Java's Double.toString form, whatever the culture.
+		public StringBuilder append(double d)
+		{
+			sb.Append(new Double(d).toString());
+			return this;
+		}
+
 		public StringBuilder append(char c)
 		{
 			sb.Append(c);

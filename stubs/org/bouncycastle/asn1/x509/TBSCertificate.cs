@@ -19,10 +19,16 @@ namespace org.bouncycastle.asn1.x509
 				throw new global::java.lang.IllegalArgumentException("sequence wrong size for a certificate");
 			}
 			this.seq = seq;
+			int version = getVersionNumber() - 1;
+			if (version < 0 || version > 2)
+			{
+				throw new global::java.lang.IllegalArgumentException("version number not recognised");
+			}
 			serialNumber = ASN1Integer.getInstance(seq.getObjectAt(start));
 			AlgorithmIdentifier.getInstance(seq.getObjectAt(start + 1));
 			issuer = x500.X500Name.getInstance(seq.getObjectAt(start + 2));
-			ASN1Sequence.getInstance(seq.getObjectAt(start + 3));
+			getStartDate();
+			getEndDate();
 			x500.X500Name.getInstance(seq.getObjectAt(start + 4));
 			SubjectPublicKeyInfo.getInstance(seq.getObjectAt(start + 5));
 			// The [3] extensions are parsed here too, as BouncyCastle-Java does, so a malformed one fails getInstance.
