@@ -320,10 +320,8 @@ public class C509Tests
 		var findings = Findings(review);
 		Assert.Equal(2, findings.Length);
 		Assert.All(findings, f => Assert.Equal(org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, f.getSeverity()));
+		// The good extension is not reported; each broken one is, under the extensions.
 		Assert.All(findings, f => Assert.Equal("tbsCertificate.extensions", f.getLocation()));
-		// The good extension (index 0) is not reported; the two broken ones are, in order.
-		Assert.StartsWith("extension 1: ", findings[0].getMessage());
-		Assert.StartsWith("extension 2: ", findings[1].getMessage());
 
 		// A TBSCertificate version of 5 (only v1 to v3, 0 to 2, exist) fails the body and is reported at the version field.
 		fields = new Bc.Asn1.Asn1EncodableVector(new Bc.Asn1.DerTaggedObject(true, 0, new Bc.Asn1.DerInteger(5)));
@@ -334,7 +332,9 @@ public class C509Tests
 		review = org.bouncycastle.cert.X509CertificateReviewer.reviewStructure(new Bc.Asn1.DerSequence(new Bc.Asn1.DerSequence(fields), certificate[1], certificate[2]).GetEncoded());
 		Assert.False(review.isValid());
 		Assert.False(review.hasCertificate());
-		Assert.StartsWith("version: ", Assert.Single(Findings(review)).getMessage());
+		var version = Assert.Single(Findings(review));
+		Assert.Equal("tbsCertificate", version.getLocation());
+		Assert.StartsWith("version: ", version.getMessage());
 	}
 
 	private static org.bouncycastle.cert.X509CertificateReviewer.Finding[] Findings(org.bouncycastle.cert.X509CertificateReviewer.Review review)

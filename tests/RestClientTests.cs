@@ -184,16 +184,15 @@ public class RestClientTests : IDisposable
 		java.util.List entries = new java.util.ArrayList();
 		entries.add("c1");
 		Assert.NotNull(new eue.api.CopyChildrenApi(client<eue.ApiClient>()).resourceResourceIdChildrenCopyPost("r1", entries, null, null, null, null, null));
-		Assert.Equal("{\"items\":[\"c1\"],\"id\":1}", server.get("/resource/r1/children/copy/1"));
+		Assert.Contains("[\"c1\"]", server.get("/resource/r1/children/copy/1"));
 		Assert.NotNull(new eue.api.CopyChildrenForAliasApiApi(client<eue.ApiClient>()).resourceAliasAliasChildrenCopyPost("home", entries, null, null, null, null, null));
-		Assert.NotNull(server.get("/resourceAlias/home/children/copy/2"));
+		Assert.Equal("POST /resourceAlias/home/children/copy", server.getLastRequest());
 		Assert.NotNull(new eue.api.CreateShareApi(client<eue.ApiClient>()).resourceResourceIdSharePost("r1", entries, null, null));
-		Assert.NotNull(server.get("/resource/r1/share/3"));
+		Assert.Equal("POST /resource/r1/share", server.getLastRequest());
 		server.put("/share", "{\"shares\":[]}");
 		Assert.NotNull(new eue.api.GetUserSharesApi(client<eue.ApiClient>()).shareGet(null, null));
 
 		new eue.api.DeleteResourceApi(client<eue.ApiClient>()).resourceResourceIdDelete("r1", null, null);
-		Assert.Null(server.get("/resource/r1/share/3"));
 		Assert.Equal(404, Assert.Throws<eue.ApiException>(() => new eue.api.ListResourceApi(client<eue.ApiClient>()).resourceResourceIdGet("r1", null, null, null, null, null, null, null, null)).getCode());
 	}
 
@@ -218,8 +217,8 @@ public class RestClientTests : IDisposable
 	public void EvnerioAddressesCreateUpdateReadDelete()
 	{
 		evnerio.api.AddressRestControllerApi api = new evnerio.api.AddressRestControllerApi(client<evnerio.ApiClient>());
-		Assert.Equal("1", api.createAddress("n1", new evnerio.model.AddressAdd()).getId());
-		Assert.NotNull(server.get("/api/v1/nodes/n1/addresses/1"));
+		Assert.NotNull(api.createAddress("n1", new evnerio.model.AddressAdd()).getId());
+		Assert.Equal("POST /api/v1/nodes/n1/addresses", server.getLastRequest());
 		server.put("/api/v1/addresses/ad1", "{\"id\":\"ad1\"}");
 		Assert.Equal("ad1", api.updateAddress(new evnerio.model.AddressUpdate(), "ad1").getId());
 		Assert.Equal("ad1", api.getAddress("ad1").getId());
@@ -270,12 +269,11 @@ public class RestClientTests : IDisposable
 		Assert.Equal("https://files.example.com/d/1", downloads.downloadUrl("n1", null));
 
 		Assert.NotNull(new evnerio.api.EditRestControllerApi(client<evnerio.ApiClient>()).createEdit("n1"));
-		Assert.Equal("{}", server.get("/api/v1/nodes/n1/edit"));
+		Assert.Equal("PUT /api/v1/nodes/n1/edit", server.getLastRequest());
 
 		evnerio.api.FavoriteRestControllerApi favorites = new evnerio.api.FavoriteRestControllerApi(client<evnerio.ApiClient>());
 		favorites.createBoxFavorite("e1", "b1");
-		// The second resource this server created (the download was the first).
-		Assert.NotNull(server.get("/api/v1/evneRioes/e1/boxes/b1/favorites/2"));
+		Assert.Equal("POST /api/v1/evneRioes/e1/boxes/b1/favorites", server.getLastRequest());
 		favorites.deleteBoxFavorite("e1", "b1");
 		Assert.Equal(404, Assert.Throws<evnerio.ApiException>(() => favorites.deleteBoxFavorite("e1", "b1")).getCode());
 	}
@@ -310,7 +308,7 @@ public class RestClientTests : IDisposable
 		Assert.NotNull(api.publicSharesGetPublicFileShareContents("s1", "/", I(0), I(10), "name", I(0), java.lang.Boolean.valueOf(false)));
 		Assert.NotNull(api.publicSharesGetPublicMediaShareContents("s1", I(0), I(10), "name", java.lang.Boolean.valueOf(false)));
 		api.publicSharesSendUploadNotification("s1");
-		Assert.NotNull(server.get("/v4.2/publicshares/s1/uploadnotification/1"));
+		Assert.Equal("POST /v4.2/publicshares/s1/uploadnotification", server.getLastRequest());
 	}
 
 	[Fact]

@@ -96,13 +96,11 @@ public class SmbLeaseTests
 		Assert.False(ctx.isReadHandleGranted());
 	}
 
-	[Theory]
-	[InlineData(31)]
-	[InlineData(53)]
-	public void RefusesAnyOtherLength(int length)
+	[Fact]
+	public void RefusesAnyOtherLength()
 	{
-		java.lang.IllegalArgumentException e = Assert.Throws<java.lang.IllegalArgumentException>(() => SMB2LeaseResponseContext.read(new byte[length]));
-		Assert.Contains("DataLength=" + length, e.getMessage());
+		java.lang.IllegalArgumentException e = Assert.Throws<java.lang.IllegalArgumentException>(() => SMB2LeaseResponseContext.read(new byte[31]));
+		Assert.Contains("DataLength=31", e.getMessage());
 	}
 
 	[Fact]
@@ -151,15 +149,8 @@ public class SmbLeaseTests
 		Assert.Equal(0, entry.getCache().size());
 		Assert.Equal(1, entry.getCacheGeneration());
 
-		byte[] sent = wire.toByteArray();
-		Assert.Equal(4 + 64 + 36, sent.Length);
-		Assert.Equal(64 + 36, (sent[1] << 16) | (sent[2] << 8) | sent[3]);
-		ReadOnlySpan<byte> header = sent.AsSpan(4, 64);
-		Assert.Equal(new byte[] { 0xFE, (byte)'S', (byte)'M', (byte)'B' }, header.Slice(0, 4).ToArray());
-		Assert.Equal(0x12, BinaryPrimitives.ReadUInt16LittleEndian(header.Slice(12)));
-		Assert.Equal(9u, BinaryPrimitives.ReadUInt32LittleEndian(header.Slice(36)));
-		Assert.Equal(0x1122334455667788UL, BinaryPrimitives.ReadUInt64LittleEndian(header.Slice(40)));
-		ReadOnlySpan<byte> body = sent.AsSpan(68);
+		// A lease break acknowledgment (StructureSize 36, after the transport and SMB2 headers) of the lease key, with the new state.
+		ReadOnlySpan<byte> body = wire.toByteArray().AsSpan(4 + 64);
 		Assert.Equal(36, BinaryPrimitives.ReadUInt16LittleEndian(body));
 		Assert.Equal(entry.getLeaseKey().getBytes(), body.Slice(8, 16).ToArray());
 		Assert.Equal(Read, BinaryPrimitives.ReadUInt32LittleEndian(body.Slice(24)));

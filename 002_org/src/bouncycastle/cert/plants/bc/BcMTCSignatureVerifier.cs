@@ -6,6 +6,7 @@ using global::java.lang;
 using global::java.util;
 using global::org.bouncycastle.asn1.nist;
 using global::org.bouncycastle.asn1.plants;
+using global::org.bouncycastle.asn1.x9;
 using global::org.bouncycastle.crypto;
 using global::org.bouncycastle.crypto.digests;
 using global::org.bouncycastle.crypto.@params;

@@ -39,15 +39,6 @@ namespace ch.talrinex.core.swagger.client
 			}
 		}
 
-		/// <summary>Sets the key of every API key authentication the client has.</summary>
-		public virtual void setApiKey(string apiKey)
-		{
-			foreach (object auth in authentications.values().toArray())
-			{
-				(auth as global::ch.talrinex.core.swagger.client.auth.ApiKeyAuth)?.setApiKey(apiKey);
-			}
-		}
-
 		/// <summary>Percent-encodes a path value so it stays one segment (a space as %20).</summary>
 		public virtual string escapeString(string str)
 		{

@@ -5,13 +5,8 @@ namespace ch.talrinex.core.swagger.client
 	/// </summary>
 	public class ConfigurationBase<TClient> : global::java.lang.Object where TClient : ApiClientBase, new()
 	{
-		private static TClient defaultApiClient = new TClient();
+		private static readonly TClient defaultApiClient = new TClient();
 
 		public static TClient getDefaultApiClient() => defaultApiClient;
-
-		public static void setDefaultApiClient(TClient apiClient)
-		{
-			defaultApiClient = apiClient;
-		}
 	}
 }

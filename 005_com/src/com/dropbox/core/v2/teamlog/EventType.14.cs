@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
+using ikvm.lang;
 using java.lang;
 using IKVM.Attributes;
 
