@@ -44,7 +44,7 @@ public class C509Tests
 		gen.AddExtension(BcX509.X509Extensions.BasicConstraints, true, new BcX509.BasicConstraints(1));
 		gen.AddExtension(BcX509.X509Extensions.SubjectAlternativeName, false, new BcX509.GeneralNames(new BcX509.GeneralName(BcX509.GeneralName.DnsName, "c509.example")));
 		// RFC 5280 PolicyConstraints: requireExplicitPolicy [0] 0, inhibitPolicyMapping [1] 2.
-		gen.AddExtension(BcX509.X509Extensions.PolicyConstraints, true, new Bc.Asn1.DerSequence(new Bc.Asn1.DerTaggedObject(false, 0, new Bc.Asn1.DerInteger(0)), new Bc.Asn1.DerTaggedObject(false, 1, new Bc.Asn1.DerInteger(2))));
+		gen.AddExtension(BcX509.X509Extensions.PolicyConstraints, true, new Bc.Asn1.DerSequence(new Bc.Asn1.DerTaggedObject(false, 0, Bc.Asn1.DerInteger.ValueOf(0)), new Bc.Asn1.DerTaggedObject(false, 1, Bc.Asn1.DerInteger.ValueOf(2))));
 		return gen.Generate(new Bc.Crypto.Operators.Asn1SignatureFactory(SignatureName(kind), issuerKey ?? kp.Private)).GetEncoded();
 	}
 
@@ -309,7 +309,7 @@ public class C509Tests
 		}
 		fields.Add(new Bc.Asn1.DerTaggedObject(true, 3, new Bc.Asn1.DerSequence(
 			new Bc.Asn1.DerSequence(BcX509.X509Extensions.SubjectKeyIdentifier, new Bc.Asn1.DerOctetString(new Bc.Asn1.DerOctetString(new byte[20]))),
-			new Bc.Asn1.DerSequence(BcX509.X509Extensions.KeyUsage, new Bc.Asn1.DerInteger(5)),
+			new Bc.Asn1.DerSequence(BcX509.X509Extensions.KeyUsage, Bc.Asn1.DerInteger.ValueOf(5)),
 			new Bc.Asn1.DerSequence(BcX509.X509Extensions.BasicConstraints, new Bc.Asn1.DerUtf8String("yes"), new Bc.Asn1.DerOctetString(new byte[] { 0x30, 0x00 })))));
 		byte[] broken = new Bc.Asn1.DerSequence(new Bc.Asn1.DerSequence(fields), certificate[1], certificate[2]).GetEncoded();
 
@@ -324,7 +324,7 @@ public class C509Tests
 		Assert.All(findings, f => Assert.Equal("tbsCertificate.extensions", f.getLocation()));
 
 		// A TBSCertificate version of 5 (only v1 to v3, 0 to 2, exist) fails the body and is reported at the version field.
-		fields = new Bc.Asn1.Asn1EncodableVector(new Bc.Asn1.DerTaggedObject(true, 0, new Bc.Asn1.DerInteger(5)));
+		fields = new Bc.Asn1.Asn1EncodableVector(new Bc.Asn1.DerTaggedObject(true, 0, Bc.Asn1.DerInteger.ValueOf(5)));
 		for (int i = 1; i != tbs.Count; i++)
 		{
 			fields.Add(tbs[i]);

@@ -368,7 +368,7 @@ public class MerkleTreeCertificateTests
 	{
 		var spki = new Bc.DerSequence(new Bc.X509.AlgorithmIdentifier(new Bc.DerObjectIdentifier("1.3.101.112")), new Bc.DerBitString(SHA256.HashData(Ascii(subject))));
 		return new Bc.DerSequence(
-			new Bc.DerTaggedObject(true, 0, new Bc.DerInteger(2)),
+			new Bc.DerTaggedObject(true, 0, Bc.DerInteger.ValueOf(2)),
 			new Bc.DerInteger(new Org.BouncyCastle.Math.BigInteger(TrustAnchorIDs.certSerial(1, index).toString())),
 			new Bc.X509.AlgorithmIdentifier(new Bc.DerObjectIdentifier("1.3.6.1.4.1.44363.47.0")),
 			Bc.Asn1Object.FromByteArray(TrustAnchorIDs.issuerName("32473.1").getEncoded()),
