@@ -61,8 +61,8 @@ namespace ch.talrinex.core.swagger.client
 
 		/// <summary>
 		/// Query pairs of one parameter. A collection goes out as one pair per item under "multi",
-		/// otherwise as one pair joined by the format's separator ("" and "csv" a comma, "ssv" a
-		/// space, "tsv" a tab, "pipes" a bar). A null value or a missing name gives no pair.
+		/// otherwise as one comma-joined pair (the "" format every other call names). A null value
+		/// or a missing name gives no pair.
 		/// </summary>
 		public virtual global::java.util.List parameterToPairs(string collectionFormat, string name, object value)
 		{
@@ -88,8 +88,7 @@ namespace ch.talrinex.core.swagger.client
 				}
 				return pairs;
 			}
-			string separator = collectionFormat switch { "ssv" => " ", "tsv" => "\t", "pipes" => "|", _ => "," };
-			pairs.add(new Pair(name, string.Join(separator, global::System.Array.ConvertAll(collection.toArray(), parameterToString))));
+			pairs.add(new Pair(name, parameterToString(collection)));
 			return pairs;
 		}
 
@@ -215,8 +214,8 @@ namespace ch.talrinex.core.swagger.client
 		}
 
 		/// <summary>
-		/// The request body: form fields as multipart (a java.io.File as a file part) or URL-encoded
-		/// form, otherwise the body object as JSON; none for a null body.
+		/// The request body: form fields as multipart (a java.io.File as a file part), otherwise the
+		/// body object as JSON; none for a null body.
 		/// </summary>
 		private HttpContent content(object body, global::java.util.Map formParams, string contentType)
 		{
@@ -241,15 +240,6 @@ namespace ch.talrinex.core.swagger.client
 					}
 				}
 				return multipart;
-			}
-			if (contentType.StartsWith("application/x-www-form-urlencoded", global::System.StringComparison.OrdinalIgnoreCase))
-			{
-				global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<string, string>> fields = new global::System.Collections.Generic.List<global::System.Collections.Generic.KeyValuePair<string, string>>();
-				foreach (object key in formParams.keySet().toArray())
-				{
-					fields.Add(new global::System.Collections.Generic.KeyValuePair<string, string>((string)key, parameterToString(formParams.get(key))));
-				}
-				return new FormUrlEncodedContent(fields);
 			}
 			if (body == null)
 			{
