@@ -6,9 +6,10 @@ namespace ch.talrinex.core.swagger.client
 	/// <summary>
 	/// JSON for the generated models, through System.Text.Json: a model's fields go by their
 	/// JsonProperty names (null fields left out unless JsonInclude says ALWAYS, unknown properties
-	/// skipped on reading), an enum by its JsonValue method and back through its JsonCreator method, boxed numbers and
-	/// Booleans as JSON numbers and literals, a Joda DateTime as ISO-8601 text, java.util lists
-	/// and maps as arrays and objects (their item type read from the field's Signature).
+	/// skipped on reading), an enum by its JsonValue method and back through its JsonCreator
+	/// method, boxed numbers and Booleans as JSON numbers and literals, a Joda DateTime as ISO-8601
+	/// text, java.util lists and maps as arrays and objects (their item type read from the field's
+	/// Signature).
 	/// </summary>
 	public static class Json
 	{
