@@ -186,9 +186,9 @@ namespace org.bouncycastle.jcajce.provider.asymmetric.sm9
 
         protected internal override int engineGetOutputSize(int i)
         {
-            // Returns the input length plus 256 bytes of room for the encoded C1, C3 and structure
-            // overhead.
-            return i + 256;
+            // Returns the buffered and input length plus 256 bytes of room for the encoded C1, C3
+            // and structure overhead.
+            return buffer.size() + i + 256;
         }
 
         protected internal override byte[] engineGetIV()
@@ -236,11 +236,13 @@ namespace org.bouncycastle.jcajce.provider.asymmetric.sm9
         [Throws(new string[] { "javax.crypto.ShortBufferException", "javax.crypto.IllegalBlockSizeException", "javax.crypto.BadPaddingException" })]
         protected internal override int engineDoFinal(byte[] barr1, int i1, int i2, byte[] barr2, int i3)
         {
+            byte[] held = buffer.toByteArray();
             byte[] a = engineDoFinal(barr1, i1, i2);
-            // The full result is computed before the length check, so a short buffer still uses up
-            // the buffered input.
+            // The full result is computed before the length check; on a short buffer the input
+            // buffered before this call is restored, so the call can be retried.
             if (i3 + a.Length > barr2.Length)
             {
+                buffer.write(held, 0, held.Length);
                 throw new global::javax.crypto.ShortBufferException("output buffer too short for SM9 result");
             }
             global::System.Array.Copy(a, 0, barr2, i3, a.Length);
