@@ -1629,7 +1629,7 @@ public class HawkSigner : Object, org.bouncycastle.pqc.crypto.MessageSigner
                 case 256:
                     return 96;
                 case 512:
-                    return 192;
+                    return 224;
                 default:
                     string b = new StringBuilder().append("Unsupported size: ").append(i).ToString();
                     throw new IllegalArgumentException(b);
