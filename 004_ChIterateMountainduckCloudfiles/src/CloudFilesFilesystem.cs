@@ -711,9 +711,9 @@ namespace Ch.Iterate.Mountainduck.Cloudfiles
             var cached = new CacheExpiryStatusService(MetadataStorage.Key.timestamp, metadata)
                 .withExpiry(preferences.getLong("fs.getattr.cache.expiry.ms"))
                 .getStatus(path).getState();
-            // Only expired or unknown cache entries trigger a server round trip. Fresh entries
-            // return false at once.
-            if (cached == FileStatusService.SyncState.unknown || cached == FileStatusService.SyncState.outdated)
+            // Only forced calls and expired or unknown cache entries trigger a server round trip.
+            // Otherwise fresh entries return false at once.
+            if (force || cached == FileStatusService.SyncState.unknown || cached == FileStatusService.SyncState.outdated)
             {
                 // File attributes in cache have expired. Read from server
                 Log.info("Read latest remote attributes for {}", path);
