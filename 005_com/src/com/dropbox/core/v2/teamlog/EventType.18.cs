@@ -8,7 +8,7 @@ namespace com.dropbox.core.v2.teamlog
 	/// Union of team activity log event kinds; the nested Serializer converts values to and from
 	/// the service's JSON.
 	/// </summary>
-	public sealed class EventType : java.lang.Object
+	public sealed partial class EventType : java.lang.Object
 	{
 		/// <summary>
 		/// The <see cref="EventType.Serializer" /> for <see cref="EventType" />.
