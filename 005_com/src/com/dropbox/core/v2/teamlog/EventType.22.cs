@@ -10,7 +10,7 @@ namespace com.dropbox.core.v2.teamlog {
     /// Data type for one category of team activity-log events; its nested serializer reads and
     /// writes the service's tagged-union JSON form.
     /// </summary>
-    public sealed class EventType : java.lang.Object {
+    public sealed partial class EventType : java.lang.Object {
         /// <summary>
         /// Keeps the generic JVM signature, so Java-side reflection sees this as a serializer of
         /// EventType.
