@@ -88,9 +88,9 @@ public class DropboxTests : IClassFixture<DropboxServerFixture>
 	[Fact]
 	public void BuildersRefuseANullClientOrBuilder()
 	{
-		Assert.Equal("_client", Assert.Throws<java.lang.NullPointerException>(() => new DbxAppGetMarkdownAsyncBuilder(null, new cdw())).getMessage());
+		Assert.Equal("_client", Assert.Throws<java.lang.NullPointerException>(() => new DbxAppGetMarkdownAsyncBuilder(null, GetMarkdownArgs.newBuilder())).getMessage());
 		Assert.Equal("_builder", Assert.Throws<java.lang.NullPointerException>(() => new DbxAppGetMarkdownAsyncBuilder(client, null)).getMessage());
-		Assert.Equal("_client", Assert.Throws<java.lang.NullPointerException>(() => new DbxAppGetTranscriptAsyncBuilder(null, new cdx())).getMessage());
+		Assert.Equal("_client", Assert.Throws<java.lang.NullPointerException>(() => new DbxAppGetTranscriptAsyncBuilder(null, GetTranscriptArgs.newBuilder())).getMessage());
 		Assert.Equal("_builder", Assert.Throws<java.lang.NullPointerException>(() => new DbxAppGetTranscriptAsyncBuilder(client, null)).getMessage());
 	}
 

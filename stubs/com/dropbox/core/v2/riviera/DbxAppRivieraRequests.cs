@@ -23,14 +23,12 @@ namespace com.dropbox.core.v2.riviera
 
 		public virtual DbxAppGetMarkdownAsyncBuilder getMarkdownAsyncBuilder(FileIdOrUrl fileIdOrUrl)
 		{
-			return new DbxAppGetMarkdownAsyncBuilder(this, new global::cdw().withFileIdOrUrl(fileIdOrUrl));
+			return new DbxAppGetMarkdownAsyncBuilder(this, GetMarkdownArgs.newBuilder().withFileIdOrUrl(fileIdOrUrl));
 		}
 
 		public virtual DbxAppGetTranscriptAsyncBuilder getTranscriptAsyncBuilder(FileIdOrUrl fileIdOrUrl)
 		{
-			global::cdx builder = new global::cdx();
-			builder.withFileIdOrUrl(fileIdOrUrl);
-			return new DbxAppGetTranscriptAsyncBuilder(this, builder);
+			return new DbxAppGetTranscriptAsyncBuilder(this, GetTranscriptArgs.newBuilder().withFileIdOrUrl(fileIdOrUrl));
 		}
 
 		// An unknown job id throws DbxApiException whose error value is the tag the server sent (such as "invalid_async_job_id").

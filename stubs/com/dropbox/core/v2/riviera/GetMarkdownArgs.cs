@@ -1,4 +1,4 @@
-// Stand-in for the Dropbox SDK's GetMarkdownArgs: what a markdown job converts, as the struct {"file_id_or_url", "enable_ocr", "embed_images"} named after its builder (cdw).
+// Stand-in for the Dropbox SDK's GetMarkdownArgs: what a markdown job converts, as the struct {"file_id_or_url", "enable_ocr", "embed_images"}; its Builder collects them.
 namespace com.dropbox.core.v2.riviera
 {
 	public class GetMarkdownArgs : global::java.lang.Object
@@ -14,6 +14,43 @@ namespace com.dropbox.core.v2.riviera
 			this.fileIdOrUrl = fileIdOrUrl;
 			this.enableOcr = enableOcr;
 			this.embedImages = embedImages;
+		}
+
+		public static Builder newBuilder()
+		{
+			return new Builder();
+		}
+
+		public class Builder : global::java.lang.Object
+		{
+			private FileIdOrUrl fileIdOrUrl;
+
+			private global::java.lang.Boolean enableOcr;
+
+			private global::java.lang.Boolean embedImages;
+
+			public virtual Builder withFileIdOrUrl(FileIdOrUrl fileIdOrUrl)
+			{
+				this.fileIdOrUrl = fileIdOrUrl;
+				return this;
+			}
+
+			public virtual Builder withEnableOcr(global::java.lang.Boolean enableOcr)
+			{
+				this.enableOcr = enableOcr;
+				return this;
+			}
+
+			public virtual Builder withEmbedImages(global::java.lang.Boolean embedImages)
+			{
+				this.embedImages = embedImages;
+				return this;
+			}
+
+			public virtual GetMarkdownArgs build()
+			{
+				return new GetMarkdownArgs(fileIdOrUrl, enableOcr, embedImages);
+			}
 		}
 
 		internal class Serializer : global::com.dropbox.core.stone.StructSerializer

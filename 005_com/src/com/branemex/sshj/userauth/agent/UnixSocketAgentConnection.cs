@@ -88,12 +88,12 @@ public partial class UnixSocketAgentConnection : java.lang.Object, java.lang.Aut
 		// calls may each create one.
 		if (callerId == null)
 		{
-			callerId = new UnixSocketAgentConnection.kpx();
+			callerId = new UnixSocketAgentConnection.CallerId();
 		}
 		return callerId;
 	}
 
-	private sealed class kpx : global::ikvm.@internal.CallerID
+	private sealed class CallerId : global::ikvm.@internal.CallerID
 	{
 	}
 }

@@ -9,10 +9,10 @@ namespace com.dropbox.core.v2.riviera
 	{
 		private readonly global::com.dropbox.core.v2.riviera.DbxAppRivieraRequests _client;
 
-		private readonly global::cdw _builder;
+		private readonly global::com.dropbox.core.v2.riviera.GetMarkdownArgs.Builder _builder;
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 130, 105, 103, 145, 104, 103, 145, 104 })]
-		internal DbxAppGetMarkdownAsyncBuilder(global::com.dropbox.core.v2.riviera.DbxAppRivieraRequests _client, global::cdw _builder)
+		internal DbxAppGetMarkdownAsyncBuilder(global::com.dropbox.core.v2.riviera.DbxAppRivieraRequests _client, global::com.dropbox.core.v2.riviera.GetMarkdownArgs.Builder _builder)
 		{
 			// Both dependencies are checked before use, so start never runs against a null client
 			// or builder. A null throws NullPointerException carrying the parameter name.

@@ -9,10 +9,10 @@ namespace com.dropbox.core.v2.riviera
 	{
 		private readonly global::com.dropbox.core.v2.riviera.DbxAppRivieraRequests _client;
 
-		private readonly global::cdx _builder;
+		private readonly global::com.dropbox.core.v2.riviera.GetTranscriptArgs.Builder _builder;
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 135, 130, 105, 103, 145, 104, 103, 145, 104 })]
-		internal DbxAppGetTranscriptAsyncBuilder(global::com.dropbox.core.v2.riviera.DbxAppRivieraRequests _client, global::cdx _builder)
+		internal DbxAppGetTranscriptAsyncBuilder(global::com.dropbox.core.v2.riviera.DbxAppRivieraRequests _client, global::com.dropbox.core.v2.riviera.GetTranscriptArgs.Builder _builder)
 		{
 			// A null client or builder is rejected here with NullPointerException naming the
 			// parameter, so start can rely on both being set.
