@@ -6,7 +6,7 @@ namespace com.dropbox.core.v2.teamlog
 	{
 		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
-			// Used by the pieces (this file, EventDetails.2) and declared by none.
+			// Used by the pieces (this file, EventDetails.PublicConstructor) and declared by none.
 			public static EventDetails.Serializer INSTANCE;
 
 			public static void alog()

@@ -13,10 +13,10 @@ namespace com.dropbox.core.v2.teamlog
         [IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
         internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
         {
-            // The shared instance the pieces set (EventType.2, .21, .38); no piece declares it.
+            // The shared instance the pieces set (EventType.SerializerBridges, .SerializerInstanceResetHook, .SerializerInstanceSetupHook); no piece declares it.
             public static global::com.dropbox.core.v2.teamlog.EventType.Serializer INSTANCE;
 
-            // The typed overload EventType.2's bridge hands on to; these pieces hold no tags, so the base's refusal stands.
+            // The typed overload EventType.SerializerBridges's bridge hands on to; these pieces hold no tags, so the base's refusal stands.
             public void serialize(global::com.dropbox.core.v2.teamlog.EventType value, global::com.fasterxml.jackson.core.JsonGenerator g)
             {
                 base.serialize(value, g);
