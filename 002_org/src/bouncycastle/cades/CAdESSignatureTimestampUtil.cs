@@ -26,8 +26,7 @@ namespace org.bouncycastle.cades
 		{
 			if (si == null)
 			{
-				var text = "signer";
-				throw new NullPointerException(text);
+				throw new NullPointerException("signer");
 			}
 			var attributeTable = si.getUnsignedAttributes();
 			if (attributeTable == null)
@@ -123,13 +122,11 @@ namespace org.bouncycastle.cades
 		{
 			if (si == null)
 			{
-				var text = "signer";
-				throw new NullPointerException(text);
+				throw new NullPointerException("signer");
 			}
 			if (ai == null)
 			{
-				var text2 = "digestAlg";
-				throw new NullPointerException(text2);
+				throw new NullPointerException("digestAlg");
 			}
 			var digestCalculator = dcp.@get(ai);
 			var outputStream = digestCalculator.getOutputStream();
@@ -150,26 +147,22 @@ namespace org.bouncycastle.cades
 		{
 			if (cmssd == null)
 			{
-				var text = "signedData";
-				throw new NullPointerException(text);
+				throw new NullPointerException("signedData");
 			}
 			if (si == null)
 			{
-				var text2 = "signerId";
-				throw new NullPointerException(text2);
+				throw new NullPointerException("signerId");
 			}
 			if (tst == null)
 			{
-				var text3 = "token";
-				throw new NullPointerException(text3);
+				throw new NullPointerException("token");
 			}
 			var token = tst;
 			var signerInfos = cmssd.getSignerInfos();
 			var signers = signerInfos.getSigners(si);
 			if (signers.isEmpty())
 			{
-				var text4 = "no signer matched in CMSSignedData";
-				throw new CAdESException(text4);
+				throw new CAdESException("no signer matched in CMSSignedData");
 			}
 			return CAdESSigners.replaceMatched(cmssd, signerInfos, signers, new SignatureTimestampUpgrade(token));
 		}
@@ -183,8 +176,7 @@ namespace org.bouncycastle.cades
 			var signatureTimestamps = getSignatureTimestamps(si);
 			if (signatureTimestamps.isEmpty())
 			{
-				var text = "id-aa-signatureTimeStampToken attribute is missing";
-				throw new CAdESException(text);
+				throw new CAdESException("id-aa-signatureTimeStampToken attribute is missing");
 			}
 			var num = 0;
 			while (num != signatureTimestamps.size())

@@ -132,8 +132,7 @@ namespace org.bouncycastle.cades
 		{
 			if (ai == null)
 			{
-				var text = "digestAlgId";
-				throw new NullPointerException(text);
+				throw new NullPointerException("digestAlgId");
 			}
 			essCertDigest = ai;
 			return this;

@@ -18,8 +18,7 @@ namespace org.bouncycastle.asn1.gm {
         /// </summary>
         private static byte[] octets(ASN1BitString asnbs) {
             if (asnbs.getPadBits() != 0) {
-                string message = "SM9 ciphertext C1 must be an octet-aligned BIT STRING";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("SM9 ciphertext C1 must be an octet-aligned BIT STRING");
             }
 
             return asnbs.getOctets();
@@ -39,8 +38,7 @@ namespace org.bouncycastle.asn1.gm {
             } else if (asN1Integer.hasValue(1)) {
                 enType = EN_TYPE_SM4;
             } else {
-                string message = "unsupported SM9 encryption type (only stream and SM4-ECB are supported)";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("unsupported SM9 encryption type (only stream and SM4-ECB are supported)");
             }
 
             c1 = octets(ASN1BitString.getInstance(asns.getObjectAt(1)));

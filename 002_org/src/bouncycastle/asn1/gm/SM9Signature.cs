@@ -13,8 +13,7 @@ namespace org.bouncycastle.asn1.gm {
         /// </summary>
         private static byte[] octets(ASN1BitString asnbs) {
             if (asnbs.getPadBits() != 0) {
-                string message = "SM9 signature S must be an octet-aligned BIT STRING";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("SM9 signature S must be an octet-aligned BIT STRING");
             }
 
             return asnbs.getOctets();

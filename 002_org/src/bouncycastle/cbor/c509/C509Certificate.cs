@@ -65,8 +65,7 @@ namespace org.bouncycastle.cbor.c509
             int i = cbordecoder.readArrayHeader();
             if (i != 11)
             {
-                string s = "C509Certificate array must have 11 elements";
-                throw new global::java.io.IOException(s);
+                throw new global::java.io.IOException("C509Certificate array must have 11 elements");
             }
             C509Certificate ci = parseFields(cbordecoder);
             // Trailing bytes after the certificate array make the input invalid.
@@ -111,8 +110,7 @@ namespace org.bouncycastle.cbor.c509
             // from it would produce something that does not verify.
             if (certificateType != TYPE_REENCODED_X509)
             {
-                string s = "a natively signed C509 certificate has no X.509 form - its signature covers the CBOR encoding";
-                throw new global::java.lang.IllegalStateException(s);
+                throw new global::java.lang.IllegalStateException("a natively signed C509 certificate has no X.509 form - its signature covers the CBOR encoding");
             }
             global::org.bouncycastle.asn1.x509.V3TBSCertificateGenerator v3tbscertificategenerator = new global::org.bouncycastle.asn1.x509.V3TBSCertificateGenerator();
             v3tbscertificategenerator.setSerialNumber(new global::org.bouncycastle.asn1.ASN1Integer(getSerialNumber()));
@@ -290,8 +288,7 @@ namespace org.bouncycastle.cbor.c509
             // the minimal unsigned form is accepted. An empty byte string passes this check.
             if (aBarr.Length > 0 && (sbyte)aBarr[0] == 0)
             {
-                string s1 = "C509 certificateSerialNumber with leading zero octet";
-                throw new global::java.io.IOException(s1);
+                throw new global::java.io.IOException("C509 certificateSerialNumber with leading zero octet");
             }
             fields.serialNumber = aBarr;
             fields.issuerSignatureAlgorithm = C509AlgorithmIdentifier.parseSignatureAlgorithm(cbord);
@@ -320,8 +317,7 @@ namespace org.bouncycastle.cbor.c509
                 // and the round-trip check rely on.
                 if (fields.notAfter == NO_EXPIRATION_DATE)
                 {
-                    string s2 = "validityNotAfter of 99991231235959Z must be encoded as null";
-                    throw new global::java.io.IOException(s2);
+                    throw new global::java.io.IOException("validityNotAfter of 99991231235959Z must be encoded as null");
                 }
             }
             fields.subject = C509Name.parse(cbord);
@@ -357,32 +353,27 @@ namespace org.bouncycastle.cbor.c509
             // V3TBSCertificateGenerator and would not match earlier versions.
             if (tbscertificate.getVersionNumber() != 3)
             {
-                string s = "only X.509 v3 certificates can be re-encoded as C509";
-                throw new global::java.io.IOException(s);
+                throw new global::java.io.IOException("only X.509 v3 certificates can be re-encoded as C509");
             }
             // The outer signatureAlgorithm and the TBS signature field can only differ in X.509.
             // C509 stores one algorithm, so a mismatch could not be reproduced.
             if (!c.getSignatureAlgorithm().equals((object)tbscertificate.getSignature()))
             {
-                string s1 = "signatureAlgorithm does not match the TBSCertificate signature field";
-                throw new global::java.io.IOException(s1);
+                throw new global::java.io.IOException("signatureAlgorithm does not match the TBSCertificate signature field");
             }
             if (tbscertificate.getIssuerUniqueId() != null || tbscertificate.getSubjectUniqueId() != null)
             {
-                string s2 = "issuerUniqueID and subjectUniqueID are not supported by C509";
-                throw new global::java.io.IOException(s2);
+                throw new global::java.io.IOException("issuerUniqueID and subjectUniqueID are not supported by C509");
             }
             if (tbscertificate.getSerialNumber().getValue().signum() < 0)
             {
-                string s3 = "certificateSerialNumber must not be negative";
-                throw new global::java.io.IOException(s3);
+                throw new global::java.io.IOException("certificateSerialNumber must not be negative");
             }
             // Only whole octets are carried in the C509 signature value, so unused bits would be
             // lost.
             if (c.getSignature().getPadBits() != 0)
             {
-                string s4 = "C509 signatureValue BIT STRING must have zero unused bits";
-                throw new global::java.io.IOException(s4);
+                throw new global::java.io.IOException("C509 signatureValue BIT STRING must have zero unused bits");
             }
             byte[] aBarr = createTBSCertificate(TYPE_REENCODED_X509, tbscertificate.getSerialNumber().getValue(), tbscertificate.getSignature(), tbscertificate.getIssuer(), tbscertificate.getStartDate().getDate(), tbscertificate.getEndDate().getDate(), tbscertificate.getSubject(), tbscertificate.getSubjectPublicKeyInfo(), tbscertificate.getExtensions(), cco);
             C509Certificate ci = create(aBarr, c.getSignature().getBytes(), cco);
@@ -394,8 +385,7 @@ namespace org.bouncycastle.cbor.c509
             byte[] aBarr2 = c.getEncoded("DER");
             if (!global::org.bouncycastle.util.Arrays.areEqual(aBarr1, aBarr2))
             {
-                string s5 = "X.509 certificate cannot be losslessly re-encoded as C509 - it is not DER or uses a construct outside the C509 profile";
-                throw new global::java.io.IOException(s5);
+                throw new global::java.io.IOException("X.509 certificate cannot be losslessly re-encoded as C509 - it is not DER or uses a construct outside the C509 profile");
             }
             return ci;
         }
@@ -431,8 +421,7 @@ namespace org.bouncycastle.cbor.c509
             }
             if (bi.signum() < 0)
             {
-                string s1 = "certificateSerialNumber must not be negative";
-                throw new global::java.io.IOException(s1);
+                throw new global::java.io.IOException("certificateSerialNumber must not be negative");
             }
             C509AlgorithmIdentifier c509algorithmidentifier = C509AlgorithmIdentifier.forSignatureAlgorithm(ai);
             C509AlgorithmIdentifier c509algorithmidentifier1 = C509AlgorithmIdentifier.forPublicKeyAlgorithm(spki.getAlgorithm());

@@ -114,8 +114,7 @@ namespace org.bouncycastle.cbor.c509
 			// PKCS#10 rebuild could not carry a matching signature.
 			if (this.requestType != 3)
 			{
-				string localObject = "a natively signed C509 certification request has no RFC 2986 form - its signature covers the CBOR encoding";
-				throw new global::java.lang.IllegalStateException(localObject);
+				throw new global::java.lang.IllegalStateException("a natively signed C509 certification request has no RFC 2986 form - its signature covers the CBOR encoding");
 			}
 			org.bouncycastle.asn1.ASN1Encodable[] arrayOfASN1Encodable = new org.bouncycastle.asn1.ASN1Encodable[this.attributes.Length];
 			// Attribute order is kept as stored. DERSet may sort its elements when encoding, so a
@@ -189,8 +188,7 @@ namespace org.bouncycastle.cbor.c509
 					// Anything else is rethrown unchanged.
 					global::java.lang.RuntimeException localRuntimeException1 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(localException1, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 					if (localRuntimeException1 == null) throw;
-					string localObject3 = "malformed C509 CR attribute value";
-					throw new IOException(localObject3);
+					throw new IOException("malformed C509 CR attribute value");
 				}
 			}
 			int i = localInteger.intValue();
@@ -283,8 +281,7 @@ namespace org.bouncycastle.cbor.c509
 				{
 					global::java.lang.RuntimeException localRuntimeException2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(localException2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 					if (localRuntimeException2 == null) throw;
-					string localObject4 = "malformed C509 CR attribute value";
-					throw new IOException(localObject4);
+					throw new IOException("malformed C509 CR attribute value");
 				}
 				return new C509Attribute(null, localASN1ObjectIdentifier3, arrayOfByte4);
 			}
@@ -314,8 +311,7 @@ namespace org.bouncycastle.cbor.c509
 			// is rejected.
 			if ((i & 0x1) != 0)
 			{
-				string localObject2 = "C509 CRAttributes array must hold (attributeType, attributeValue) pairs";
-				throw new IOException(localObject2);
+				throw new IOException("C509 CRAttributes array must hold (attributeType, attributeValue) pairs");
 			}
 			localFields.attributes = new C509Attribute[i / 2];
 			for (int j = 0; j != localFields.attributes.Length; j++) localFields.attributes[j] = parseAttribute(paramCBORDecoder);
@@ -330,15 +326,13 @@ namespace org.bouncycastle.cbor.c509
 			// carries no version field, so any other value could not round-trip.
 			if (!localCertificationRequestInfo.getVersion().hasValue(0))
 			{
-				string localObject1 = "only version 1 certification requests can be re-encoded as C509";
-				throw new IOException(localObject1);
+				throw new IOException("only version 1 certification requests can be re-encoded as C509");
 			}
 			// The signature is carried as plain bytes, so a BIT STRING with unused bits would lose
 			// its padding count.
 			if (paramCertificationRequest.getSignature().getPadBits() != 0)
 			{
-				string localObject2 = "C509 subjectSignatureValue BIT STRING must have zero unused bits";
-				throw new IOException(localObject2);
+				throw new IOException("C509 subjectSignatureValue BIT STRING must have zero unused bits");
 			}
 			global::org.bouncycastle.asn1.ASN1Set localASN1Set = localCertificationRequestInfo.getAttributes();
 			global::java.io.ByteArrayOutputStream localByteArrayOutputStream1 = new global::java.io.ByteArrayOutputStream();
@@ -428,8 +422,7 @@ namespace org.bouncycastle.cbor.c509
 			byte[] arrayOfByte2 = paramCertificationRequest.getEncoded("DER");
 			if (!org.bouncycastle.util.Arrays.areEqual(arrayOfByte1, arrayOfByte2))
 			{
-				string localObject6 = "certification request cannot be losslessly re-encoded as C509 - it is not DER or uses a construct outside the C509 profile";
-				throw new IOException(localObject6);
+				throw new IOException("certification request cannot be losslessly re-encoded as C509 - it is not DER or uses a construct outside the C509 profile");
 			}
 			return localC509CertificationRequest;
 		}
@@ -473,8 +466,7 @@ namespace org.bouncycastle.cbor.c509
 			// value.
 			if (i != 7)
 			{
-				string localObject1 = "C509CertificationRequest array must have 7 elements";
-				throw new IOException(localObject1);
+				throw new IOException("C509CertificationRequest array must have 7 elements");
 			}
 			C509CertificationRequest.Fields localFields = parseTBSFields(localCBORDecoder);
 			// The signature item is stored raw for getEncoded, and the decoded raw signature is

@@ -59,8 +59,7 @@ namespace org.bouncycastle.cbor.c509
                 cBORDecoder = new CBORDecoder(array);
                 if (cBORDecoder.peekMajorType() != 2)
                 {
-                    string text2 = "C509PrivateKey type 0 subjectPrivateKey must be a byte string";
-                    throw new IOException(text2);
+                    throw new IOException("C509PrivateKey type 0 subjectPrivateKey must be a byte string");
                 }
             }
             else
@@ -69,8 +68,7 @@ namespace org.bouncycastle.cbor.c509
                 cBORDecoder = new CBORDecoder(array);
                 if (cBORDecoder.peekMajorType() != 5)
                 {
-                    string text3 = "C509PrivateKey type 1 subjectPrivateKey must be a COSE_Key map";
-                    throw new IOException(text3);
+                    throw new IOException("C509PrivateKey type 1 subjectPrivateKey must be a COSE_Key map");
                 }
             }
             return new C509PrivateKey(num, c509AlgorithmIdentifier, array);
@@ -81,8 +79,7 @@ namespace org.bouncycastle.cbor.c509
             System.Threading.Thread.MemoryBarrier();
             if (c509PrivateKey.destroyed)
             {
-                string text = "C509PrivateKey has been destroyed";
-                throw new IllegalStateException(text);
+                throw new IllegalStateException("C509PrivateKey has been destroyed");
             }
         }
         private C509PrivateKey(int privateKeyType, C509AlgorithmIdentifier algorithm, byte[] subjectPrivateKeyItem)
@@ -99,8 +96,7 @@ namespace org.bouncycastle.cbor.c509
             int num = cBORDecoder.readArrayHeader();
             if (num != 3)
             {
-                string text = "C509PrivateKey array must have 3 elements";
-                throw new IOException(text);
+                throw new IOException("C509PrivateKey array must have 3 elements");
             }
             C509PrivateKey result = parse(cBORDecoder);
             cBORDecoder.expectEnd();
@@ -119,8 +115,7 @@ namespace org.bouncycastle.cbor.c509
             checkNotDestroyed();
             if (privateKeyType != 0)
             {
-                string text = "only a type 0 C509PrivateKey has a PrivateKeyInfo form";
-                throw new IllegalStateException(text);
+                throw new IllegalStateException("only a type 0 C509PrivateKey has a PrivateKeyInfo form");
             }
             byte[] octets = new CBORDecoder(subjectPrivateKeyItem).readByteString();
             PrivateKeyInfo result;
@@ -274,8 +269,7 @@ namespace org.bouncycastle.cbor.c509
             int num2 = removeX509CurveDomainInfo ? 1 : 0;
             if (spki.getPublicKeyData().getPadBits() != 0)
             {
-                string text = "C509 subjectPublicKey BIT STRING must have zero unused bits";
-                throw new IOException(text);
+                throw new IOException("C509 subjectPublicKey BIT STRING must have zero unused bits");
             }
             byte[] bytes = spki.getPublicKeyData().getBytes();
             ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
@@ -291,8 +285,7 @@ namespace org.bouncycastle.cbor.c509
                     instance = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(bytes));
                     if (instance.size() != 2)
                     {
-                        string text2 = "malformed RSA subjectPublicKey";
-                        throw new IOException(text2);
+                        throw new IOException("malformed RSA subjectPublicKey");
                     }
                     value = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(0)).getValue();
                     value2 = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(1)).getValue();
@@ -303,8 +296,7 @@ namespace org.bouncycastle.cbor.c509
                 }
                 if (value.signum() < 1 || value2.signum() < 1)
                 {
-                    string text3 = "malformed RSA subjectPublicKey";
-                    throw new IOException(text3);
+                    throw new IOException("malformed RSA subjectPublicKey");
                 }
                 if (value2.equals(java.math.BigInteger.valueOf(65537L)))
                 {
@@ -353,8 +345,7 @@ namespace org.bouncycastle.cbor.c509
                     num = cBORDecoder.readArrayHeader();
                     if (num != 2)
                     {
-                        string text = "C509 RSA subjectPublicKey array must have 2 elements";
-                        throw new IOException(text);
+                        throw new IOException("C509 RSA subjectPublicKey array must have 2 elements");
                     }
                     value = C509ExtensionValueCodec.readBiguint(cBORDecoder);
                     value2 = C509ExtensionValueCodec.readBiguint(cBORDecoder);
@@ -379,8 +370,7 @@ namespace org.bouncycastle.cbor.c509
                 {
                     if (array.Length < 2)
                     {
-                        string text2 = "malformed C509 elliptic curve subjectPublicKey";
-                        throw new IOException(text2);
+                        throw new IOException("malformed C509 elliptic curve subjectPublicKey");
                     }
                     int num2 = array[0];
                     if (num2 == 254 || num2 == 253)

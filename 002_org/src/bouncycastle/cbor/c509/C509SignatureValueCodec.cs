@@ -34,8 +34,7 @@ namespace org.bouncycastle.cbor.c509
                     ASN1Sequence instance = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(signature));
                     if (instance.size() != 2)
                     {
-                        string text = "malformed ECDSA signature value";
-                        throw new IOException(text);
+                        throw new IOException("malformed ECDSA signature value");
                     }
                     r = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(0)).getValue();
                     s = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(1)).getValue();
@@ -46,8 +45,7 @@ namespace org.bouncycastle.cbor.c509
                 }
                 if (r.signum() < 1 || s.signum() < 1)
                 {
-                    string text2 = "malformed ECDSA signature value";
-                    throw new IOException(text2);
+                    throw new IOException("malformed ECDSA signature value");
                 }
                 int width = global::System.Math.Max(BigIntegers.asUnsignedByteArray(r).Length, BigIntegers.asUnsignedByteArray(s).Length);
                 if (ecdsaWidth > 0)
@@ -64,8 +62,7 @@ namespace org.bouncycastle.cbor.c509
             }
             if (registryValue != null && registryValue.intValue() == C509SignatureAlgorithm.UNSIGNED && signature.Length != 0)
             {
-                string text4 = "id-alg-unsigned signature value must be empty";
-                throw new IOException(text4);
+                throw new IOException("id-alg-unsigned signature value must be empty");
             }
             cborEncoder.writeByteString(signature);
             return byteArrayOutputStream.toByteArray();
@@ -82,8 +79,7 @@ namespace org.bouncycastle.cbor.c509
             {
                 if (value.Length == 0 || (value.Length & 1) != 0)
                 {
-                    string text = "C509 ECDSA signature value must hold r and s of equal length";
-                    throw new IOException(text);
+                    throw new IOException("C509 ECDSA signature value must hold r and s of equal length");
                 }
                 int half = value.Length / 2;
                 return C509ExtensionValueCodec.derEncode(new DERSequence(new ASN1Encodable[]
@@ -94,8 +90,7 @@ namespace org.bouncycastle.cbor.c509
             }
             if (registryValue != null && registryValue.intValue() == C509SignatureAlgorithm.UNSIGNED && value.Length != 0)
             {
-                string text2 = "id-alg-unsigned signature value must be empty";
-                throw new IOException(text2);
+                throw new IOException("id-alg-unsigned signature value must be empty");
             }
             return value;
         }

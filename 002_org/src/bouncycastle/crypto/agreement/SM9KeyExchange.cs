@@ -32,8 +32,7 @@ namespace org.bouncycastle.crypto.agreement
 
 			if (!smepkp.isExchangeKey())
 			{
-				string text = "SM9 key exchange requires a key-exchange user key from generateExchangeKey";
-				throw new global::java.lang.IllegalArgumentException(text);
+				throw new global::java.lang.IllegalArgumentException("SM9 key exchange requires a key-exchange user key from generateExchangeKey");
 			}
 
 			key = smepkp;
@@ -45,21 +44,18 @@ namespace org.bouncycastle.crypto.agreement
 		{
 			if (i <= 0)
 			{
-				string text = "klenBits must be positive";
-				throw new global::java.lang.IllegalArgumentException(text);
+				throw new global::java.lang.IllegalArgumentException("klenBits must be positive");
 			}
 			if ((object)ephemeralPoint == null)
 			{
-				string text2 = "generateEphemeral must be called first";
-				throw new global::java.lang.IllegalStateException(text2);
+				throw new global::java.lang.IllegalStateException("generateEphemeral must be called first");
 			}
 
 			ECPoint eCPoint = ecp.normalize();
 			// Reject the identity point and off-curve input before it reaches the pairing.
 			if (eCPoint.isInfinity() || !eCPoint.isValid())
 			{
-				string text3 = "invalid SM9 peer ephemeral point";
-				throw new global::java.lang.IllegalArgumentException(text3);
+				throw new global::java.lang.IllegalArgumentException("invalid SM9 peer ephemeral point");
 			}
 
 			global::java.math.BigInteger bigInteger = ephemeralScalar;
@@ -120,8 +116,7 @@ namespace org.bouncycastle.crypto.agreement
 			// identities.
 			if (g1 == null)
 			{
-				string text = "calculateKey must be called first";
-				throw new global::java.lang.IllegalStateException(text);
+				throw new global::java.lang.IllegalStateException("calculateKey must be called first");
 			}
 
 			SM3Digest sM3Digest = new SM3Digest();

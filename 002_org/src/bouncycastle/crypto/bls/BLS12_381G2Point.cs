@@ -29,8 +29,7 @@ namespace org.bouncycastle.crypto.bls
             global::org.bouncycastle.crypto.bls.Fp2Element b = fe1.square().mul(fe1).add(B);
             if (!a.equals((object)b))
             {
-                string msg = "point not on BLS12-381 G2 curve E";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("point not on BLS12-381 G2 curve E");
             }
             
             return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(fe1, fe2, false);
@@ -47,8 +46,7 @@ namespace org.bouncycastle.crypto.bls
         {
             if (bi == null)
             {
-                string msg = "scalar must not be null";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("scalar must not be null");
             }
             // A negative scalar is handled by multiplying the negated point by |k|, since (-k)·P =
             // k·(-P).

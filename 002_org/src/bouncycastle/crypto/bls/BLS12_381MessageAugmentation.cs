@@ -41,8 +41,7 @@ namespace org.bouncycastle.crypto.bls
             // A null message throws, while a bad key or signature only returns false.
             if (barr == null)
             {
-                string msg = "message must not be null";
-                throw new global::java.lang.NullPointerException(msg);
+                throw new global::java.lang.NullPointerException("message must not be null");
             }
             if (!global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.keyValidate(ecp))
                 return false;

@@ -35,8 +35,7 @@ namespace org.bouncycastle.crypto.bls
         {
             if (ecparr.Length != blsgparr.Length)
             {
-                string msg = "g1 / g2 arrays must be the same length";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("g1 / g2 arrays must be the same length");
             }
             
             int size = 0;
@@ -183,8 +182,7 @@ namespace org.bouncycastle.crypto.bls
             // A startup sanity check: the hard-part chain needs (x-1)² divisible by 3.
             if (divMod[1].signum() != 0)
             {
-                string msg = "(x - 1)^2 must be divisible by 3 for BLS12 family";
-                throw new global::java.lang.IllegalStateException(msg);
+                throw new global::java.lang.IllegalStateException("(x - 1)^2 must be divisible by 3 for BLS12 family");
             }
             X_MINUS_1_SQ_OVER_3 = divMod[0];
             global::java.math.BigInteger twoInv = global::java.math.BigInteger.valueOf(2).modInverse(global::org.bouncycastle.crypto.bls.Fp2Element.P);

@@ -22,8 +22,7 @@ namespace org.bouncycastle.crypto.bls
         {
             if (barr2 == null)
             {
-                string msg = "message must not be null";
-                throw new global::java.lang.NullPointerException(msg);
+                throw new global::java.lang.NullPointerException("message must not be null");
             }
             if (!global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.keyValidate(ecp))
                 return false;
@@ -48,8 +47,7 @@ namespace org.bouncycastle.crypto.bls
             // The secret key must lie in [1, r), where r is the group order.
             if (bi == null || bi.signum() <= 0 || bi.compareTo(global::org.bouncycastle.crypto.bls.BLS12_381G1.ORDER) >= 0)
             {
-                string msg = "invalid secret key";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("invalid secret key");
             }
             global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve h = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
             global::org.bouncycastle.crypto.bls.BLS12_381G2Point hg = h.hashToCurve(barr);

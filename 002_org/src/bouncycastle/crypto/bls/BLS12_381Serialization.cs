@@ -40,34 +40,29 @@ namespace org.bouncycastle.crypto.bls
         {
             if (barr == null || barr.Length != 96)
             {
-                string msg = "G2 compressed encoding must be 96 bytes";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G2 compressed encoding must be 96 bytes");
             }
             int tag = barr[0] & 255;
             if ((tag & 128) == 0)
             {
-                string msg = "G2 compressed flag must be set";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G2 compressed flag must be set");
             }
             if ((tag & 64) != 0)
             {
                 if ((tag & 32) != 0)
                 {
-                    string msg = "G2 infinity encoding has sign flag set";
-                    throw new global::java.lang.IllegalArgumentException(msg);
+                    throw new global::java.lang.IllegalArgumentException("G2 infinity encoding has sign flag set");
                 }
                 // The low five bits of the first byte belong to x and must be zero for infinity.
                 if ((((sbyte)barr[0] & ~224) & 255) != 0)
                 {
-                    string msg = "G2 infinity encoding has non-zero x";
-                    throw new global::java.lang.IllegalArgumentException(msg);
+                    throw new global::java.lang.IllegalArgumentException("G2 infinity encoding has non-zero x");
                 }
                 for (int i = 1; i < 96; i++)
                 {
                     if ((int)(sbyte)barr[i] != 0)
                     {
-                        string msg = "G2 infinity encoding has non-zero x";
-                        throw new global::java.lang.IllegalArgumentException(msg);
+                        throw new global::java.lang.IllegalArgumentException("G2 infinity encoding has non-zero x");
                     }
                 }
                 return global::org.bouncycastle.crypto.bls.BLS12_381G2Point.INFINITY;
@@ -85,16 +80,14 @@ namespace org.bouncycastle.crypto.bls
             // encoding.
             if (xa.compareTo(P) >= 0 || xc.compareTo(P) >= 0)
             {
-                string msg = "G2 x-coordinate components not in [0, p)";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G2 x-coordinate components not in [0, p)");
             }
             global::org.bouncycastle.crypto.bls.Fp2Element x = global::org.bouncycastle.crypto.bls.Fp2Element.of(xa, xc);
             global::org.bouncycastle.crypto.bls.Fp2Element rhs = x.square().mul(x).add(global::org.bouncycastle.crypto.bls.BLS12_381G2Point.B);
             global::org.bouncycastle.crypto.bls.Fp2Element y = rhs.sqrtOrNull();
             if (y == null)
             {
-                string msg = "G2 x-coordinate is not on the curve";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G2 x-coordinate is not on the curve");
             }
             // The square root's sign is arbitrary, so y is flipped to match the encoded flag.
             if (ySignFp2(y) != sign)
@@ -145,33 +138,28 @@ namespace org.bouncycastle.crypto.bls
         {
             if (barr == null || barr.Length != 48)
             {
-                string msg = "G1 compressed encoding must be 48 bytes";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G1 compressed encoding must be 48 bytes");
             }
             int tag = barr[0] & 255;
             if ((tag & 128) == 0)
             {
-                string msg = "G1 compressed flag must be set";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G1 compressed flag must be set");
             }
             if ((tag & 64) != 0)
             {
                 if ((tag & 32) != 0)
                 {
-                    string msg = "G1 infinity encoding has sign flag set";
-                    throw new global::java.lang.IllegalArgumentException(msg);
+                    throw new global::java.lang.IllegalArgumentException("G1 infinity encoding has sign flag set");
                 }
                 if ((((sbyte)barr[0] & ~224) & 255) != 0)
                 {
-                    string msg = "G1 infinity encoding has non-zero x";
-                    throw new global::java.lang.IllegalArgumentException(msg);
+                    throw new global::java.lang.IllegalArgumentException("G1 infinity encoding has non-zero x");
                 }
                 for (int i = 1; i < 48; i++)
                 {
                     if ((int)(sbyte)barr[i] != 0)
                     {
-                        string msg = "G1 infinity encoding has non-zero x";
-                        throw new global::java.lang.IllegalArgumentException(msg);
+                        throw new global::java.lang.IllegalArgumentException("G1 infinity encoding has non-zero x");
                     }
                 }
                 return ecc.getInfinity();
@@ -183,8 +171,7 @@ namespace org.bouncycastle.crypto.bls
             global::java.math.BigInteger x = new global::java.math.BigInteger(1, xBytes);
             if (x.compareTo(P) >= 0)
             {
-                string msg = "G1 x-coordinate not in [0, p)";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G1 x-coordinate not in [0, p)");
             }
             // The G1 curve is y² = x³ + 4.
             global::java.math.BigInteger rhs = x.multiply(x).mod(P).multiply(x).mod(P).add(global::java.math.BigInteger.valueOf(4)).mod(P);
@@ -193,8 +180,7 @@ namespace org.bouncycastle.crypto.bls
             // Squaring back detects a non-residue, meaning x is not on the curve.
             if (!y.multiply(y).mod(P).equals((object)rhs))
             {
-                string msg = "G1 x-coordinate is not on the curve";
-                throw new global::java.lang.IllegalArgumentException(msg);
+                throw new global::java.lang.IllegalArgumentException("G1 x-coordinate is not on the curve");
             }
             if (ySignFp(y) != sign)
             {

@@ -65,21 +65,18 @@ namespace org.bouncycastle.crypto.engines {
             // A ciphertext is C1 (64 bytes), then C3 (32-byte tag), then C2. Anything shorter than
             // 96 bytes cannot hold C1 and C3.
             if (barr.Length < 96) {
-                string msg = "SM9 ciphertext too short";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 ciphertext too short");
             }
             // Stream mode refuses to encrypt an empty message, so a 96-byte stream ciphertext can
             // never be produced by encrypt.
             if (object.ReferenceEquals(mode, Mode.STREAM) && barr.Length == 96) {
-                string msg = "SM9 stream-mode ciphertext has an empty C2";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 stream-mode ciphertext has an empty C2");
             }
             ECPoint c1 = SM9Curve.g1FromBytes(barr, 0);
             // The point at infinity and off-curve points are rejected before the pairing so that
             // they never reach the private-key computation.
             if (c1.isInfinity() || !c1.isValid()) {
-                string msg = "invalid SM9 ciphertext point C1";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("invalid SM9 ciphertext point C1");
             }
             // The KDF hashes the re-encoded point, not the raw input bytes, so it uses the same
             // encoding that encrypt hashed.
@@ -93,8 +90,7 @@ namespace org.bouncycastle.crypto.engines {
             // in an int: 268435423 + 32 = 268435455, and times 8 that is 2147483640. One more byte
             // would overflow the bit count.
             if (keyLen > 268435423) {
-                string msg = "SM9 ciphertext too long for the stream mode KDF";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 ciphertext too long for the stream mode KDF");
             }
             Fp12 g = SM9Pairing.pairing(c1, userKey.getPrivatePoint());
             byte[] kdfInput = org.bouncycastle.util.Arrays.concatenate(org.bouncycastle.util.Arrays.concatenate(c1Bytes, SM9Pairing.toBytes(g)), userKey.getIdentity());
@@ -103,16 +99,14 @@ namespace org.bouncycastle.crypto.engines {
             // An all-zero K1 is rejected here, matching encrypt, which never emits a ciphertext
             // whose K1 is all zero.
             if (org.bouncycastle.util.Arrays.areAllZeroes(k1, 0, keyLen)) {
-                string msg = "SM9 key derivation produced all-zero K1";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 key derivation produced all-zero K1");
             }
             byte[] k2 = org.bouncycastle.util.Arrays.copyOfRange(derived, keyLen, keyLen + 32);
             byte[] tag = mac(k2, c2);
             // The tag is checked with a constant-time compare, and this happens before any
             // decryption. Tampered C2 is therefore rejected without being deciphered.
             if (!org.bouncycastle.util.Arrays.constantTimeAreEqual(c3, tag)) {
-                string msg = "SM9 MAC check failed";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 MAC check failed");
             }
             return !object.ReferenceEquals(mode, Mode.SM4) ? xor(c2, k1) : sm4(false, k1, c2);
         }
@@ -120,8 +114,7 @@ namespace org.bouncycastle.crypto.engines {
         [Modifiers(Modifiers.Private)]
         private byte[] encrypt(byte[] barr) {
             if (object.ReferenceEquals(mode, Mode.STREAM) && barr.Length == 0) {
-                string msg = "SM9 stream mode cannot encrypt an empty message";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 stream mode cannot encrypt an empty message");
             }
             SM9EncMasterPublicKeyParameters master = recipient.getMasterPublicKey();
             byte[] qB = recipient.getIdentity();
@@ -132,8 +125,7 @@ namespace org.bouncycastle.crypto.engines {
             // Same bound as in decrypt, so anything this method can encrypt can also be decrypted
             // here.
             if (keyLen > 268435423) {
-                string msg = "SM9 message too long for the stream mode KDF";
-                throw new InvalidCipherTextException(msg);
+                throw new InvalidCipherTextException("SM9 message too long for the stream mode KDF");
             }
             byte[] c1;
             byte[] derived;
@@ -181,8 +173,7 @@ namespace org.bouncycastle.crypto.engines {
         [Modifiers(Modifiers.Public)]
         public SM9Engine(Mode smem) : base() {
             if (object.ReferenceEquals(smem, null)) {
-                string msg = "mode cannot be null";
-                throw new IllegalArgumentException(msg);
+                throw new IllegalArgumentException("mode cannot be null");
             }
             this.mode = smem;
         }
@@ -203,8 +194,7 @@ namespace org.bouncycastle.crypto.engines {
                     kp = param.getParameters();
                 }
                 if (!(kp is SM9EncPublicKeyParameters)) {
-                    string msg = "SM9 encryption requires an SM9EncPublicKeyParameters recipient key";
-                    throw new IllegalArgumentException(msg);
+                    throw new IllegalArgumentException("SM9 encryption requires an SM9EncPublicKeyParameters recipient key");
                 }
                 this.recipient = (SM9EncPublicKeyParameters)kp;
                 // Init clears the key for the other direction, so processBlock's null checks catch
@@ -215,14 +205,12 @@ namespace org.bouncycastle.crypto.engines {
                 this.random = CryptoServicesRegistrar.getSecureRandom(custom);
             } else {
                 if (!(cp is SM9EncPrivateKeyParameters)) {
-                    string msg = "SM9 decryption requires an SM9EncPrivateKeyParameters user key";
-                    throw new IllegalArgumentException(msg);
+                    throw new IllegalArgumentException("SM9 decryption requires an SM9EncPrivateKeyParameters user key");
                 }
                 SM9EncPrivateKeyParameters sk = (SM9EncPrivateKeyParameters)cp;
                 // Key-exchange user keys are refused for decryption.
                 if (sk.isExchangeKey()) {
-                    string msg = "SM9 decryption requires an encryption user key, not a key-exchange key";
-                    throw new IllegalArgumentException(msg);
+                    throw new IllegalArgumentException("SM9 decryption requires an encryption user key, not a key-exchange key");
                 }
                 this.userKey = sk;
                 this.recipient = null;
@@ -249,14 +237,12 @@ namespace org.bouncycastle.crypto.engines {
             ByteCodeHelper.arraycopy_primitive_1((System.Array)barr, i1, (System.Array)input, 0, i2);
             if (forEncryption) {
                 if (object.ReferenceEquals(recipient, null)) {
-                    string msg = "SM9 engine not initialised for encryption";
-                    throw new IllegalStateException(msg);
+                    throw new IllegalStateException("SM9 engine not initialised for encryption");
                 }
                 return encrypt(input);
             }
             if (object.ReferenceEquals(userKey, null)) {
-                string msg = "SM9 engine not initialised for decryption";
-                throw new IllegalStateException(msg);
+                throw new IllegalStateException("SM9 engine not initialised for decryption");
             }
             return decrypt(input);
         }

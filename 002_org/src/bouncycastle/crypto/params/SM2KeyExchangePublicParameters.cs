@@ -30,18 +30,15 @@ namespace org.bouncycastle.crypto.@params
 		{
 			if (ecpkp1 == null)
 			{
-				string message = "staticPublicKey cannot be null";
-				throw new java.lang.NullPointerException(message);
+				throw new java.lang.NullPointerException("staticPublicKey cannot be null");
 			}
 			if (ecpkp2 == null)
 			{
-				string message2 = "ephemeralPublicKey cannot be null";
-				throw new java.lang.NullPointerException(message2);
+				throw new java.lang.NullPointerException("ephemeralPublicKey cannot be null");
 			}
 			if (!ecpkp1.getParameters().equals((object)ecpkp2.getParameters()))
 			{
-				string message3 = "Static and ephemeral public keys have different domain parameters";
-				throw new java.lang.IllegalArgumentException(message3);
+				throw new java.lang.IllegalArgumentException("Static and ephemeral public keys have different domain parameters");
 			}
 			staticPublicKey = ecpkp1;
 			ephemeralPublicKey = ecpkp2;

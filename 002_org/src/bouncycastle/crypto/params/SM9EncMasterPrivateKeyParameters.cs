@@ -29,8 +29,7 @@ namespace org.bouncycastle.crypto.@params
 		{
 			if (hid != HID && hid != HID_EXCHANGE)
 			{
-				string message = "hid must be HID (0x03) or HID_EXCHANGE (0x02)";
-				throw new java.lang.IllegalArgumentException(message);
+				throw new java.lang.IllegalArgumentException("hid must be HID (0x03) or HID_EXCHANGE (0x02)");
 			}
 		}
 
@@ -41,13 +40,11 @@ namespace org.bouncycastle.crypto.@params
 		{
 			if (bi == null)
 			{
-				string message = "ke cannot be null";
-				throw new java.lang.NullPointerException(message);
+				throw new java.lang.NullPointerException("ke cannot be null");
 			}
 			if (bi.signum() <= 0 || bi.compareTo(SM9Curve.N) >= 0)
 			{
-				string message2 = "ke must be in [1, N-1]";
-				throw new java.lang.IllegalArgumentException(message2);
+				throw new java.lang.IllegalArgumentException("ke must be in [1, N-1]");
 			}
 			ke = bi;
 			publicParams = new SM9EncMasterPublicKeyParameters(SM9Curve.multiplySecure(SM9Curve.P1, bi).normalize());
@@ -110,8 +107,7 @@ namespace org.bouncycastle.crypto.@params
 			Thread.MemoryBarrier();
 			if (destroyed || bigInteger == null)
 			{
-				string message = "key destroyed";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("key destroyed");
 			}
 			return bigInteger;
 		}
@@ -126,8 +122,7 @@ namespace org.bouncycastle.crypto.@params
 			// this identity under this ke.
 			if (mod.signum() == 0)
 			{
-				string message = "SM9 encryption master key must be regenerated for this identity";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("SM9 encryption master key must be regenerated for this identity");
 			}
 			// t2 = ke·t1⁻¹ mod N, and de = t2·P2. The identity is copied because the new key
 			// clears its array on destroy().

@@ -50,8 +50,7 @@ namespace org.bouncycastle.crypto.@params
 			Thread.MemoryBarrier();
 			if (destroyed)
 			{
-				string message = "key destroyed";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("key destroyed");
 			}
 			return result;
 		}
@@ -81,8 +80,7 @@ namespace org.bouncycastle.crypto.@params
 			Thread.MemoryBarrier();
 			if (destroyed || bi == null)
 			{
-				string message = "key destroyed";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("key destroyed");
 			}
 			return bi;
 		}

@@ -22,8 +22,7 @@ namespace org.bouncycastle.crypto.@params
 		{
 			if (barr == null)
 			{
-				string message = "identity cannot be null";
-				throw new java.lang.NullPointerException(message);
+				throw new java.lang.NullPointerException("identity cannot be null");
 			}
 			masterPublicKey = smempkp;
 			identity = Arrays.clone(barr);

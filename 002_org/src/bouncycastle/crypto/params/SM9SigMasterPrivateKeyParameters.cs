@@ -69,8 +69,7 @@ namespace org.bouncycastle.crypto.@params
 			java.math.BigInteger mod = BigIntegers.modAdd(n, d, bigInteger);
 			if (mod.signum() == 0)
 			{
-				string message = "SM9 signature master key must be regenerated for this identity";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("SM9 signature master key must be regenerated for this identity");
 			}
 			// t2 = ks·t1⁻¹ mod N, and ds = t2·P1, normalized.
 			java.math.BigInteger k = BigIntegers.modMult(n, bigInteger, BigIntegers.modOddInverse(n, mod));
@@ -84,8 +83,7 @@ namespace org.bouncycastle.crypto.@params
 			Thread.MemoryBarrier();
 			if (destroyed || bigInteger == null)
 			{
-				string message = "key destroyed";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("key destroyed");
 			}
 			return bigInteger;
 		}
@@ -97,13 +95,11 @@ namespace org.bouncycastle.crypto.@params
 		{
 			if (bi == null)
 			{
-				string message = "ks cannot be null";
-				throw new java.lang.NullPointerException(message);
+				throw new java.lang.NullPointerException("ks cannot be null");
 			}
 			if (bi.signum() <= 0 || bi.compareTo(SM9Curve.N) >= 0)
 			{
-				string message2 = "ks must be in [1, N-1]";
-				throw new java.lang.IllegalArgumentException(message2);
+				throw new java.lang.IllegalArgumentException("ks must be in [1, N-1]");
 			}
 			ks = bi;
 			publicParams = new SM9SigMasterPublicKeyParameters(SM9Curve.P2.multiply(bi));

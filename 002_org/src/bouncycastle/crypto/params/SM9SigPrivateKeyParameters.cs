@@ -41,8 +41,7 @@ namespace org.bouncycastle.crypto.@params
 			Thread.MemoryBarrier();
 			if (destroyed)
 			{
-				string message = "key destroyed";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("key destroyed");
 			}
 			return result;
 		}
@@ -68,8 +67,7 @@ namespace org.bouncycastle.crypto.@params
 			Thread.MemoryBarrier();
 			if (destroyed || eCPoint == null)
 			{
-				string message = "key destroyed";
-				throw new java.lang.IllegalStateException(message);
+				throw new java.lang.IllegalStateException("key destroyed");
 			}
 			return eCPoint;
 		}

@@ -45,8 +45,7 @@ namespace org.bouncycastle.crypto.signers
 			{
 				if (barr == null)
 				{
-					string message = "input array must not be null";
-					throw new global::java.lang.NullPointerException(message);
+					throw new global::java.lang.NullPointerException("input array must not be null");
 				}
 				// The sum is taken as long so that a large offset plus a large length cannot wrap
 				// negative and slip past the check.
@@ -82,8 +81,7 @@ namespace org.bouncycastle.crypto.signers
 				// overflows int is caught here before any allocation.
 				if (l > 2147483639L)
 				{
-					string message = "BLSSigner buffer would exceed maximum array size";
-					throw new global::java.lang.OutOfMemoryError(message);
+					throw new global::java.lang.OutOfMemoryError("BLSSigner buffer would exceed maximum array size");
 				}
 				int num = buf.Length;
 				long num2;
@@ -136,8 +134,7 @@ namespace org.bouncycastle.crypto.signers
 			buffer = new WipingBuffer();
 			if (barr == null)
 			{
-				string message = "dst must not be null";
-				throw new global::java.lang.IllegalArgumentException(message);
+				throw new global::java.lang.IllegalArgumentException("dst must not be null");
 			}
 			// The DST is cloned, so a caller changing its array later has no effect on hashing.
 			dst = Arrays.clone(barr);
@@ -158,8 +155,7 @@ namespace org.bouncycastle.crypto.signers
 			{
 				if (!(cp is BLSPrivateKeyParameters))
 				{
-					string message = "signing requires a BLSPrivateKeyParameters";
-					throw new global::java.lang.IllegalArgumentException(message);
+					throw new global::java.lang.IllegalArgumentException("signing requires a BLSPrivateKeyParameters");
 				}
 				privateKey = (BLSPrivateKeyParameters)cp;
 				publicKey = null;
@@ -168,8 +164,7 @@ namespace org.bouncycastle.crypto.signers
 			{
 				if (!(cp is BLSPublicKeyParameters))
 				{
-					string message2 = "verification requires a BLSPublicKeyParameters";
-					throw new global::java.lang.IllegalArgumentException(message2);
+					throw new global::java.lang.IllegalArgumentException("verification requires a BLSPublicKeyParameters");
 				}
 				privateKey = null;
 				publicKey = (BLSPublicKeyParameters)cp;
@@ -192,8 +187,7 @@ namespace org.bouncycastle.crypto.signers
 		{
 			if (barr == null)
 			{
-				string message = "input must not be null";
-				throw new global::java.lang.NullPointerException(message);
+				throw new global::java.lang.NullPointerException("input must not be null");
 			}
 			buffer.write(barr, i1, i2);
 		}
@@ -207,8 +201,7 @@ namespace org.bouncycastle.crypto.signers
 		{
 			if (!forSigning || privateKey == null)
 			{
-				string message = "BLSSigner not initialised for signing";
-				throw new global::java.lang.IllegalStateException(message);
+				throw new global::java.lang.IllegalStateException("BLSSigner not initialised for signing");
 			}
 			// Hashing works on a copy of exactly count bytes. The copy is zeroed after use, like
 			// the buffer.
@@ -242,8 +235,7 @@ namespace org.bouncycastle.crypto.signers
 		{
 			if (forSigning || publicKey == null)
 			{
-				string message = "BLSSigner not initialised for verification";
-				throw new global::java.lang.IllegalStateException(message);
+				throw new global::java.lang.IllegalStateException("BLSSigner not initialised for verification");
 			}
 			try
 			{

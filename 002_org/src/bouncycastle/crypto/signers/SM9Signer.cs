@@ -70,8 +70,7 @@ namespace org.bouncycastle.crypto.signers
                 // Signing never reads the identity, but verification cannot proceed without it.
                 if (identity == null)
                 {
-                    string text = "SM9 verification requires the signer identity (ParametersWithID)";
-                    throw new global::java.lang.IllegalArgumentException(text);
+                    throw new global::java.lang.IllegalArgumentException("SM9 verification requires the signer identity (ParametersWithID)");
                 }
             }
             // The pairing of P1 with the master public G2 point is computed once per init and
@@ -96,8 +95,7 @@ namespace org.bouncycastle.crypto.signers
         {
             if (!forSigning)
             {
-                string text = "SM9Signer not initialised for signing";
-                throw new global::java.lang.IllegalStateException(text);
+                throw new global::java.lang.IllegalStateException("SM9Signer not initialised for signing");
             }
             // The buffer is cleared before any signing work, so the next message starts empty even
             // if signing throws.
@@ -127,8 +125,7 @@ namespace org.bouncycastle.crypto.signers
         {
             if (forSigning)
             {
-                string text = "SM9Signer not initialised for verification";
-                throw new global::java.lang.IllegalStateException(text);
+                throw new global::java.lang.IllegalStateException("SM9Signer not initialised for verification");
             }
             byte[] array = buffer.toByteArray();
             buffer.reset();

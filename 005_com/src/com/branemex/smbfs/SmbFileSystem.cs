@@ -516,8 +516,7 @@ namespace com.branemex.smbfs
             }
             catch (com.branemex.smbj.common.SMBRuntimeException e)
             {
-                string msg = "Can't connect share";
-                throw new java.io.IOException(msg, e);
+                throw new java.io.IOException("Can't connect share", e);
             }
         }
     }

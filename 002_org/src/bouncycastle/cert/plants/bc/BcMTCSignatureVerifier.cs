@@ -31,8 +31,7 @@ namespace org.bouncycastle.cert.plants.bc
 			// init is called in verify.
 			if ("Ed25519".Equals(str) && !(akp is global::org.bouncycastle.crypto.@params.Ed25519PublicKeyParameters))
 			{
-				string message = "Public key not Ed25519";
-				throw new IllegalArgumentException(message);
+				throw new IllegalArgumentException("Public key not Ed25519");
 			}
 			publicKey = akp;
 			algorithm = str;

@@ -43,8 +43,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 				// Fails on the first node past the budget instead of going negative.
 				if (remainingNodes == 0)
 				{
-					string a = "too many XMSS nodes in BDS state";
-					throw new java.io.IOException(a);
+					throw new java.io.IOException("too many XMSS nodes in BDS state");
 				}
 				remainingNodes--;
 			}
@@ -60,8 +59,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 				}
 				else if (digestSize != i)
 				{
-					string a = "inconsistent XMSS node value sizes";
-					throw new java.io.IOException(a);
+					throw new java.io.IOException("inconsistent XMSS node value sizes");
 				}
 			}
 		}
@@ -101,8 +99,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// decoding and encoding.
 			if (barr == null || barr.Length < 8 || barr.Length > 4194304)
 			{
-				string msg = "BDS state encoding size out of bounds";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("BDS state encoding size out of bounds");
 			}
 		}
 
@@ -156,8 +153,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// read back is refused up front.
 			if (stateMap.size() > 64)
 			{
-				string msg = "too many BDS states";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("too many BDS states");
 			}
 			output.writeInt(stateMap.size());
 			// Layers are written in the map's iteration order; decoding requires strictly rising
@@ -185,8 +181,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			long maxIndex = input.readLong();
 			if (maxIndex < 0L)
 			{
-				string msg = "negative BDS state map maxIndex";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("negative BDS state map maxIndex");
 			}
 			// One budget is shared across all layers, so the 4096-node cap and the single value
 			// size hold for the whole map, not per layer.
@@ -202,8 +197,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 				// allows layer 0 first.
 				if (m <= k)
 				{
-					string msg = "invalid BDS state map layer";
-					throw new java.io.IOException(msg);
+					throw new java.io.IOException("invalid BDS state map layer");
 				}
 				BDS bds = readBDS(input, budget);
 				stateMap.put(m, bds);
@@ -248,8 +242,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// encoding that can be checked at all.
 			if (barr1.Length < 40)
 			{
-				string msg = "BDS state encoding size out of bounds";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("BDS state encoding size out of bounds");
 			}
 			// The last 32 bytes are the SHA-256 checksum; everything before them is the body that
 			// gets parsed.
@@ -261,8 +254,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// read.
 			if (!org.bouncycastle.util.Arrays.areEqual(checksum, 0, 32, barr1, i, barr1.Length))
 			{
-				string msg = "BDS state checksum does not match";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("BDS state checksum does not match");
 			}
 			return i;
 		}
@@ -286,8 +278,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// line up, so the state is rejected.
 			if (((FilterInputStream)dis).available() != 0)
 			{
-				string msg = "unexpected data at end of BDS state";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("unexpected data at end of BDS state");
 			}
 		}
 
@@ -298,8 +289,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// Only 0 and 1 are accepted, so each boolean has exactly one valid encoding.
 			if (i > 1)
 			{
-				string msg = "invalid boolean in BDS state";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("invalid boolean in BDS state");
 			}
 			return i == 1;
 		}
@@ -309,13 +299,11 @@ namespace org.bouncycastle.crypto.signers.xmss
 		{
 			if (dis.readInt() != i)
 			{
-				string msg = "unexpected BDS state magic";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("unexpected BDS state magic");
 			}
 			if (dis.readInt() != 1)
 			{
-				string msg = "unsupported BDS state version";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("unsupported BDS state version");
 			}
 		}
 
@@ -423,15 +411,13 @@ namespace org.bouncycastle.crypto.signers.xmss
 		{
 			if (node == null)
 			{
-				string msg = "null XMSS node";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("null XMSS node");
 			}
 			int valueLength = node.getValueLength();
 			// These bounds mirror what readNode accepts, so anything written can be read back.
 			if ((node.getHeight() < 0) || (node.getHeight() > treeHeight) || (valueLength < 1) || (valueLength > 64))
 			{
-				string msg = "XMSS node out of bounds";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("XMSS node out of bounds");
 			}
 			dos.writeInt(node.getHeight());
 			dos.writeInt(valueLength);
@@ -459,37 +445,32 @@ namespace org.bouncycastle.crypto.signers.xmss
 			bool used = readBoolean(dis);
 			if (treeHeight < 2 || treeHeight > 30)
 			{
-				string msg = "BDS tree height out of bounds";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("BDS tree height out of bounds");
 			}
 			// k must lie between 2 and the tree height and differ from it by an even amount; for
 			// example height 10 accepts k of 2, 4, 6, 8 or 10 and rejects 3.
 			if (k < 2 || k > treeHeight || (((treeHeight - k) & 1) != 0))
 			{
-				string msg2 = "BDS k out of bounds";
-				throw new java.io.IOException(msg2);
+				throw new java.io.IOException("BDS k out of bounds");
 			}
 			// Largest leaf index for the height; height 10 gives 1023. index may be one past
 			// maxIndex, which marks every allowed leaf as used.
 			int maxLeaf = (1 << treeHeight) - 1;
 			if (maxIndex < 0 || maxIndex > maxLeaf || index < 0 || index > maxIndex + 1)
 			{
-				string msg3 = "BDS index out of bounds";
-				throw new java.io.IOException(msg3);
+				throw new java.io.IOException("BDS index out of bounds");
 			}
 			XMSSNode root = readOptionalNode(dis, treeHeight, bdsscnb);
 			if (root != null && root.getHeight() != treeHeight)
 			{
-				string msg = "BDS root has wrong height";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("BDS root has wrong height");
 			}
 			// The path holds either no nodes or exactly one per level, and node i must sit at
 			// height i.
 			int authCount = readCount(dis, treeHeight, "BDS authentication path");
 			if (authCount != 0 && authCount != treeHeight)
 			{
-				string msg4 = "BDS authentication path has wrong size";
-				throw new java.io.IOException(msg4);
+				throw new java.io.IOException("BDS authentication path has wrong size");
 			}
 			List authPath = new ArrayList(authCount);
 			for (int i = 0; i < authCount; i++)
@@ -499,8 +480,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// A root and an authentication path must appear together or be absent together.
 			if ((root == null) != authPath.isEmpty())
 			{
-				string msg5 = "inconsistent BDS root and authentication path";
-				throw new java.io.IOException(msg5);
+				throw new java.io.IOException("inconsistent BDS root and authentication path");
 			}
 			// At most k - 1 retain entries, with heights strictly rising above treeHeight - k - 1
 			// and no higher than treeHeight - 2.
@@ -512,8 +492,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 				int retainHeight = dis.readInt();
 				if (retainHeight <= lastRetainHeight || retainHeight > treeHeight - 2)
 				{
-					string msg = "invalid BDS retain height";
-					throw new java.io.IOException(msg);
+					throw new java.io.IOException("invalid BDS retain height");
 				}
 				// Queue limit for a retain height; with height 10 and retain height 7 this is (1
 				// << 2) - 1 = 3 nodes.
@@ -542,8 +521,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 			int treeHashCount = readCount(dis, expectedTreeHashCount, "BDS tree hash");
 			if (treeHashCount != expectedTreeHashCount)
 			{
-				string msg6 = "BDS tree hash has wrong size";
-				throw new java.io.IOException(msg6);
+				throw new java.io.IOException("BDS tree hash has wrong size");
 			}
 			List treeHashes = new ArrayList(treeHashCount);
 			for (int m = 0; m < treeHashCount; m++)
@@ -557,14 +535,12 @@ namespace org.bouncycastle.crypto.signers.xmss
 				// name a leaf within the tree.
 				if (initialHeight != m || height < 0 || height > initialHeight || indexLeaf < 0 || indexLeaf > maxLeaf)
 				{
-					string msg = "invalid BDS tree hash state";
-					throw new java.io.IOException(msg);
+					throw new java.io.IOException("invalid BDS tree hash state");
 				}
 				XMSSNode tailNode = readOptionalNode(dis, treeHeight, bdsscnb);
 				if (tailNode != null && tailNode.getHeight() > initialHeight)
 				{
-					string msg = "BDS tree hash tail has wrong height";
-					throw new java.io.IOException(msg);
+					throw new java.io.IOException("BDS tree hash tail has wrong height");
 				}
 				treeHashes.add(new BDSTreeHash(initialHeight, height, indexLeaf, initialized, finished, tailNode));
 			}
@@ -578,8 +554,7 @@ namespace org.bouncycastle.crypto.signers.xmss
 				int keepHeight = dis.readInt();
 				if (keepHeight <= lastKeepHeight || keepHeight > treeHeight - 2)
 				{
-					string msg = "invalid BDS keep height";
-					throw new java.io.IOException(msg);
+					throw new java.io.IOException("invalid BDS keep height");
 				}
 				keep.put(Integers.valueOf(keepHeight), readNode(dis, keepHeight, keepHeight, bdsscnb));
 				lastKeepHeight = keepHeight;
@@ -608,13 +583,11 @@ namespace org.bouncycastle.crypto.signers.xmss
 			// range where it is not.
 			if (height < i1 || height > i2)
 			{
-				string msg = "XMSS node height out of bounds";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("XMSS node height out of bounds");
 			}
 			if (valueLength < 1 || valueLength > 64)
 			{
-				string msg = "XMSS node value size out of bounds";
-				throw new java.io.IOException(msg);
+				throw new java.io.IOException("XMSS node value size out of bounds");
 			}
 			bdsscnb.setDigestSize(valueLength);
 			byte[] array = new byte[valueLength];

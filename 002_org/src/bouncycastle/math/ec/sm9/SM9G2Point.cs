@@ -164,15 +164,13 @@ namespace org.bouncycastle.math.ec.sm9
 			// Only the 129-byte form that starts with 0x04 is accepted.
 			if (barr.Length != 129 || (barr[0] & 0xFF) != 4)
 			{
-				string message = "invalid SM9 G2 point encoding";
-				throw new java.lang.IllegalArgumentException(message);
+				throw new java.lang.IllegalArgumentException("invalid SM9 G2 point encoding");
 			}
 			org.bouncycastle.math.ec.sm9.SM9G2Point sM9G2Point = new org.bouncycastle.math.ec.sm9.SM9G2Point(fp2FromBytes(barr, 1), fp2FromBytes(barr, 65));
 			// Rejects coordinates that are not on y² = x³ + B_TWIST.
 			if (!sM9G2Point.isOnCurve(global::org.bouncycastle.math.ec.sm9.SM9G2Point.B_TWIST))
 			{
-				string message2 = "SM9 G2 point not on the twist curve";
-				throw new java.lang.IllegalArgumentException(message2);
+				throw new java.lang.IllegalArgumentException("SM9 G2 point not on the twist curve");
 			}
 			return sM9G2Point;
 		}

@@ -278,8 +278,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
         {
             if (d3.mantissa == 0f)
             {
-                string message = "dpe div by zero";
-                throw new java.lang.ArithmeticException(message);
+                throw new java.lang.ArithmeticException("dpe div by zero");
             }
             if (d2.mantissa == 0f)
             {

@@ -98,8 +98,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
         {
             if (Fp2.isZero(ec.A) == 0)
             {
-                string message = "basisE02f requires A = 0";
-                throw new java.lang.IllegalArgumentException(message);
+                throw new java.lang.IllegalArgumentException("basisE02f requires A = 0");
             }
             EcPoint ecPoint = new EcPoint(E0BasisLvl3.BASIS_E0_PX, Fp2.one());
             EcPoint ecPoint2 = new EcPoint(E0BasisLvl3.BASIS_E0_QX, Fp2.one());

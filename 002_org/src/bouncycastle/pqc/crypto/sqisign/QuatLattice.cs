@@ -236,8 +236,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			// modulus.
 			if (Ibz.isZero(ibz) == 1 || Ibz.isZero(ibz2) == 1)
 			{
-				string text = "lattice add: singular basis";
-				throw new IllegalStateException(text);
+				throw new IllegalStateException("lattice add: singular basis");
 			}
 			// The gcd of both determinants is a multiple the sum lattice contains, so the hnf may
 			// reduce modulo it.
@@ -514,8 +513,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			IbzMat.invWithDetAsDenom4x4(arr, ibz, ql.basis);
 			if (Ibz.isZero(ibz) == 1)
 			{
-				string text = "contains: singular basis";
-				throw new IllegalStateException(text);
+				throw new IllegalStateException("contains: singular basis");
 			}
 			IbzMat.eval4x4(vec, arr, qae.coord);
 			IbzVec.scalarMul4(vec, ql.denom, vec);

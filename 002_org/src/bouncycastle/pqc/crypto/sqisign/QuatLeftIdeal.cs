@@ -79,8 +79,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 		{
 			if (QuatAlg.isZero(qae) == 1)
 			{
-				string text = "create: zero generator";
-				throw new IllegalArgumentException(text);
+				throw new IllegalArgumentException("create: zero generator");
 			}
 			QuatLattice quatLattice = new QuatLattice();
 			QuatLeftIdeal.createPrincipal(qli, qae, ql, qa);
@@ -110,8 +109,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			int num = Ibz.sqrt(ibz, qli.idealNorm);
 			if (num != 1)
 			{
-				string text = "ideal norm: index is not a perfect square";
-				throw new IllegalStateException(text);
+				throw new IllegalStateException("ideal norm: index is not a perfect square");
 			}
 			Ibz.copy(qli.idealNorm, ibz);
 		}
@@ -139,8 +137,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			QuatAlg.norm(ibz, ibz2, qae, qa);
 			if (Ibz.isOne(ibz2) != 1)
 			{
-				string text = "createPrincipal: non-integral norm";
-				throw new IllegalStateException(text);
+				throw new IllegalStateException("createPrincipal: non-integral norm");
 			}
 			Ibz.copy(qli.idealNorm, ibz);
 			qli.parentOrder = ql;
@@ -176,8 +173,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			Ibz.mul(ibz3, qli2.idealNorm, ibz);
 			if (Ibz.divides(ibz3, ibz2) != 1)
 			{
-				string text = "mul: norm not divisible";
-				throw new IllegalStateException(text);
+				throw new IllegalStateException("mul: norm not divisible");
 			}
 			Ibz ibz4 = new Ibz();
 			Ibz.div(qli1.idealNorm, ibz4, ibz3, ibz2);
@@ -190,8 +186,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 		{
 			if (qli2.parentOrder != qli3.parentOrder)
 			{
-				string text = "add: parent orders differ";
-				throw new IllegalArgumentException(text);
+				throw new IllegalArgumentException("add: parent orders differ");
 			}
 			QuatLattice.add(qli1.lattice, qli2.lattice, qli3.lattice);
 			qli1.parentOrder = qli2.parentOrder;
@@ -202,8 +197,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 		{
 			if (qli2.parentOrder != qli3.parentOrder)
 			{
-				string text = "inter: parent orders differ";
-				throw new IllegalArgumentException(text);
+				throw new IllegalArgumentException("inter: parent orders differ");
 			}
 			QuatLattice.intersect(qli1.lattice, qli2.lattice, qli3.lattice);
 			qli1.parentOrder = qli2.parentOrder;
@@ -239,8 +233,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 					Ibz.div(iarr[num][num2], ibz2, iarr[num][num2], ibz);
 					if (Ibz.isZero(ibz2) != 1)
 					{
-						string text = "classGram: division remainder non-zero";
-						throw new IllegalStateException(text);
+						throw new IllegalStateException("classGram: division remainder non-zero");
 					}
 					num2++;
 				}

@@ -130,8 +130,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			{
 				if (signed == 0)
 				{
-					String msg = "ibzToBytes: negative value, sgn=false";
-					throw new java.lang.IllegalArgumentException(msg);
+					throw new java.lang.IllegalArgumentException("ibzToBytes: negative value, sgn=false");
 				}
 				value = BigInteger.ONE.shiftLeft(8 * len).add(value);
 			}
@@ -194,8 +193,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 		{
 			if (Fp2.isZero(f2) != 0)
 			{
-				String msg = "projToBytes: z is zero";
-				throw new java.lang.IllegalArgumentException(msg);
+				throw new java.lang.IllegalArgumentException("projToBytes: z is zero");
 			}
 			Fp2 tmp = f2.copy();
 			sqiep.field.fp2Inv(tmp);
@@ -233,8 +231,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			int found = QuatLeftIdeal.generator(gen, sqiskd.secretIdeal, qa);
 			if (found != 1)
 			{
-				String msg = "secretKeyToBytes: no generator found";
-				throw new java.lang.IllegalStateException(msg);
+				throw new java.lang.IllegalStateException("secretKeyToBytes: no generator found");
 			}
 			for (int i = 0; i < 4; ++i)
 			{

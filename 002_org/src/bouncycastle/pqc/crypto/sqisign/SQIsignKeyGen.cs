@@ -80,8 +80,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
 			// A failed discrete log aborts key generation rather than retrying.
 			if (mat == null)
 			{
-				String msg = "change_of_basis_matrix_tate: dlog failed";
-				throw new java.lang.IllegalStateException(msg);
+				throw new java.lang.IllegalStateException("change_of_basis_matrix_tate: dlog failed");
 			}
 			Ibz.set(sk.matBAcanToBA0Two[0][0], 0);
 			sk.matBAcanToBA0Two[0][0].v = mat[0][0];

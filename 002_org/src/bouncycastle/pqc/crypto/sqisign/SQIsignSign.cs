@@ -399,8 +399,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
             java.math.BigInteger[][] array = EcDlog.changeOfBasisMatrixTateInvert(ecBasis2, eb1, ec1, i, sqisp.torsionEvenPower, sqisp.pCofactorFor2f);
             if (array == null)
             {
-                string message = "computeAndSetBasisChangeMatrix: dlog on B_aux_2 failed";
-                throw new java.lang.IllegalStateException(message);
+                throw new java.lang.IllegalStateException("computeAndSetBasisChangeMatrix: dlog on B_aux_2 failed");
             }
             Ibz[][] array2 = IbzMat.init2x2();
             array2[0][0].v = array[0][0];
@@ -413,8 +412,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
             java.math.BigInteger[][] array3 = EcDlog.changeOfBasisMatrixTate(eb2, ecBasis, ec2, i, sqisp.torsionEvenPower, sqisp.pCofactorFor2f);
             if (array3 == null)
             {
-                string message2 = "computeAndSetBasisChangeMatrix: dlog on B_chall_2 failed";
-                throw new java.lang.IllegalStateException(message2);
+                throw new java.lang.IllegalStateException("computeAndSetBasisChangeMatrix: dlog on B_chall_2 failed");
             }
             sqis.matBchallCanToBChall[0][0] = array3[0][0];
             sqis.matBchallCanToBChall[0][1] = array3[0][1];
@@ -477,8 +475,7 @@ namespace org.bouncycastle.pqc.crypto.sqisign
             }
             catch (global::System.Exception ex) when (ByteCodeHelper.MapException<global::System.Exception>(ex, ByteCodeHelper.MapFlags.None) is global::java.lang.ArithmeticException)
             {
-                string message = "computeRandomAuxNormAndHelpers: degreeOddResp not invertible mod remain";
-                throw new java.lang.IllegalStateException(message);
+                throw new java.lang.IllegalStateException("computeRandomAuxNormAndHelpers: degreeOddResp not invertible mod remain");
             }
             return randomAuxNormResult;
         }

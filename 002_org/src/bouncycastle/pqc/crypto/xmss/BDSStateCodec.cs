@@ -38,8 +38,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			{
 				if (nodesLeft == 0)
 				{
-					string cause = "too many XMSS nodes in BDS state";
-					throw new IOException(cause);
+					throw new IOException("too many XMSS nodes in BDS state");
 				}
 				nodesLeft--;
 			}
@@ -57,8 +56,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 				{
 					if (digestSize != newSize)
 					{
-						string cause = "inconsistent XMSS node value sizes";
-						throw new IOException(cause);
+						throw new IOException("inconsistent XMSS node value sizes");
 					}
 				}
 			}
@@ -75,8 +73,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// be read back is never produced.
 			if (barr == null || barr.Length < 8 || barr.Length > 4194304)
 			{
-				string cause = "BDS state encoding size out of bounds";
-				throw new IOException(cause);
+				throw new IOException("BDS state encoding size out of bounds");
 			}
 		}
 
@@ -116,8 +113,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 		{
 			if (encoding.Length < 40)
 			{
-				string cause = "BDS state encoding size out of bounds";
-				throw new IOException(cause);
+				throw new IOException("BDS state encoding size out of bounds");
 			}
 			// The last 32 bytes are the SHA-256 checksum, and the rest is the body. The minimum of
 			// 40 leaves at least the 8-byte magic and version header in front of it.
@@ -127,8 +123,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			{
 				if (expected[i] != encoding[bodyLength + i])
 				{
-					string cause2 = "BDS state checksum does not match";
-					throw new IOException(cause2);
+					throw new IOException("BDS state checksum does not match");
 				}
 			}
 			return bodyLength;
@@ -148,8 +143,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// means the counts do not match the content.
 			if (dis.available() != 0)
 			{
-				string cause = "unexpected data at end of BDS state";
-				throw new IOException(cause);
+				throw new IOException("unexpected data at end of BDS state");
 			}
 		}
 
@@ -160,8 +154,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// Only 0 and 1 are valid, which keeps each boolean to a single exact encoding.
 			if (value > 1)
 			{
-				string cause = "invalid boolean in BDS state";
-				throw new IOException(cause);
+				throw new IOException("invalid boolean in BDS state");
 			}
 			return value == 1;
 		}
@@ -171,13 +164,11 @@ namespace org.bouncycastle.pqc.crypto.xmss
 		{
 			if (dis.readInt() != magic)
 			{
-				string cause = "unexpected BDS state magic";
-				throw new IOException(cause);
+				throw new IOException("unexpected BDS state magic");
 			}
 			if (dis.readInt() != 1)
 			{
-				string cause2 = "unsupported BDS state version";
-				throw new IOException(cause2);
+				throw new IOException("unsupported BDS state version");
 			}
 		}
 
@@ -286,16 +277,14 @@ namespace org.bouncycastle.pqc.crypto.xmss
 		{
 			if (xmssn == null)
 			{
-				string cause = "null XMSS node";
-				throw new IOException(cause);
+				throw new IOException("null XMSS node");
 			}
 			byte[] value = xmssn.getValue();
 			// These are the same height and size bounds that readNode enforces, checked here so
 			// that every encoding written is readable.
 			if (xmssn.getHeight() < 0 || xmssn.getHeight() > maxHeight || value.Length < 1 || value.Length > 64)
 			{
-				string cause2 = "XMSS node out of bounds";
-				throw new IOException(cause2);
+				throw new IOException("XMSS node out of bounds");
 			}
 			dos.writeInt(xmssn.getHeight());
 			dos.writeInt(value.Length);
@@ -323,13 +312,11 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// The height is checked before it is used in any shift or count bound further down.
 			if (treeHeight < 2 || treeHeight > 30)
 			{
-				string cause = "BDS tree height out of bounds";
-				throw new IOException(cause);
+				throw new IOException("BDS tree height out of bounds");
 			}
 			if (k < 2 || k > treeHeight || ((treeHeight - k) & 1) != 0)
 			{
-				string cause2 = "BDS k out of bounds";
-				throw new IOException(cause2);
+				throw new IOException("BDS k out of bounds");
 			}
 			// This is the largest leaf index, so treeHeight 30 gives 2^30 - 1. The height cap of
 			// 30 keeps the shift inside a positive int.
@@ -338,22 +325,19 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// used. With maxIndex 7, an index of 8 is accepted and 9 is rejected.
 			if (maxIndex < 0 || maxIndex > maxLeafIndex || index < 0 || index > maxIndex + 1)
 			{
-				string cause3 = "BDS index out of bounds";
-				throw new IOException(cause3);
+				throw new IOException("BDS index out of bounds");
 			}
 			XMSSNode root = readOptionalNode(dis, treeHeight, totalBudget);
 			if (root != null && root.getHeight() != treeHeight)
 			{
-				string cause4 = "BDS root has wrong height";
-				throw new IOException(cause4);
+				throw new IOException("BDS root has wrong height");
 			}
 			int authPathSize = readCount(dis, treeHeight, "BDS authentication path");
 			// The path is either empty or holds one node per level. Node i of the path must have
 			// height exactly i.
 			if (authPathSize != 0 && authPathSize != treeHeight)
 			{
-				string cause5 = "BDS authentication path has wrong size";
-				throw new IOException(cause5);
+				throw new IOException("BDS authentication path has wrong size");
 			}
 			ArrayList authenticationPath = new ArrayList(authPathSize);
 			for (int i = 0; i < authPathSize; i++)
@@ -364,8 +348,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// is rejected.
 			if ((root == null) != authenticationPath.isEmpty())
 			{
-				string cause6 = "inconsistent BDS root and authentication path";
-				throw new IOException(cause6);
+				throw new IOException("inconsistent BDS root and authentication path");
 			}
 			int retainSize = readCount(dis, k - 1, "BDS retain map");
 			TreeMap retain = new TreeMap();
@@ -379,8 +362,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 				// also keeps the shift for the queue cap non-negative.
 				if (retainHeight <= lastRetainHeight || retainHeight < treeHeight - k || retainHeight > treeHeight - 2)
 				{
-					string cause7 = "invalid BDS retain height";
-					throw new IOException(cause7);
+					throw new IOException("invalid BDS retain height");
 				}
 				// This caps the nodes queued at one retain height. With treeHeight 10 and
 				// retainHeight 6, the cap is 2^3 - 1 = 7.
@@ -408,8 +390,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			int treeHashSize = readCount(dis, expectedTreeHashSize, "BDS tree hash");
 			if (treeHashSize != expectedTreeHashSize)
 			{
-				string cause8 = "BDS tree hash has wrong size";
-				throw new IOException(cause8);
+				throw new IOException("BDS tree hash has wrong size");
 			}
 			ArrayList treeHashInstances = new ArrayList(treeHashSize);
 			for (int m = 0; m < treeHashSize; m++)
@@ -423,14 +404,12 @@ namespace org.bouncycastle.pqc.crypto.xmss
 				// Its leaf index must name a real leaf.
 				if (initialHeight != m || rawHeight < 0 || rawHeight > initialHeight || indexLeaf < 0 || indexLeaf > maxLeafIndex)
 				{
-					string cause9 = "invalid BDS tree hash state";
-					throw new IOException(cause9);
+					throw new IOException("invalid BDS tree hash state");
 				}
 				XMSSNode tailNode = readOptionalNode(dis, treeHeight, totalBudget);
 				if (tailNode != null && tailNode.getHeight() > initialHeight)
 				{
-					string cause10 = "BDS tree hash tail has wrong height";
-					throw new IOException(cause10);
+					throw new IOException("BDS tree hash tail has wrong height");
 				}
 				treeHashInstances.add(new BDSTreeHash(initialHeight, rawHeight, indexLeaf, initialized, finished, tailNode));
 			}
@@ -444,8 +423,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 				// rejected.
 				if (keepHeight <= lastKeepHeight || keepHeight < 0 || keepHeight > treeHeight - 2)
 				{
-					string cause11 = "invalid BDS keep height";
-					throw new IOException(cause11);
+					throw new IOException("invalid BDS keep height");
 				}
 				keep.put(Integers.valueOf(keepHeight), readNode(dis, keepHeight, keepHeight, totalBudget));
 				lastKeepHeight = keepHeight;
@@ -472,13 +450,11 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			int size = dis.readInt();
 			if (height < minHeight || height > maxHeight)
 			{
-				string cause = "XMSS node height out of bounds";
-				throw new IOException(cause);
+				throw new IOException("XMSS node height out of bounds");
 			}
 			if (size < 1 || size > 64)
 			{
-				string cause2 = "XMSS node value size out of bounds";
-				throw new IOException(cause2);
+				throw new IOException("XMSS node value size out of bounds");
 			}
 			// The size is checked against the shared digest size before the buffer is allocated. A
 			// mixed-size node is rejected without being read.
@@ -537,8 +513,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			// The limit of 64 layers matches the count accepted in decodeBDSStateMap.
 			if (stateMap.size() > 64)
 			{
-				string cause = "too many BDS states";
-				throw new IOException(cause);
+				throw new IOException("too many BDS states");
 			}
 			dataOutputStream.writeInt(stateMap.size());
 			Iterator iterator = stateMap.keySet().iterator();
@@ -574,8 +549,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 			long maxIndex = dataInputStream.readLong();
 			if (maxIndex < 0)
 			{
-				string cause = "negative BDS state map maxIndex";
-				throw new IOException(cause);
+				throw new IOException("negative BDS state map maxIndex");
 			}
 			int count = readCount(dataInputStream, 64, "BDS state map");
 			BDSStateMap stateMap = new BDSStateMap(maxIndex);
@@ -590,8 +564,7 @@ namespace org.bouncycastle.pqc.crypto.xmss
 				// once and in key order.
 				if (layer < 0 || layer <= lastLayer)
 				{
-					string cause2 = "invalid BDS state map layer";
-					throw new IOException(cause2);
+					throw new IOException("invalid BDS state map layer");
 				}
 				stateMap.put(layer, readBDS(dataInputStream, totalBudget));
 				lastLayer = layer;

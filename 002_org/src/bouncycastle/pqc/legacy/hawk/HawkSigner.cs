@@ -1586,8 +1586,7 @@ public class HawkSigner : Object, org.bouncycastle.pqc.crypto.MessageSigner
             int f = hawkSignFinish(a, c, d, privKey.getEncoded(), e, e.Length);
             if (f == 0)
             {
-                string g = "Signing failed";
-                throw new IllegalStateException(g);
+                throw new IllegalStateException("Signing failed");
             }
             return c;
         }
@@ -1599,8 +1598,7 @@ public class HawkSigner : Object, org.bouncycastle.pqc.crypto.MessageSigner
         {
             if (object.ReferenceEquals(pubKey, null))
             {
-                string c = "HawkSigner not initialized for verification";
-                throw new IllegalStateException(c);
+                throw new IllegalStateException("HawkSigner not initialized for verification");
             }
             int a = @params.logn;
             if (barr2.Length != HawkVerifier.hawkSigSize(a))
@@ -1803,8 +1801,7 @@ public class HawkSigner : Object, org.bouncycastle.pqc.crypto.MessageSigner
             }
             if (a != 1)
             {
-                string k = "Modular inverse doesn't exist";
-                throw new ArithmeticException(k);
+                throw new ArithmeticException("Modular inverse doesn't exist");
             }
             return -c & 65535;
         }
@@ -1953,8 +1950,7 @@ public class HawkSigner : Object, org.bouncycastle.pqc.crypto.MessageSigner
             int d = cryptoSign(c, b, barr1, a, barr2, i);
             if (d != 0)
             {
-                string e = "Signing failed";
-                throw new IllegalStateException(e);
+                throw new IllegalStateException("Signing failed");
             }
             return c;
         }

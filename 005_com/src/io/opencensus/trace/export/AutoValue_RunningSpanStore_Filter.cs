@@ -24,8 +24,7 @@ namespace io.opencensus.trace.export
 			// name, while maxSpansToReturn is stored unchecked.
 			if (spanName == null)
 			{
-				string message = "Null spanName";
-				throw new global::java.lang.NullPointerException(message);
+				throw new global::java.lang.NullPointerException("Null spanName");
 			}
 			this.spanName = spanName;
 			this.maxSpansToReturn = maxSpansToReturn;

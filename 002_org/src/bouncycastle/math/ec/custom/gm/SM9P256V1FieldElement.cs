@@ -32,8 +32,7 @@ namespace org.bouncycastle.math.ec.custom.gm
 			// This rejects a null, negative or out-of-range value instead of reducing it.
 			if (bi == null || bi.signum() < 0 || bi.compareTo(SM9P256V1FieldElement.Q) >= 0)
 			{
-				string message = "x value invalid for SM9P256V1FieldElement";
-				throw new java.lang.IllegalArgumentException(message);
+				throw new java.lang.IllegalArgumentException("x value invalid for SM9P256V1FieldElement");
 			}
 			x = SM9P256V1Field.fromBigInteger(bi);
 		}

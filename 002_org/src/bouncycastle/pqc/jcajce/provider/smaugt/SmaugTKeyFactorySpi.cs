@@ -73,9 +73,8 @@ namespace org.bouncycastle.pqc.jcajce.provider.smaugt
 			{
 				return k;
 			}
-			string a = "Unsupported key type";
 			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-			throw new global::java.security.InvalidKeyException(a);
+			throw new global::java.security.InvalidKeyException("Unsupported key type");
 		}
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.io.IOException" })]

@@ -30,9 +30,8 @@ namespace org.bouncycastle.pqc.jcajce.provider.smaugt
 		/// </summary>
 		protected internal override void engineInit(global::java.security.SecureRandom sr)
 		{
-			string a = "Operation not supported";
 			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-			throw new global::java.lang.UnsupportedOperationException(a);
+			throw new global::java.lang.UnsupportedOperationException("Operation not supported");
 		}
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.security.InvalidAlgorithmParameterException" })]
@@ -79,17 +78,15 @@ namespace org.bouncycastle.pqc.jcajce.provider.smaugt
 			else
 			{
 				// Any other spec type, and also null, ends here.
-				string e = "unknown spec";
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new global::java.security.InvalidAlgorithmParameterException(e);
+				throw new global::java.security.InvalidAlgorithmParameterException("unknown spec");
 			}
 		}
 		
 		protected internal override void engineInit(int i, global::java.security.SecureRandom sr)
 		{
-			string a = "Operation not supported";
 			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-			throw new global::java.lang.UnsupportedOperationException(a);
+			throw new global::java.lang.UnsupportedOperationException("Operation not supported");
 		}
 		
 		/// <summary>

@@ -69,9 +69,8 @@ namespace org.bouncycastle.pqc.jcajce.provider.smaugt
 		/// </summary>
 		public override void initialize(int i, global::java.security.SecureRandom sr)
 		{
-			string a = "use AlgorithmParameterSpec";
 			global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-			throw new global::java.security.InvalidParameterException(a);
+			throw new global::java.security.InvalidParameterException("use AlgorithmParameterSpec");
 		}
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.security.InvalidAlgorithmParameterException" })]

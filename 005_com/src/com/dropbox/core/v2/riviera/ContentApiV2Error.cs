@@ -33,9 +33,8 @@ namespace com.dropbox.core.v2.riviera
 		{
 			if (value == null)
 			{
-				global::System.String value2 = "Value is null";
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new global::java.lang.IllegalArgumentException(value2);
+				throw new global::java.lang.IllegalArgumentException("Value is null");
 			}
 			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
 			return contentApiV2Error.withTagAndServerError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.SERVER_ERROR, value);
@@ -46,9 +45,8 @@ namespace com.dropbox.core.v2.riviera
 		{
 			if (value == null)
 			{
-				global::System.String value2 = "Value is null";
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new global::java.lang.IllegalArgumentException(value2);
+				throw new global::java.lang.IllegalArgumentException("Value is null");
 			}
 			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
 			return contentApiV2Error.withTagAndUserError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.USER_ERROR, value);
@@ -59,9 +57,8 @@ namespace com.dropbox.core.v2.riviera
 		{
 			if (value == null)
 			{
-				global::System.String value2 = "Value is null";
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new global::java.lang.IllegalArgumentException(value2);
+				throw new global::java.lang.IllegalArgumentException("Value is null");
 			}
 			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
 			return contentApiV2Error.withTagAndMediaDurationError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.MEDIA_DURATION_ERROR, value);

@@ -18,16 +18,14 @@ namespace com.dropbox.core.v2.riviera
 			// or builder. A null throws NullPointerException carrying the parameter name.
 			if (_client == null)
 			{
-				global::System.String value = "_client";
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new global::java.lang.NullPointerException(value);
+				throw new global::java.lang.NullPointerException("_client");
 			}
 			this._client = _client;
 			if (_builder == null)
 			{
-				global::System.String value2 = "_builder";
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new global::java.lang.NullPointerException(value2);
+				throw new global::java.lang.NullPointerException("_builder");
 			}
 			this._builder = _builder;
 		}

@@ -26,8 +26,7 @@ namespace com.dropbox.core.v2.riviera
             // only direct construction can fail on it.
             if (errorCode == null)
             {
-                string message = "Required value for 'errorCode' is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Required value for 'errorCode' is null");
             }
             this.errorCode = errorCode;
             // Error details are optional and may stay null; equality and hashing allow for that.

@@ -25,8 +25,7 @@ namespace com.dropbox.core.v2.riviera
             // constructor uses.
             if (markdown == null)
             {
-                string message = "Required value for 'markdown' is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Required value for 'markdown' is null");
             }
             this.markdown = markdown;
         }

@@ -48,21 +48,18 @@ namespace com.dropbox.core.v2.riviera
             // partly set object visible.
             if (timestampLevel == null)
             {
-                string message = "Required value for 'timestampLevel' is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Required value for 'timestampLevel' is null");
             }
             this.timestampLevel = timestampLevel;
             if (includedSpecialWords == null)
             {
-                string message = "Required value for 'includedSpecialWords' is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Required value for 'includedSpecialWords' is null");
             }
             this.includedSpecialWords = includedSpecialWords;
             // An empty language string passes this check; only null is refused.
             if (audioLanguage == null)
             {
-                string message = "Required value for 'audioLanguage' is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Required value for 'audioLanguage' is null");
             }
             this.audioLanguage = audioLanguage;
         }

@@ -157,8 +157,7 @@ namespace com.dropbox.core.v2.riviera
             // null check.
             if (value == null)
             {
-                string message = "Value is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Value is null");
             }
             GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
             return getTranscriptAsyncCheckResult.withTagAndComplete(Tag.COMPLETE, value);
@@ -192,8 +191,7 @@ namespace com.dropbox.core.v2.riviera
             // A FAILED result always carries a value, which equals relies on in its FAILED case.
             if (value == null)
             {
-                string message = "Value is null";
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Value is null");
             }
             GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
             return getTranscriptAsyncCheckResult.withTagAndFailed(Tag.FAILED, value);

@@ -119,15 +119,11 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			}
 			if (object.ReferenceEquals(groupId, null))
 			{
-				int num2 = 400;
-				string string2 = "Missing the required parameter \'groupId\' when calling deleteGroupUsersId";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num2, string2);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'groupId\' when calling deleteGroupUsersId");
 			}
 			if (object.ReferenceEquals(userId, null))
 			{
-				int num3 = 400;
-				string string3 = "Missing the required parameter \'userId\' when calling deleteGroupUsersId";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num3, string3);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'userId\' when calling deleteGroupUsersId");
 			}
 			string text = "/group_users/{id}";
 			// The id is escaped before it goes into the path; replaceAll treats its pattern as a
@@ -213,9 +209,7 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			}
 			if (object.ReferenceEquals(id, null))
 			{
-				int num2 = 400;
-				string string2 = "Missing the required parameter \'id\' when calling patchGroupUsersId";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num2, string2);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'id\' when calling patchGroupUsersId");
 			}
 			string text = "/group_users/{id}";
 			// Only the id goes in the path; any other change comes from the body.

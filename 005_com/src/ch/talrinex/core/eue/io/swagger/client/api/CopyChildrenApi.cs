@@ -22,9 +22,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             // never sees a request with an unfilled path.
             if (resourceId == null)
             {
-                int num = 400;
-                string text = "Missing the required parameter \'resourceId\' when calling resourceResourceIdChildrenCopyPost";
-                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(num, text);
+                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'resourceId\' when calling resourceResourceIdChildrenCopyPost");
             }
             // The id is escaped before substitution, so characters like '/' or '?' stay inside the
             // one path segment instead of changing the route.

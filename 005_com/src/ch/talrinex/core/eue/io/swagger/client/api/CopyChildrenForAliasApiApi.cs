@@ -28,9 +28,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             // out with "{alias}" still in its path.
             if (alias == null)
             {
-                int num = 400;
-                string text = "Missing the required parameter \'alias\' when calling resourceAliasAliasChildrenCopyPost";
-                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(num, text);
+                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'alias\' when calling resourceAliasAliasChildrenCopyPost");
             }
             // The alias is escaped before it replaces the placeholder, so reserved characters in
             // it cannot add path segments or start a query.

@@ -49,9 +49,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             // A null resource id fails with status 400 before anything is sent.
             if (resourceId == null)
             {
-                int num = 400;
-                string text = "Missing the required parameter \'resourceId\' when calling resourceResourceIdSharePost";
-                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(num, text);
+                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'resourceId\' when calling resourceResourceIdSharePost");
             }
             // The id is escaped before it goes into "/resource/{resourceId}/share", so it stays a
             // single path segment.

@@ -42,9 +42,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             // "{resourceId}" still in it.
             if (resourceId == null)
             {
-                int num = 400;
-                string text = "Missing the required parameter \'resourceId\' when calling resourceResourceIdDelete";
-                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(num, text);
+                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'resourceId\' when calling resourceResourceIdDelete");
             }
             // The id is escaped so that it cannot reach a different path than the one resource.
             string text2 = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));

@@ -31,9 +31,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             // A null alias fails with status 400 before any request is built.
             if (alias == null)
             {
-                int num = 400;
-                string text = "Missing the required parameter \'alias\' when calling resourceAliasAliasGet";
-                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(num, text);
+                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'alias\' when calling resourceAliasAliasGet");
             }
             // The alias is escaped before it replaces "{alias}", so reserved characters stay
             // within the one path segment.

@@ -25,9 +25,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             // A null id fails with status 400 before any request is sent.
             if (resourceId == null)
             {
-                int num = 400;
-                string text = "Missing the required parameter \'resourceId\' when calling resourceResourceIdGet";
-                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(num, text);
+                throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'resourceId\' when calling resourceResourceIdGet");
             }
             // The id is escaped before it replaces "{resourceId}", so the request stays on this
             // one resource.

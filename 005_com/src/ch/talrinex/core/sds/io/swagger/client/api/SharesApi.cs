@@ -174,9 +174,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // the server never sees the call.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling createDownloadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling createDownloadShare");
         }
 
         // POST to the collection path creates the share; the same path with DELETE removes many
@@ -233,9 +231,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A missing body fails here with code 400 and no request is sent.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling createUploadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling createUploadShare");
         }
 
         // Collection path for upload shares; POST here creates one share.
@@ -325,9 +321,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // The body lists the shares to delete; a null body fails with code 400 before sending.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling deleteDownloadShares";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling deleteDownloadShares");
         }
 
         string path = "/v4/shares/downloads";
@@ -369,9 +363,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null body fails with code 400 before sending.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling deleteUploadShares";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling deleteUploadShares");
         }
 
         string path = "/v4/shares/uploads";
@@ -411,9 +403,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // shareId.ToString() from being called on null.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling removeDownloadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling removeDownloadShare");
         }
 
         // The ID is escaped before it goes into the path, and string.Replace fills every
@@ -456,9 +446,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null shareId fails with code 400 before the path is built.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling removeUploadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling removeUploadShare");
         }
 
         string path =
@@ -497,9 +485,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null shareId fails with code 400 before the path is built.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling requestDownloadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling requestDownloadShare");
         }
 
         string path =
@@ -543,9 +529,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null shareId fails with code 400 before the path is built.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling requestDownloadShareQr";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling requestDownloadShareQr");
         }
 
         // The "/qr" suffix asks for the same share details plus its QR code, returned in the same
@@ -641,9 +625,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null shareId fails with code 400 before the path is built.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling requestUploadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling requestUploadShare");
         }
 
         string path =
@@ -687,9 +669,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null shareId fails with code 400 before the path is built.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling requestUploadShareQr";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling requestUploadShareQr");
         }
 
         // The "/qr" suffix returns the upload share details together with its QR code.
@@ -780,18 +760,14 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null body fails with code 400 before anything else is checked.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling sendDownloadShareLinkViaEmail";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling sendDownloadShareLinkViaEmail");
         }
 
         // Both body and shareId are required; body is checked first, so when both are null the
         // error names body.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling sendDownloadShareLinkViaEmail";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling sendDownloadShareLinkViaEmail");
         }
 
         // The email is sent for the share given in the path; the body holds the mail data.
@@ -835,17 +811,13 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null body fails with code 400 before anything else is checked.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling sendUploadShareLinkViaEmail";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling sendUploadShareLinkViaEmail");
         }
 
         // shareId is checked after body, so when both are null the error names body.
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling sendUploadShareLinkViaEmail";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling sendUploadShareLinkViaEmail");
         }
 
         string path =
@@ -890,16 +862,12 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // sent.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling updateDownloadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateDownloadShare");
         }
 
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling updateDownloadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling updateDownloadShare");
         }
 
         // PUT on a single share path updates that one share; the result is the share as the server
@@ -949,9 +917,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null body fails with code 400 before sending.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling updateDownloadShares";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateDownloadShares");
         }
 
         string path = "/v4/shares/downloads";
@@ -998,16 +964,12 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // sent.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling updateUploadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateUploadShare");
         }
 
         if (shareId == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'shareId' when calling updateUploadShare";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'shareId' when calling updateUploadShare");
         }
 
         string path =
@@ -1055,9 +1017,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // A null body fails with code 400 before sending.
         if (body2 == null)
         {
-            int code = 400;
-            string message = "Missing the required parameter 'body' when calling updateUploadShares";
-            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(code, message);
+            throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateUploadShares");
         }
 
         string path = "/v4/shares/uploads";

@@ -49,47 +49,33 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
                 // Missing required parameters are rejected on the client with status 400 before
                 // any request is built or sent. The checks run in declaration order, so only the
                 // first missing parameter is reported.
-                int c = 400;
-                string message = "Missing the required parameter 'id' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c, message);
+                throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesGetPublicFileShareContents");
             }
             if (path == null)
             {
-                int c2 = 400;
-                string message2 = "Missing the required parameter 'path' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c2, message2);
+                throw new ApiException(400, "Missing the required parameter 'path' when calling publicSharesGetPublicFileShareContents");
             }
             // The boxed java.lang.Integer is cast to object so the check is a plain reference null
             // test. Without the cast, an overloaded == could be chosen in its place.
             if ((object)pageIndex == null)
             {
-                int c3 = 400;
-                string message3 = "Missing the required parameter 'pageIndex' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c3, message3);
+                throw new ApiException(400, "Missing the required parameter 'pageIndex' when calling publicSharesGetPublicFileShareContents");
             }
             if ((object)pageSize == null)
             {
-                int c4 = 400;
-                string message4 = "Missing the required parameter 'pageSize' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c4, message4);
+                throw new ApiException(400, "Missing the required parameter 'pageSize' when calling publicSharesGetPublicFileShareContents");
             }
             if (sortExpression == null)
             {
-                int c5 = 400;
-                string message5 = "Missing the required parameter 'sortExpression' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c5, message5);
+                throw new ApiException(400, "Missing the required parameter 'sortExpression' when calling publicSharesGetPublicFileShareContents");
             }
             if ((object)filter == null)
             {
-                int c6 = 400;
-                string message6 = "Missing the required parameter 'filter' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c6, message6);
+                throw new ApiException(400, "Missing the required parameter 'filter' when calling publicSharesGetPublicFileShareContents");
             }
             if ((object)includeParent == null)
             {
-                int c7 = 400;
-                string message7 = "Missing the required parameter 'includeParent' when calling publicSharesGetPublicFileShareContents";
-                throw new ApiException(c7, message7);
+                throw new ApiException(400, "Missing the required parameter 'includeParent' when calling publicSharesGetPublicFileShareContents");
             }
             // The id is escaped before it replaces the placeholder. Without this, an id holding
             // "/" or "?" would change the path or start a query string. String.valueOf runs after
@@ -131,9 +117,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
         {
             if (id == null)
             {
-                int c = 400;
-                string message = "Missing the required parameter 'id' when calling publicSharesGetPublicFileShareFile";
-                throw new ApiException(c, message);
+                throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesGetPublicFileShareFile");
             }
             string text = "/v4.2/publicshares/{id}/file".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
             List list = new ArrayList();
@@ -170,33 +154,23 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
         {
             if (id == null)
             {
-                int c = 400;
-                string message = "Missing the required parameter 'id' when calling publicSharesGetPublicMediaShareContents";
-                throw new ApiException(c, message);
+                throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesGetPublicMediaShareContents");
             }
             if ((object)pageIndex == null)
             {
-                int c2 = 400;
-                string message2 = "Missing the required parameter 'pageIndex' when calling publicSharesGetPublicMediaShareContents";
-                throw new ApiException(c2, message2);
+                throw new ApiException(400, "Missing the required parameter 'pageIndex' when calling publicSharesGetPublicMediaShareContents");
             }
             if ((object)pageSize == null)
             {
-                int c3 = 400;
-                string message3 = "Missing the required parameter 'pageSize' when calling publicSharesGetPublicMediaShareContents";
-                throw new ApiException(c3, message3);
+                throw new ApiException(400, "Missing the required parameter 'pageSize' when calling publicSharesGetPublicMediaShareContents");
             }
             if (sortExpression == null)
             {
-                int c4 = 400;
-                string message4 = "Missing the required parameter 'sortExpression' when calling publicSharesGetPublicMediaShareContents";
-                throw new ApiException(c4, message4);
+                throw new ApiException(400, "Missing the required parameter 'sortExpression' when calling publicSharesGetPublicMediaShareContents");
             }
             if ((object)includeParent == null)
             {
-                int c5 = 400;
-                string message5 = "Missing the required parameter 'includeParent' when calling publicSharesGetPublicMediaShareContents";
-                throw new ApiException(c5, message5);
+                throw new ApiException(400, "Missing the required parameter 'includeParent' when calling publicSharesGetPublicMediaShareContents");
             }
             string text = "/v4.2/publicshares/{id}/media".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
             List list = new ArrayList();
@@ -226,9 +200,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
         {
             if (id == null)
             {
-                int c = 400;
-                string message = "Missing the required parameter 'id' when calling publicSharesGetPublicShare";
-                throw new ApiException(c, message);
+                throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesGetPublicShare");
             }
             // No suffix is added here, so this path is the share root. The /files, /file, /media,
             // /uploadnotification and /password paths sit beneath it.
@@ -256,9 +228,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
         {
             if (id == null)
             {
-                int c = 400;
-                string message = "Missing the required parameter 'id' when calling publicSharesSendUploadNotification";
-                throw new ApiException(c, message);
+                throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesSendUploadNotification");
             }
             string path = "/v4.2/publicshares/{id}/uploadnotification".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
             List queryParams = new ArrayList();
@@ -316,15 +286,11 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             string body = password;
             if (id == null)
             {
-                int c = 400;
-                string message = "Missing the required parameter 'id' when calling publicSharesVerifyPassword";
-                throw new ApiException(c, message);
+                throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesVerifyPassword");
             }
             if (password == null)
             {
-                int c2 = 400;
-                string message2 = "Missing the required parameter 'password' when calling publicSharesVerifyPassword";
-                throw new ApiException(c2, message2);
+                throw new ApiException(400, "Missing the required parameter 'password' when calling publicSharesVerifyPassword");
             }
             string path = "/v4.2/publicshares/{id}/password".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
             List queryParams = new ArrayList();
