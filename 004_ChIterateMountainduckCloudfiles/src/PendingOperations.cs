@@ -57,7 +57,7 @@ public class PendingOperations
                 Log.warn("Resolve {} from alias with no mapping in metadata", file);
                 // The alias is used as is, keeping the file's own case rather than a normalised
                 // form.
-                return file.getAlias(); // Fallback on #2572 to follow the case-sensitivity of the file.
+                return file.getAlias(); // Fallback to follow the case-sensitivity of the file.
             }
             else
             {
