@@ -124,12 +124,12 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
         /// </summary>
         public override string toString(){
             global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-            stringBuilder.append((string) "class ArchiveResponse {\n");
-            stringBuilder.append((string) "    id: ").append(this.toIndentedString((object) this._id)).append((string) "\n");
-            stringBuilder.append((string) "    filename: ").append(this.toIndentedString((object) this._filename)).append((string) "\n");
-            stringBuilder.append((string) "    size: ").append(this.toIndentedString((object) this._size)).append((string) "\n");
-            stringBuilder.append((string) "    downloadUrl: ").append(this.toIndentedString((object) this._downloadUrl)).append((string) "\n");
-            stringBuilder.append((string) "}");
+            stringBuilder.append("class ArchiveResponse {\n");
+            stringBuilder.append("    id: ").append(this.toIndentedString(this._id)).append("\n");
+            stringBuilder.append("    filename: ").append(this.toIndentedString(this._filename)).append("\n");
+            stringBuilder.append("    size: ").append(this.toIndentedString(this._size)).append("\n");
+            stringBuilder.append("    downloadUrl: ").append(this.toIndentedString(this._downloadUrl)).append("\n");
+            stringBuilder.append("}");
             return stringBuilder.toString();
         }
     }

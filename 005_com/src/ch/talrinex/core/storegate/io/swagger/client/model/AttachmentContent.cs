@@ -82,10 +82,10 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
         /// </summary>
         public override string toString(){
             global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-            stringBuilder.append((string) "class AttachmentContent {\n");
-            stringBuilder.append((string) "    content: ").append(this.toIndentedString((object) this._content)).append((string) "\n");
-            stringBuilder.append((string) "    format: ").append(this.toIndentedString((object) this._format)).append((string) "\n");
-            stringBuilder.append((string) "}");
+            stringBuilder.append("class AttachmentContent {\n");
+            stringBuilder.append("    content: ").append(this.toIndentedString(this._content)).append("\n");
+            stringBuilder.append("    format: ").append(this.toIndentedString(this._format)).append("\n");
+            stringBuilder.append("}");
             return stringBuilder.toString();
         }
     }

@@ -159,14 +159,14 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
         /// </summary>
         public override string toString(){
             global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-            stringBuilder.append((string) "class AttachmentDetails {\n");
-            stringBuilder.append((string) "    attachmentType: ").append(this.toIndentedString((object) this._attachmentType)).append((string) "\n");
-            stringBuilder.append((string) "    contentType: ").append(this.toIndentedString((object) this._contentType)).append((string) "\n");
-            stringBuilder.append((string) "    id: ").append(this.toIndentedString((object) this._id)).append((string) "\n");
-            stringBuilder.append((string) "    isInline: ").append(this.toIndentedString((object) this._isInline)).append((string) "\n");
-            stringBuilder.append((string) "    name: ").append(this.toIndentedString((object) this._name)).append((string) "\n");
-            stringBuilder.append((string) "    size: ").append(this.toIndentedString((object) this._size)).append((string) "\n");
-            stringBuilder.append((string) "}");
+            stringBuilder.append("class AttachmentDetails {\n");
+            stringBuilder.append("    attachmentType: ").append(this.toIndentedString(this._attachmentType)).append("\n");
+            stringBuilder.append("    contentType: ").append(this.toIndentedString(this._contentType)).append("\n");
+            stringBuilder.append("    id: ").append(this.toIndentedString(this._id)).append("\n");
+            stringBuilder.append("    isInline: ").append(this.toIndentedString(this._isInline)).append("\n");
+            stringBuilder.append("    name: ").append(this.toIndentedString(this._name)).append("\n");
+            stringBuilder.append("    size: ").append(this.toIndentedString(this._size)).append("\n");
+            stringBuilder.append("}");
             return stringBuilder.toString();
         }
     }
