@@ -78,8 +78,8 @@ namespace org.bouncycastle.cbor
         /// Decodes the whole array; a null array fails here on Length rather than in the null check
         /// of the main constructor.
         /// </summary>
-        public CBORDecoder(byte[] barr)
-            : this(barr, 0, barr.Length)
+        public CBORDecoder(byte[] encoding)
+            : this(encoding, 0, encoding.Length)
         {
         }
 
@@ -128,7 +128,7 @@ namespace org.bouncycastle.cbor
             }
             // Only peeks; 0xf6 is major type 7 with additional information 22, the encoding
             // readNull accepts.
-            return data[pos] == (unchecked((int)(0xf6)));
+            return data[pos] == 0xf6;
         }
 
         /// <exception cref="java.io.IOException"/>
@@ -159,7 +159,7 @@ namespace org.bouncycastle.cbor
                 throw new java.io.IOException("unexpected end of CBOR data");
             }
             // 0xf7 is major type 7 with additional information 23, as readUndefined expects.
-            return data[pos] == (unchecked((int)(0xf7)));
+            return data[pos] == 0xf7;
         }
 
         /// <exception cref="java.io.IOException"/>
@@ -330,7 +330,7 @@ namespace org.bouncycastle.cbor
             for (int i = 0; i < octets; ++i)
             {
                 // Big-endian assembly; after 8 octets a set top bit leaves the long negative.
-                value = (value << 8) | (data[pos + i] & unchecked((int)(0xff)));
+                value = (value << 8) | (data[pos + i] & 0xff);
             }
             pos += octets;
             return value;
@@ -428,39 +428,39 @@ namespace org.bouncycastle.cbor
             }
         }
 
-        public CBORDecoder(byte[] barr, int i1, int i2)
+        public CBORDecoder(byte[] encoding, int offset, int length)
         {
-            if (barr == null)
+            if (encoding == null)
             {
                 throw new java.lang.NullPointerException("'encoding' cannot be null");
             }
-            // The comparison avoids i1 + i2 overflowing, e.g. with i1 = 1 and i2 = int.MaxValue.
-            if (i1 < 0 || i2 < 0 || i1 > barr.Length - i2)
+            // The comparison avoids offset + length overflowing, e.g. with offset = 1 and length = int.MaxValue.
+            if (offset < 0 || length < 0 || offset > encoding.Length - length)
             {
                 throw new java.lang.IllegalArgumentException("invalid offset and/or length specified");
             }
-            this.data = barr;
-            this.pos = i1;
-            this.limit = i1 + i2;
+            this.data = encoding;
+            this.pos = offset;
+            this.limit = offset + length;
         }
 
         /// <summary>
         /// Unsigned byte-wise lexicographic comparison; when one array is a prefix of the other,
         /// the shorter sorts first and equal arrays give 0.
         /// </summary>
-        private static int compareEncodings(byte[] barr1, byte[] barr2)
+        private static int compareEncodings(byte[] first, byte[] second)
         {
-            int length = System.Math.Min(barr1.Length, barr2.Length);
+            int length = System.Math.Min(first.Length, second.Length);
             for (int i = 0; i < length; ++i)
             {
-                int b1 = barr1[i] & unchecked((int)(0xFF));
-                int b2 = barr2[i] & unchecked((int)(0xFF));
+                int b1 = first[i] & 0xFF;
+                int b2 = second[i] & 0xFF;
                 if (b1 != b2)
                 {
                     return b1 < b2 ? -1 : 1;
                 }
             }
-            return barr1.Length - barr2.Length;
+            return first.Length - second.Length;
         }
 
         /// <exception cref="java.io.IOException"/>

@@ -16,20 +16,20 @@ namespace org.bouncycastle.cbor
         private readonly java.io.OutputStream @out;
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeArrayHeader(int i)
+        public virtual void writeArrayHeader(int count)
         {
-            if (i < 0)
+            if (count < 0)
             {
                 throw new java.lang.IllegalArgumentException("'count' cannot be negative");
             }
-            writeArgument(CBORType.ARRAY, i);
+            writeArgument(CBORType.ARRAY, count);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeByteString(byte[] barr)
+        public virtual void writeByteString(byte[] data)
         {
             // A null array fails here on Length.
-            writeByteString(barr, 0, barr.Length);
+            writeByteString(data, 0, data.Length);
         }
 
         public CBOREncoder(java.io.OutputStream os)
@@ -44,51 +44,51 @@ namespace org.bouncycastle.cbor
         /// <exception cref="java.io.IOException"/>
         public virtual void writeNull()
         {
-            @out.write(unchecked((int)(0xf6)));
+            @out.write(0xf6);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeInteger(long l)
+        public virtual void writeInteger(long value)
         {
-            if (l < 0L)
+            if (value < 0L)
             {
                 // CBOR negative integers represent -1 - n for an n >= 0.
-                writeArgument(CBORType.NEGATIVE_INTEGER, -1L - l);
+                writeArgument(CBORType.NEGATIVE_INTEGER, -1L - value);
             }
             else
             {
-                writeArgument(CBORType.UNSIGNED_INTEGER, l);
+                writeArgument(CBORType.UNSIGNED_INTEGER, value);
             }
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeUnsignedInteger(long l)
+        public virtual void writeUnsignedInteger(long value)
         {
-            if (l < 0L)
+            if (value < 0L)
             {
                 throw new java.lang.IllegalArgumentException("'value' cannot be negative");
             }
-            writeArgument(CBORType.UNSIGNED_INTEGER, l);
+            writeArgument(CBORType.UNSIGNED_INTEGER, value);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeEncoded(byte[] barr)
+        public virtual void writeEncoded(byte[] encoded)
         {
-            @out.write(barr);
+            @out.write(encoded);
         }
 
         /// <exception cref="java.io.IOException"/>
         public virtual void writeUndefined()
         {
-            @out.write(unchecked((int)(0xf7)));
+            @out.write(0xf7);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeBoolean(bool b)
+        public virtual void writeBoolean(bool value)
         {
-            int ib = b ? 1 : 0;
+            int bit = value ? 1 : 0;
             // 0xf4 and 0xf5 are simple values 20 (false) and 21 (true).
-            @out.write(ib == 0 ? unchecked((int)(0xf4)) : unchecked((int)(0xf5)));
+            @out.write(bit == 0 ? 0xf4 : 0xf5);
         }
 
         /// <exception cref="java.io.IOException"/>
@@ -115,7 +115,7 @@ namespace org.bouncycastle.cbor
                         @out.write(majorType | 25);
                         // arg is below 65536 here, so the cast and shift lose no bits.
                         @out.write((int)(((uint)arg) >> 8));
-                        @out.write(((int)arg) & unchecked((int)(0xff)));
+                        @out.write(((int)arg) & 0xff);
                     }
                     else
                     {
@@ -123,9 +123,9 @@ namespace org.bouncycastle.cbor
                         {
                             @out.write(majorType | 26);
                             @out.write((int)(((uint)arg) >> 24));
-                            @out.write(((int)(((uint)arg) >> 16)) & unchecked((int)(0xff)));
-                            @out.write(((int)(((uint)arg) >> 8)) & unchecked((int)(0xff)));
-                            @out.write(((int)arg) & unchecked((int)(0xff)));
+                            @out.write(((int)(((uint)arg) >> 16)) & 0xff);
+                            @out.write(((int)(((uint)arg) >> 8)) & 0xff);
+                            @out.write(((int)arg) & 0xff);
                         }
                         else
                         {
@@ -133,7 +133,7 @@ namespace org.bouncycastle.cbor
                             @out.write(majorType | 27);
                             for (int shift = 56; shift >= 0; shift -= 8)
                             {
-                                @out.write((int)(((ulong)arg) >> shift) & unchecked((int)(0xff)));
+                                @out.write((int)(((ulong)arg) >> shift) & 0xff);
                             }
                         }
                     }
@@ -142,26 +142,26 @@ namespace org.bouncycastle.cbor
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeByteString(byte[] barr, int i1, int i2)
+        public virtual void writeByteString(byte[] data, int offset, int length)
         {
-            if (i1 < 0 || i2 < 0 || i1 > barr.Length - i2)
+            if (offset < 0 || length < 0 || offset > data.Length - length)
             {
                 throw new java.lang.IllegalArgumentException("invalid offset and/or length specified");
             }
-            writeArgument(CBORType.BYTE_STRING, i2);
-            @out.write(barr, i1, i2);
+            writeArgument(CBORType.BYTE_STRING, length);
+            @out.write(data, offset, length);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeInteger(java.math.BigInteger bi)
+        public virtual void writeInteger(java.math.BigInteger value)
         {
-            java.math.BigInteger magnitude = bi;
+            java.math.BigInteger magnitude = value;
             int majorType = CBORType.UNSIGNED_INTEGER;
-            if (bi.signum() < 0)
+            if (value.signum() < 0)
             {
                 majorType = CBORType.NEGATIVE_INTEGER;
-                // -1 - bi, e.g. -10 gives a magnitude of 9.
-                magnitude = bi.negate().subtract(java.math.BigInteger.valueOf(1L));
+                // -1 - value, e.g. -10 gives a magnitude of 9.
+                magnitude = value.negate().subtract(java.math.BigInteger.valueOf(1L));
             }
             if (magnitude.bitLength() > 64)
             {
@@ -173,32 +173,32 @@ namespace org.bouncycastle.cbor
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeTextString(string str)
+        public virtual void writeTextString(string text)
         {
-            byte[] b = Strings.toUTF8ByteArray(str);
+            byte[] utf8 = Strings.toUTF8ByteArray(text);
             // The header counts UTF-8 bytes, not characters.
-            writeArgument(CBORType.TEXT_STRING, b.Length);
-            @out.write(b);
+            writeArgument(CBORType.TEXT_STRING, utf8.Length);
+            @out.write(utf8);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeMapHeader(int i)
+        public virtual void writeMapHeader(int count)
         {
-            if (i < 0)
+            if (count < 0)
             {
                 throw new java.lang.IllegalArgumentException("'count' cannot be negative");
             }
-            writeArgument(CBORType.MAP, i);
+            writeArgument(CBORType.MAP, count);
         }
 
         /// <exception cref="java.io.IOException"/>
-        public virtual void writeTag(long l)
+        public virtual void writeTag(long tagNumber)
         {
-            if (l < 0L)
+            if (tagNumber < 0L)
             {
                 throw new java.lang.IllegalArgumentException("'tagNumber' cannot be negative");
             }
-            writeArgument(CBORType.TAG, l);
+            writeArgument(CBORType.TAG, tagNumber);
         }
     }
 }
