@@ -27,13 +27,13 @@ namespace org.bouncycastle.cbor.c509
         }
 
         /// <exception cref="java.io.IOException"/>
-        internal virtual void encodeTo(org.bouncycastle.cbor.CBOREncoder cbore)
+        internal virtual void encodeTo(org.bouncycastle.cbor.CBOREncoder encoder)
         {
             // The short form wins whenever value is set, even if oid and parameters are also
             // known.
             if (value != null)
             {
-                cbore.writeInteger((long)value.intValue());
+                encoder.writeInteger((long)value.intValue());
             }
             else
             {
@@ -41,71 +41,71 @@ namespace org.bouncycastle.cbor.c509
                 {
                     // The parameters form is a two-element array [OID contents, DER parameters],
                     // which parse accepts back.
-                    cbore.writeArrayHeader(2);
-                    cbore.writeByteString(C509Oids.toContents(oid));
-                    cbore.writeByteString(parameters);
+                    encoder.writeArrayHeader(2);
+                    encoder.writeByteString(C509Oids.toContents(oid));
+                    encoder.writeByteString(parameters);
                 }
                 else
                 {
-                    cbore.writeByteString(C509Oids.toContents(oid));
+                    encoder.writeByteString(C509Oids.toContents(oid));
                 }
             }
         }
 
-        public static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier forPublicKeyAlgorithm(org.bouncycastle.asn1.x509.AlgorithmIdentifier ai)
+        public static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier forPublicKeyAlgorithm(org.bouncycastle.asn1.x509.AlgorithmIdentifier algorithm)
         {
-            return forAlgorithm(ai, C509PublicKeyAlgorithm.getValue(ai));
+            return forAlgorithm(algorithm, C509PublicKeyAlgorithm.getValue(algorithm));
         }
 
-        public static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier forSignatureAlgorithm(org.bouncycastle.asn1.x509.AlgorithmIdentifier ai)
+        public static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier forSignatureAlgorithm(org.bouncycastle.asn1.x509.AlgorithmIdentifier algorithm)
         {
-            return forAlgorithm(ai, C509SignatureAlgorithm.getValue(ai));
-        }
-
-        /// <exception cref="java.io.IOException"/>
-        internal static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier parsePublicKeyAlgorithm(org.bouncycastle.cbor.CBORDecoder cbord)
-        {
-            return parse(cbord, false);
+            return forAlgorithm(algorithm, C509SignatureAlgorithm.getValue(algorithm));
         }
 
         /// <exception cref="java.io.IOException"/>
-        internal static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier parseSignatureAlgorithm(org.bouncycastle.cbor.CBORDecoder cbord)
+        internal static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier parsePublicKeyAlgorithm(org.bouncycastle.cbor.CBORDecoder decoder)
         {
-            return parse(cbord, true);
+            return parse(decoder, false);
         }
 
         /// <exception cref="java.io.IOException"/>
-        private static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier parse(org.bouncycastle.cbor.CBORDecoder cbord, bool signature)
+        internal static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier parseSignatureAlgorithm(org.bouncycastle.cbor.CBORDecoder decoder)
         {
-            int majorType = cbord.peekMajorType();
+            return parse(decoder, true);
+        }
+
+        /// <exception cref="java.io.IOException"/>
+        private static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier parse(org.bouncycastle.cbor.CBORDecoder decoder, bool signature)
+        {
+            int majorType = decoder.peekMajorType();
             if (majorType == org.bouncycastle.cbor.CBORType.UNSIGNED_INTEGER || majorType == org.bouncycastle.cbor.CBORType.NEGATIVE_INTEGER)
             {
                 // registered short-form value
-                int val = cbord.readInt();
+                int registeredValue = decoder.readInt();
                 // Only integers known to the matching registry are accepted; the same number can
                 // mean different algorithms in the signature and public-key registries.
-                org.bouncycastle.asn1.x509.AlgorithmIdentifier known = signature ? C509SignatureAlgorithm.getAlgorithmIdentifier(val) : C509PublicKeyAlgorithm.getAlgorithmIdentifier(val);
+                org.bouncycastle.asn1.x509.AlgorithmIdentifier known = signature ? C509SignatureAlgorithm.getAlgorithmIdentifier(registeredValue) : C509PublicKeyAlgorithm.getAlgorithmIdentifier(registeredValue);
                 if (known == null)
                 {
-                    throw new java.io.IOException("unknown C509 " + (signature ? "signature" : "public key") + " algorithm value: " + val);
+                    throw new java.io.IOException("unknown C509 " + (signature ? "signature" : "public key") + " algorithm value: " + registeredValue);
                 }
-                java.lang.Integer integerVal = org.bouncycastle.util.Integers.valueOf(val);
-                return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(integerVal, null, null, known, integerVal);
+                java.lang.Integer boxedValue = org.bouncycastle.util.Integers.valueOf(registeredValue);
+                return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(boxedValue, null, null, known, boxedValue);
             }
             byte[] parameters = null;
             org.bouncycastle.asn1.ASN1ObjectIdentifier oid;
             if (majorType == org.bouncycastle.cbor.CBORType.ARRAY)
             {
                 // [C509Oid, DER parameters]
-                int count = cbord.readArrayHeader();
+                int count = decoder.readArrayHeader();
                 // The array form always carries parameters; the OID without parameters is a bare
                 // byte string instead.
                 if (count != 2)
                 {
                     throw new java.io.IOException("C509 AlgorithmIdentifier array must have 2 elements");
                 }
-                oid = org.bouncycastle.cbor.c509.C509Oids.fromContents(cbord.readByteString());
-                parameters = cbord.readByteString();
+                oid = org.bouncycastle.cbor.c509.C509Oids.fromContents(decoder.readByteString());
+                parameters = decoder.readByteString();
                 // Empty parameters are rejected because they are not a DER value and would differ
                 // from the bare-OID form.
                 if (parameters.Length == 0)
@@ -118,17 +118,17 @@ namespace org.bouncycastle.cbor.c509
                 if (majorType == org.bouncycastle.cbor.CBORType.BYTE_STRING)
                 {
                     // C509Oid without parameters
-                    oid = org.bouncycastle.cbor.c509.C509Oids.fromContents(cbord.readByteString());
+                    oid = org.bouncycastle.cbor.c509.C509Oids.fromContents(decoder.readByteString());
                 }
                 else
                 {
                     throw new java.io.IOException("C509 AlgorithmIdentifier expected, found major type " + majorType);
                 }
             }
-            org.bouncycastle.asn1.x509.AlgorithmIdentifier ai;
+            org.bouncycastle.asn1.x509.AlgorithmIdentifier algorithm;
             try
             {
-                ai = parameters != null ? new org.bouncycastle.asn1.x509.AlgorithmIdentifier(oid, org.bouncycastle.asn1.ASN1Primitive.fromByteArray(parameters)) : new org.bouncycastle.asn1.x509.AlgorithmIdentifier(oid);
+                algorithm = parameters != null ? new org.bouncycastle.asn1.x509.AlgorithmIdentifier(oid, org.bouncycastle.asn1.ASN1Primitive.fromByteArray(parameters)) : new org.bouncycastle.asn1.x509.AlgorithmIdentifier(oid);
             }
             catch (java.io.IOException)
             {
@@ -141,24 +141,24 @@ namespace org.bouncycastle.cbor.c509
             }
             // The full form may name a registered algorithm; the registry value is still reported,
             // but value stays null, so it re-encodes in the same full form it was read in.
-            java.lang.Integer val_1 = signature ? C509SignatureAlgorithm.getValue(ai) : C509PublicKeyAlgorithm.getValue(ai);
-            return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(null, oid, parameters, ai, val_1);
+            java.lang.Integer registryValue = signature ? C509SignatureAlgorithm.getValue(algorithm) : C509PublicKeyAlgorithm.getValue(algorithm);
+            return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(null, oid, parameters, algorithm, registryValue);
         }
 
-        private static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier forAlgorithm(org.bouncycastle.asn1.x509.AlgorithmIdentifier ai, java.lang.Integer val)
+        private static org.bouncycastle.cbor.c509.C509AlgorithmIdentifier forAlgorithm(org.bouncycastle.asn1.x509.AlgorithmIdentifier algorithm, java.lang.Integer registeredValue)
         {
-            if (val != null)
+            if (registeredValue != null)
             {
-                return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(val, null, null, ai, val);
+                return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(registeredValue, null, null, algorithm, registeredValue);
             }
             byte[] parameters = null;
             // Parameters present in the input, even an explicit ASN.1 NULL, are kept and encoded
             // in the array form.
-            if (ai.getParameters() != null)
+            if (algorithm.getParameters() != null)
             {
                 try
                 {
-                    parameters = ai.getParameters().toASN1Primitive().getEncoded("DER");
+                    parameters = algorithm.getParameters().toASN1Primitive().getEncoded("DER");
                 }
                 catch (java.io.IOException e)
                 {
@@ -167,7 +167,7 @@ namespace org.bouncycastle.cbor.c509
             }
             // In the full form registryValue is null, because the lookup above already returned no
             // value.
-            return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(null, ai.getAlgorithm(), parameters, ai, null);
+            return new org.bouncycastle.cbor.c509.C509AlgorithmIdentifier(null, algorithm.getAlgorithm(), parameters, algorithm, null);
         }
 
         private C509AlgorithmIdentifier(java.lang.Integer value, org.bouncycastle.asn1.ASN1ObjectIdentifier oid, byte[] parameters, org.bouncycastle.asn1.x509.AlgorithmIdentifier x509AlgorithmIdentifier, java.lang.Integer registryValue)
