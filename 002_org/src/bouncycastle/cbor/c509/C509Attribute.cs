@@ -21,11 +21,11 @@ namespace org.bouncycastle.cbor.c509
 		/// <summary>
 		/// Stores the array without copying, so the caller must not change it after construction.
 		/// </summary>
-		internal C509Attribute(global::java.lang.Integer i, global::org.bouncycastle.asn1.ASN1ObjectIdentifier asnoi, byte[] barr)
+		internal C509Attribute(global::java.lang.Integer registryValue, global::org.bouncycastle.asn1.ASN1ObjectIdentifier oid, byte[] cborValue)
 		{
-			this.registryValue = i;
-			this.oid = asnoi;
-			this.cborValue = barr;
+			this.registryValue = registryValue;
+			this.oid = oid;
+			this.cborValue = cborValue;
 		}
 
 		public virtual global::java.lang.Integer getRegistryValue()
@@ -42,7 +42,7 @@ namespace org.bouncycastle.cbor.c509
 		{
 			// Returns a fresh copy each call, so callers cannot alter the stored encoding through
 			// the returned array.
-			return (byte[])global::org.bouncycastle.util.Arrays.clone(this.cborValue);
+			return global::org.bouncycastle.util.Arrays.clone(this.cborValue);
 		}
 	}
 }

@@ -30,21 +30,20 @@ namespace org.bouncycastle.cbor.c509
       return this.pointCompression;
     }
 
-    private C509ConversionOptions(bool b, int i)
+    private C509ConversionOptions(bool pointCompression, int ecdsaSignatureValueWidth)
     {
-      this.pointCompression = b;
-      this.ecdsaSignatureValueWidth = i;
+      this.pointCompression = pointCompression;
+      this.ecdsaSignatureValueWidth = ecdsaSignatureValueWidth;
     }
 
-    public virtual C509ConversionOptions withPointCompression(bool b)
+    public virtual C509ConversionOptions withPointCompression(bool enabled)
     {
-      int num = b ? 1 : 0;
-      return new C509ConversionOptions(num != 0, this.ecdsaSignatureValueWidth);
+      return new C509ConversionOptions(enabled, this.ecdsaSignatureValueWidth);
     }
 
-    public virtual C509ConversionOptions withEcdsaSignatureValueWidth(int i)
+    public virtual C509ConversionOptions withEcdsaSignatureValueWidth(int width)
     {
-      return new C509ConversionOptions(this.pointCompression, i);
+      return new C509ConversionOptions(this.pointCompression, width);
     }
   }
 }

@@ -49,18 +49,17 @@ namespace org.bouncycastle.cbor.c509
     }
 
     internal C509Extension(
-      Integer i,
-      ASN1ObjectIdentifier asnoi,
-      bool b,
-      byte[] barr1,
-      byte[] barr2)
+      Integer registryValue,
+      ASN1ObjectIdentifier oid,
+      bool critical,
+      byte[] cborValue,
+      byte[] extnValue)
     {
-      int num = b ? 1 : 0;
-      this.registryValue = i;
-      this.oid = asnoi;
-      this.critical = num != 0;
-      this.cborValue = barr1;
-      this.extnValue = barr2;
+      this.registryValue = registryValue;
+      this.oid = oid;
+      this.critical = critical;
+      this.cborValue = cborValue;
+      this.extnValue = extnValue;
     }
   }
 }
