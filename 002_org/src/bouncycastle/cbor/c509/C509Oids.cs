@@ -15,12 +15,12 @@ namespace org.bouncycastle.cbor.c509
         /// above 128 gives the count of long-form length octets; for example, 0x81 means one more
         /// octet.
         /// </summary>
-        internal static byte[] toContents(ASN1ObjectIdentifier asnoi)
+        internal static byte[] toContents(ASN1ObjectIdentifier oid)
         {
             byte[] encoded;
             try
             {
-                encoded = asnoi.getEncoded();
+                encoded = oid.getEncoded();
             }
             catch (IOException ex)
             {
@@ -39,17 +39,17 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal static ASN1ObjectIdentifier fromContents(byte[] barr)
+        internal static ASN1ObjectIdentifier fromContents(byte[] contents)
         {
             // Empty content is refused here before it reaches the ASN.1 parser.
-            if (barr.Length < 1)
+            if (contents.Length < 1)
             {
                 throw new IOException("CBOR OID content is empty");
             }
 
             try
             {
-                return ASN1ObjectIdentifier.fromContents(barr);
+                return ASN1ObjectIdentifier.fromContents(contents);
             }
             catch (System.Exception ex)
             {

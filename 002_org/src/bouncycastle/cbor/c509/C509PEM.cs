@@ -12,23 +12,23 @@ namespace org.bouncycastle.cbor.c509
     /// </summary>
     public class C509PEM : java.lang.Object, javax.security.auth.Destroyable
     {
-        public C509PEM(C509PrivateKey cpk, C509Certificate[] ccarr)
+        public C509PEM(C509PrivateKey key, C509Certificate[] chain)
         {
-            if (cpk == null)
+            if (key == null)
             {
                 throw new NullPointerException("'privateKey' cannot be null");
             }
 
-            privateKey = cpk;
+            privateKey = key;
             // The array is copied on the way in and again on the way out, so the caller cannot
             // change the stored chain; a null chain stays null.
-            certificates = ccarr != null ? (C509Certificate[]) ccarr.Clone() : null;
+            certificates = chain != null ? (C509Certificate[]) chain.Clone() : null;
         }
 
         [Throws(new string[] {"java.io.IOException"})]
-        public static C509PEM getInstance(byte[] barr)
+        public static C509PEM getInstance(byte[] encoding)
         {
-            var decoder = new CBORDecoder(barr);
+            var decoder = new CBORDecoder(encoding);
             int outerCount = decoder.readArrayHeader();
             if (outerCount != 2)
             {

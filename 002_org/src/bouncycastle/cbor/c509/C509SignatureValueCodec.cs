@@ -52,8 +52,7 @@ namespace org.bouncycastle.cbor.c509
                 {
                     if (width > ecdsaWidth)
                     {
-                        string text3 = new StringBuilder().append("ECDSA signature integer longer than the signature value width ").append(ecdsaWidth).toString();
-                        throw new IOException(text3);
+                        throw new IOException(new StringBuilder().append("ECDSA signature integer longer than the signature value width ").append(ecdsaWidth).toString());
                     }
                     width = ecdsaWidth;
                 }
@@ -71,9 +70,9 @@ namespace org.bouncycastle.cbor.c509
         /// Reads the CBOR item back to the raw (X.509) signature bytes; for ECDSA the two halves
         /// become the DER SEQUENCE of two INTEGERs again.
         /// </summary>
-        internal static byte[] decodeSignatureValue(C509AlgorithmIdentifier algorithm, CBORDecoder cbord)
+        internal static byte[] decodeSignatureValue(C509AlgorithmIdentifier algorithm, CBORDecoder decoder)
         {
-            byte[] value = cbord.readByteString();
+            byte[] value = decoder.readByteString();
             java.lang.Integer registryValue = algorithm.getRegistryValue();
             if (registryValue != null && C509SignatureAlgorithm.isECDSA(registryValue.intValue()))
             {

@@ -14,35 +14,35 @@ namespace org.bouncycastle.cbor.c509
     internal sealed class COSEC509 : java.lang.Object
     {
         [Throws(new string[] { "java.io.IOException" })]
-        internal static void encodeTo(CBOREncoder cbore, C509Certificate[] ccarr)
+        internal static void encodeTo(CBOREncoder encoder, C509Certificate[] certificates)
         {
-            if (ccarr.Length == 0)
+            if (certificates.Length == 0)
             {
                 throw new IOException("COSE_C509 must hold at least one certificate");
             }
 
-            if (ccarr.Length > 1)
+            if (certificates.Length > 1)
             {
-                cbore.writeArrayHeader(ccarr.Length);
+                encoder.writeArrayHeader(certificates.Length);
             }
 
-            for (int i = 0; i != ccarr.Length; i++)
+            for (int i = 0; i != certificates.Length; i++)
             {
-                cbore.writeByteString(ccarr[i].getEncoded());
+                encoder.writeByteString(certificates[i].getEncoded());
             }
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal static C509Certificate[] decode(CBORDecoder cbord)
+        internal static C509Certificate[] decode(CBORDecoder decoder)
         {
             // A bare byte string is the single-certificate form; an array must hold at least two,
             // so each list of certificates has only one encoding.
-            if (cbord.peekMajorType() == CBORType.BYTE_STRING)
+            if (decoder.peekMajorType() == CBORType.BYTE_STRING)
             {
-                return new C509Certificate[] { C509Certificate.getInstance(cbord.readByteString()) };
+                return new C509Certificate[] { C509Certificate.getInstance(decoder.readByteString()) };
             }
 
-            int count = cbord.readArrayHeader();
+            int count = decoder.readArrayHeader();
             if (count < 2)
             {
                 throw new IOException("COSE_C509 array must hold at least 2 certificates");
@@ -51,7 +51,7 @@ namespace org.bouncycastle.cbor.c509
             C509Certificate[] certificates = new C509Certificate[count];
             for (int i = 0; i != count; i++)
             {
-                certificates[i] = C509Certificate.getInstance(cbord.readByteString());
+                certificates[i] = C509Certificate.getInstance(decoder.readByteString());
             }
 
             return certificates;
