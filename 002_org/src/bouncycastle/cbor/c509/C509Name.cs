@@ -25,19 +25,19 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal virtual void encodeTo(CBOREncoder cbore)
+        internal virtual void encodeTo(CBOREncoder encoder)
         {
-            cbore.writeEncoded(encoded);
+            encoder.writeEncoded(encoded);
         }
 
-        public static C509Name fromX500Name(X500Name xn)
+        public static C509Name fromX500Name(X500Name name)
         {
             byte[] nameEncoding;
             C509Name result;
             try
             {
-                nameEncoding = encodeX500Name(xn);
-                result = new C509Name(nameEncoding, xn);
+                nameEncoding = encodeX500Name(name);
+                result = new C509Name(nameEncoding, name);
             }
             catch (IOException ex)
             {
@@ -50,10 +50,10 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal static C509Name parse(CBORDecoder cbord)
+        internal static C509Name parse(CBORDecoder decoder)
         {
-            byte[] barr = cbord.readEncodedItem();
-            return new C509Name(barr, toX500Name(barr));
+            byte[] encoding = decoder.readEncodedItem();
+            return new C509Name(encoding, toX500Name(encoding));
         }
 
         /// <summary>
@@ -80,9 +80,9 @@ namespace org.bouncycastle.cbor.c509
         /// Accepts only even-length lowercase hex of two or more characters, the form
         /// Hex.toHexString gives back, so a string encoded as bytes decodes to the same text.
         /// </summary>
-        private static bool isHexString(string str)
+        private static bool isHexString(string text)
         {
-            int length = str.Length;
+            int length = text.Length;
             if (length < 2 || (length & 1) != 0)
             {
                 return false;
@@ -90,7 +90,7 @@ namespace org.bouncycastle.cbor.c509
 
             for (int i = 0; i != length; i++)
             {
-                int code = str[i];
+                int code = text[i];
                 if (code < 48 || code > 57)
                 {
                     if (code < 97 || code > 102)
@@ -106,9 +106,9 @@ namespace org.bouncycastle.cbor.c509
         /// <summary>
         /// Expects "XX-XX-XX-XX-XX-XX-XX-XX" with uppercase hex, 23 characters and 8 bytes.
         /// </summary>
-        private static byte[] parseEUI64(string str)
+        private static byte[] parseEUI64(string text)
         {
-            if (str.Length != 23)
+            if (text.Length != 23)
             {
                 return null;
             }
@@ -117,13 +117,13 @@ namespace org.bouncycastle.cbor.c509
             for (int i = 0; i != 8; i++)
             {
                 int pos = i * 3;
-                if (i != 7 && str[pos + 2] != '-')
+                if (i != 7 && text[pos + 2] != '-')
                 {
                     return null;
                 }
 
-                int high = hexUpper(str[pos]);
-                int low = hexUpper(str[pos + 1]);
+                int high = hexUpper(text[pos]);
+                int low = hexUpper(text[pos + 1]);
                 if (high < 0 || low < 0)
                 {
                     return null;
@@ -146,26 +146,26 @@ namespace org.bouncycastle.cbor.c509
             return eui;
         }
 
-        private static string formatEUI(byte[] barr)
+        private static string formatEUI(byte[] eui)
         {
             var stringBuffer = new StringBuffer(23);
-            for (int i = 0; i != barr.Length; i++)
+            for (int i = 0; i != eui.Length; i++)
             {
                 if (i != 0)
                 {
                     stringBuffer.append('-');
                 }
 
-                stringBuffer.append(Strings.toUpperCase(Hex.toHexString(barr, i, 1)));
+                stringBuffer.append(Strings.toUpperCase(Hex.toHexString(eui, i, 1)));
             }
 
             return stringBuffer.toString();
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        private static byte[] encodeX500Name(X500Name xn)
+        private static byte[] encodeX500Name(X500Name name)
         {
-            RDN[] rdns = xn.getRDNs();
+            RDN[] rdns = name.getRDNs();
             var bOut = new ByteArrayOutputStream();
             var encoder = new CBOREncoder(bOut);
             // A name with a single attribute of registry type 1 held as a UTF8String is written as
@@ -206,9 +206,9 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        private static X500Name toX500Name(byte[] barr)
+        private static X500Name toX500Name(byte[] encoding)
         {
-            var decoder = new CBORDecoder(barr);
+            var decoder = new CBORDecoder(encoding);
             int majorType = decoder.peekMajorType();
             string name;
             // Anything other than an array is the bare single-attribute form, which always comes
@@ -241,24 +241,24 @@ namespace org.bouncycastle.cbor.c509
             return buildX500Name(attributes);
         }
 
-        private C509Name(byte[] barr, X500Name xn)
+        private C509Name(byte[] encoding, X500Name name)
         {
-            encoded = barr;
-            x500Name = xn;
+            encoded = encoding;
+            x500Name = name;
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal static string readSpecialText(CBORDecoder cbord)
+        internal static string readSpecialText(CBORDecoder decoder)
         {
-            int majorType = cbord.peekMajorType();
+            int majorType = decoder.peekMajorType();
             if (majorType == 3)
             {
-                return cbord.readTextString();
+                return decoder.readTextString();
             }
 
             if (majorType == 2)
             {
-                byte[] bytes = cbord.readByteString();
+                byte[] bytes = decoder.readByteString();
                 // An empty byte string is refused because it would decode to "", which isHexString
                 // would not encode back as bytes.
                 if (bytes.Length == 0)
@@ -271,14 +271,14 @@ namespace org.bouncycastle.cbor.c509
 
             if (majorType == 6)
             {
-                long tag = cbord.readTag();
+                long tag = decoder.readTag();
                 if (tag != 48)
                 {
                     throw new IOException(
                         "C509 SpecialText with unsupported tag " + tag);
                 }
 
-                byte[] mac = cbord.readByteString();
+                byte[] mac = decoder.readByteString();
                 // A 6-byte MAC is widened to EUI-64 by putting FF FE between its halves, matching
                 // parseEUI64.
                 if (mac.Length == 6)
@@ -302,34 +302,34 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal static void writeSpecialText(CBOREncoder cbore, string str)
+        internal static void writeSpecialText(CBOREncoder encoder, string text)
         {
             // Hex is tried before the EUI form; both are written back as text so that reading
             // returns the same string.
-            if (isHexString(str))
+            if (isHexString(text))
             {
-                cbore.writeByteString(Hex.decodeStrict(str));
+                encoder.writeByteString(Hex.decodeStrict(text));
                 return;
             }
 
-            byte[] eui = parseEUI64(str);
+            byte[] eui = parseEUI64(text);
             if (eui != null)
             {
-                cbore.writeTag(48L);
-                cbore.writeByteString(eui);
+                encoder.writeTag(48L);
+                encoder.writeByteString(eui);
                 return;
             }
 
-            cbore.writeTextString(str);
+            encoder.writeTextString(text);
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        private static AttributeTypeAndValue readAttribute(CBORDecoder cbord)
+        private static AttributeTypeAndValue readAttribute(CBORDecoder decoder)
         {
-            int majorType = cbord.peekMajorType();
+            int majorType = decoder.peekMajorType();
             if (majorType == 0 || majorType == 1)
             {
-                int value = cbord.readInt();
+                int value = decoder.readInt();
                 int attributeType = ((value >= 0) ? value : (-value));
                 ASN1ObjectIdentifier oid = C509AttributeType.getOID(attributeType);
                 if (oid == null)
@@ -337,7 +337,7 @@ namespace org.bouncycastle.cbor.c509
                     throw new IOException("unknown C509 RDN attribute value: " + attributeType);
                 }
 
-                string name = readSpecialText(cbord);
+                string name = readSpecialText(decoder);
                 ASN1Primitive primitive;
                 // The sign chooses the string type: non-negative means UTF8String and negative
                 // means PrintableString, except that always-IA5 types must be non-negative.
@@ -365,14 +365,13 @@ namespace org.bouncycastle.cbor.c509
 
             if (majorType == 2)
             {
-                ASN1ObjectIdentifier oid = C509Oids.fromContents(cbord.readByteString());
-                byte[] encoding = cbord.readByteString();
+                ASN1ObjectIdentifier oid = C509Oids.fromContents(decoder.readByteString());
+                byte[] encoding = decoder.readByteString();
                 // Bouncy Castle runtime exceptions raised by bad DER are turned into IOException;
                 // other exceptions are rethrown unchanged.
                 try
                 {
-                    ASN1Primitive obj = ASN1Primitive.fromByteArray(encoding);
-                    return new AttributeTypeAndValue(oid, obj);
+                    return new AttributeTypeAndValue(oid, ASN1Primitive.fromByteArray(encoding));
                 }
                 catch (System.Exception ex)
                 {
@@ -392,10 +391,10 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        private static void writeAttribute(CBOREncoder cbore, AttributeTypeAndValue atav)
+        private static void writeAttribute(CBOREncoder encoder, AttributeTypeAndValue attribute)
         {
-            Integer value = C509AttributeType.getValue(atav.getType());
-            ASN1Encodable attributeValue = atav.getValue();
+            Integer value = C509AttributeType.getValue(attribute.getType());
+            ASN1Encodable attributeValue = attribute.getValue();
             // A registered type is compacted only when its string type matches what readAttribute
             // would rebuild; any other value is written as raw OID and DER so nothing is lost.
             if (value != null)
@@ -405,8 +404,8 @@ namespace org.bouncycastle.cbor.c509
                 {
                     if (attributeValue is ASN1IA5String)
                     {
-                        cbore.writeInteger(attributeType);
-                        writeSpecialText(cbore, ((ASN1IA5String) attributeValue).getString());
+                        encoder.writeInteger(attributeType);
+                        writeSpecialText(encoder, ((ASN1IA5String) attributeValue).getString());
                         return;
                     }
                 }
@@ -414,41 +413,41 @@ namespace org.bouncycastle.cbor.c509
                 {
                     if (attributeValue is ASN1UTF8String)
                     {
-                        cbore.writeInteger(attributeType);
-                        writeSpecialText(cbore, ((ASN1UTF8String) attributeValue).getString());
+                        encoder.writeInteger(attributeType);
+                        writeSpecialText(encoder, ((ASN1UTF8String) attributeValue).getString());
                         return;
                     }
 
                     if (attributeValue is ASN1PrintableString && attributeType > 0)
                     {
-                        cbore.writeInteger(-attributeType);
-                        writeSpecialText(cbore, ((ASN1PrintableString) attributeValue).getString());
+                        encoder.writeInteger(-attributeType);
+                        writeSpecialText(encoder, ((ASN1PrintableString) attributeValue).getString());
                         return;
                     }
                 }
             }
 
-            cbore.writeByteString(C509Oids.toContents(atav.getType()));
-            cbore.writeByteString(attributeValue.toASN1Primitive().getEncoded("DER"));
+            encoder.writeByteString(C509Oids.toContents(attribute.getType()));
+            encoder.writeByteString(attributeValue.toASN1Primitive().getEncoded("DER"));
         }
 
-        private static X500Name buildX500Name(AttributeTypeAndValue[] atavarr)
+        private static X500Name buildX500Name(AttributeTypeAndValue[] attributes)
         {
-            RDN[] rdns = new RDN[atavarr.Length];
-            for (int i = 0; i != atavarr.Length; i++)
+            RDN[] rdns = new RDN[attributes.Length];
+            for (int i = 0; i != attributes.Length; i++)
             {
-                rdns[i] = new RDN(atavarr[i]);
+                rdns[i] = new RDN(attributes[i]);
             }
 
             return new X500Name(rdns);
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        public static C509Name getInstance(byte[] barr)
+        public static C509Name getInstance(byte[] encoding)
         {
-            var encoder = new CBORDecoder(barr);
-            C509Name name = parse(encoder);
-            encoder.expectEnd();
+            var decoder = new CBORDecoder(encoding);
+            C509Name name = parse(decoder);
+            decoder.expectEnd();
             return name;
         }
 
