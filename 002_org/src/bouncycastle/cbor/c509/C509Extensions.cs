@@ -42,7 +42,7 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal virtual void encodeTo(CBOREncoder cbore)
+        internal virtual void encodeTo(CBOREncoder encoder)
         {
             // A lone keyUsage extension (registry value 2) is written as a bare integer instead of
             // an array; negation marks it critical.
@@ -54,13 +54,13 @@ namespace org.bouncycastle.cbor.c509
                 // back as non-critical, so it falls through to the array form.
                 if (keyUsage != 0L || !extensions[0].isCritical())
                 {
-                    cbore.writeInteger(!extensions[0].isCritical() ? keyUsage : (-keyUsage));
+                    encoder.writeInteger(!extensions[0].isCritical() ? keyUsage : (-keyUsage));
                     return;
                 }
             }
 
             // Each extension takes two array items, an identifier and a value.
-            cbore.writeArrayHeader(2 * extensions.Length);
+            encoder.writeArrayHeader(2 * extensions.Length);
             for (int i = 0; i != extensions.Length; i++)
             {
                 C509Extension extension = extensions[i];
@@ -69,47 +69,47 @@ namespace org.bouncycastle.cbor.c509
                     int registryValue = extension.getRegistryValue().intValue();
                     // A negative registry value marks the extension critical, so registry value 0
                     // would lose the flag; parsing rejects 0.
-                    cbore
+                    encoder
                         .writeInteger(!extension.isCritical()
                             ? registryValue
                             : (-registryValue));
-                    cbore.writeEncoded(extension.getCborValue());
+                    encoder.writeEncoded(extension.getCborValue());
                 }
                 else
                 {
-                    cbore.writeByteString(C509Oids.toContents(extension.getExtnId()));
+                    encoder.writeByteString(C509Oids.toContents(extension.getExtnId()));
                     // For OID-identified extensions, criticality is shown by wrapping the value in
                     // a one-element array.
                     if (extension.isCritical())
                     {
-                        cbore.writeArrayHeader(1);
+                        encoder.writeArrayHeader(1);
                     }
 
-                    cbore.writeByteString(extension.getExtnValue());
+                    encoder.writeByteString(extension.getExtnValue());
                 }
             }
         }
 
-        public virtual C509Extension getExtension(int i)
+        public virtual C509Extension getExtension(int index)
         {
-            return extensions[i];
+            return extensions[index];
         }
 
         /// <summary>
         /// A null input gives an empty set, which toX509Extensions turns back into null.
         /// </summary>
-        public static C509Extensions fromX509Extensions(Extensions e)
+        public static C509Extensions fromX509Extensions(Extensions x509Extensions)
         {
-            if (e == null)
+            if (x509Extensions == null)
             {
                 return new C509Extensions(new C509Extension[0]);
             }
 
-            ASN1ObjectIdentifier[] extensionOIDs = e.getExtensionOIDs();
+            ASN1ObjectIdentifier[] extensionOIDs = x509Extensions.getExtensionOIDs();
             C509Extension[] result = new C509Extension[extensionOIDs.Length];
             for (int i = 0; i != extensionOIDs.Length; i++)
             {
-                Extension extension = e.getExtension(extensionOIDs[i]);
+                Extension extension = x509Extensions.getExtension(extensionOIDs[i]);
                 byte[] octets = extension.getExtnValue().getOctets();
                 bool critical = extension.isCritical();
                 Integer value = C509ExtensionType.getValue(extensionOIDs[i]);
@@ -139,22 +139,21 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        internal static C509Extensions parse(CBORDecoder cbord)
+        internal static C509Extensions parse(CBORDecoder decoder)
         {
             // An integer in place of an array is the compacted keyUsage form written by encodeTo.
-            int majorType = cbord.peekMajorType();
+            int majorType = decoder.peekMajorType();
             if (majorType == 0 || majorType == 1)
             {
-                long value = cbord.readInteger();
+                long value = decoder.readInteger();
                 bool critical = value < 0L;
                 long keyUsage = !critical ? value : (-value);
                 ByteArrayOutputStream bOut = new ByteArrayOutputStream();
                 new CBOREncoder(bOut).writeUnsignedInteger(keyUsage);
-                byte[] encoded = bOut.toByteArray();
-                return new C509Extensions(new C509Extension[] { buildRegistered(2, critical, encoded) });
+                return new C509Extensions(new C509Extension[] { buildRegistered(2, critical, bOut.toByteArray()) });
             }
 
-            int count = cbord.readArrayHeader();
+            int count = decoder.readArrayHeader();
             if ((count & 1) != 0)
             {
                 throw new IOException("C509 Extensions array must hold (extensionID, extensionValue) pairs");
@@ -163,7 +162,7 @@ namespace org.bouncycastle.cbor.c509
             C509Extension[] parsed = new C509Extension[count / 2];
             for (int i = 0; i != parsed.Length; i++)
             {
-                parsed[i] = parseExtension(cbord);
+                parsed[i] = parseExtension(decoder);
             }
 
             // A lone keyUsage that could have been compacted is rejected, so each extension set
@@ -184,16 +183,16 @@ namespace org.bouncycastle.cbor.c509
 
         /// <summary>
         /// True only if the CBOR value decodes with no trailing data to exactly the DER octets in
-        /// barr2; decode errors count as a mismatch.
+        /// octets; decode errors count as a mismatch.
         /// </summary>
-        private static bool decodesBackTo(int i, byte[] barr1, byte[] barr2)
+        private static bool decodesBackTo(int extensionId, byte[] cborValue, byte[] octets)
         {
             try
             {
-                CBORDecoder decoder = new CBORDecoder(barr1);
-                byte[] decoded = C509ExtensionValueCodec.decodeValue(i, decoder);
+                CBORDecoder decoder = new CBORDecoder(cborValue);
+                byte[] decoded = C509ExtensionValueCodec.decodeValue(extensionId, decoder);
                 decoder.expectEnd();
-                return Arrays.areEqual(decoded, barr2);
+                return Arrays.areEqual(decoded, octets);
             }
             catch (IOException)
             {
@@ -202,34 +201,34 @@ namespace org.bouncycastle.cbor.c509
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        private static C509Extension buildRegistered(int i, bool b, byte[] barr)
+        private static C509Extension buildRegistered(int extensionId, bool critical, byte[] cborValue)
         {
-            ASN1ObjectIdentifier oid = C509ExtensionType.getOID(i);
+            ASN1ObjectIdentifier oid = C509ExtensionType.getOID(extensionId);
             if (oid == null)
             {
-                throw new IOException("unknown C509 extension value: " + i);
+                throw new IOException("unknown C509 extension value: " + extensionId);
             }
 
-            CBORDecoder decoder = new CBORDecoder(barr);
-            byte[] decoded = C509ExtensionValueCodec.decodeValue(i, decoder);
+            CBORDecoder decoder = new CBORDecoder(cborValue);
+            byte[] decoded = C509ExtensionValueCodec.decodeValue(extensionId, decoder);
             decoder.expectEnd();
-            return new C509Extension(Integers.valueOf(i), oid, b, barr, decoded);
+            return new C509Extension(Integers.valueOf(extensionId), oid, critical, cborValue, decoded);
         }
 
-        internal C509Extensions(C509Extension[] cearr)
+        internal C509Extensions(C509Extension[] entries)
         {
-            extensions = cearr;
+            extensions = entries;
         }
 
         [Throws(new string[] { "java.io.IOException" })]
-        private static C509Extension parseExtension(CBORDecoder cbord)
+        private static C509Extension parseExtension(CBORDecoder decoder)
         {
-            int majorType = cbord.peekMajorType();
+            int majorType = decoder.peekMajorType();
             if (majorType == 0 || majorType == 1)
             {
                 // Same sign rule as encodeTo: negative means critical, and the magnitude is the
                 // registry number.
-                int value = cbord.readInt();
+                int value = decoder.readInt();
                 bool critical = value < 0;
                 int extensionId = !critical ? value : (-value);
                 if (extensionId == 0)
@@ -237,19 +236,18 @@ namespace org.bouncycastle.cbor.c509
                     throw new IOException("C509 extensionID cannot be 0");
                 }
 
-                byte[] barr = cbord.readEncodedItem();
-                return buildRegistered(extensionId, critical, barr);
+                return buildRegistered(extensionId, critical, decoder.readEncodedItem());
             }
 
             if (majorType == 2)
             {
                 ASN1ObjectIdentifier oid =
-                    C509Oids.fromContents(cbord.readByteString());
+                    C509Oids.fromContents(decoder.readByteString());
                 bool critical = false;
                 // An array here is the critical wrapper; a plain byte string means non-critical.
-                if (cbord.peekMajorType() == 4)
+                if (decoder.peekMajorType() == 4)
                 {
-                    int count = cbord.readArrayHeader();
+                    int count = decoder.readArrayHeader();
                     if (count != 1)
                     {
                         throw new IOException(
@@ -258,11 +256,11 @@ namespace org.bouncycastle.cbor.c509
 
                     critical = true;
                     return new C509Extension(null, oid, critical, null,
-                        cbord.readByteString());
+                        decoder.readByteString());
                 }
 
                 return new C509Extension(null, oid, critical, null,
-                    cbord.readByteString());
+                    decoder.readByteString());
             }
 
             throw new IOException("C509 extensionID expected, found major type " + majorType);
