@@ -34,44 +34,43 @@ namespace org.bouncycastle.cbor.c509
             System.Threading.Thread.MemoryBarrier();
             return c509PrivateKey.destroyed;
         }
-        internal virtual void encodeTo(CBOREncoder cbore)
+        internal virtual void encodeTo(CBOREncoder encoder)
         {
             checkNotDestroyed();
-            cbore.writeArrayHeader(3);
-            cbore.writeInteger(privateKeyType);
-            algorithm.encodeTo(cbore);
-            cbore.writeEncoded(subjectPrivateKeyItem);
+            encoder.writeArrayHeader(3);
+            encoder.writeInteger(privateKeyType);
+            algorithm.encodeTo(encoder);
+            encoder.writeEncoded(subjectPrivateKeyItem);
         }
-        internal static C509PrivateKey parse(CBORDecoder cbord)
+        internal static C509PrivateKey parse(CBORDecoder decoder)
         {
-            int num = cbord.readInt();
-            if (num != 0 && num != 1)
+            int keyType = decoder.readInt();
+            if (keyType != 0 && keyType != 1)
             {
-                string text = new StringBuilder().append("unsupported C509PrivateKeyType: ").append(num).toString();
-                throw new IOException(text);
+                throw new IOException(new StringBuilder().append("unsupported C509PrivateKeyType: ").append(keyType).toString());
             }
-            C509AlgorithmIdentifier c509AlgorithmIdentifier = C509AlgorithmIdentifier.parsePublicKeyAlgorithm(cbord);
-            byte[] array;
-            CBORDecoder cBORDecoder;
-            if (num == 0)
+            C509AlgorithmIdentifier keyAlgorithm = C509AlgorithmIdentifier.parsePublicKeyAlgorithm(decoder);
+            byte[] keyItem;
+            CBORDecoder itemDecoder;
+            if (keyType == 0)
             {
-                array = cbord.readEncodedItem();
-                cBORDecoder = new CBORDecoder(array);
-                if (cBORDecoder.peekMajorType() != 2)
+                keyItem = decoder.readEncodedItem();
+                itemDecoder = new CBORDecoder(keyItem);
+                if (itemDecoder.peekMajorType() != 2)
                 {
                     throw new IOException("C509PrivateKey type 0 subjectPrivateKey must be a byte string");
                 }
             }
             else
             {
-                array = cbord.readEncodedItem();
-                cBORDecoder = new CBORDecoder(array);
-                if (cBORDecoder.peekMajorType() != 5)
+                keyItem = decoder.readEncodedItem();
+                itemDecoder = new CBORDecoder(keyItem);
+                if (itemDecoder.peekMajorType() != 5)
                 {
                     throw new IOException("C509PrivateKey type 1 subjectPrivateKey must be a COSE_Key map");
                 }
             }
-            return new C509PrivateKey(num, c509AlgorithmIdentifier, array);
+            return new C509PrivateKey(keyType, keyAlgorithm, keyItem);
         }
         private void checkNotDestroyed()
         {
@@ -92,23 +91,23 @@ namespace org.bouncycastle.cbor.c509
         }
         public static C509PrivateKey getInstance(byte[] encoded)
         {
-            CBORDecoder cBORDecoder = new CBORDecoder(encoded);
-            int num = cBORDecoder.readArrayHeader();
-            if (num != 3)
+            CBORDecoder decoder = new CBORDecoder(encoded);
+            int count = decoder.readArrayHeader();
+            if (count != 3)
             {
                 throw new IOException("C509PrivateKey array must have 3 elements");
             }
-            C509PrivateKey result = parse(cBORDecoder);
-            cBORDecoder.expectEnd();
+            C509PrivateKey result = parse(decoder);
+            decoder.expectEnd();
             return result;
         }
-        public static C509PrivateKey fromPrivateKeyInfo(PrivateKeyInfo pki)
+        public static C509PrivateKey fromPrivateKeyInfo(PrivateKeyInfo privateKeyInfo)
         {
-            C509AlgorithmIdentifier c509AlgorithmIdentifier = C509AlgorithmIdentifier.forPublicKeyAlgorithm(pki.getPrivateKeyAlgorithm());
-            byte[] octets = pki.getPrivateKey().getOctets();
+            C509AlgorithmIdentifier keyAlgorithm = C509AlgorithmIdentifier.forPublicKeyAlgorithm(privateKeyInfo.getPrivateKeyAlgorithm());
+            byte[] octets = privateKeyInfo.getPrivateKey().getOctets();
             ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
             new CBOREncoder(byteArrayOutputStream).writeByteString(octets);
-            return new C509PrivateKey(0, c509AlgorithmIdentifier, byteArrayOutputStream.toByteArray());
+            return new C509PrivateKey(0, keyAlgorithm, byteArrayOutputStream.toByteArray());
         }
         public virtual PrivateKeyInfo toPrivateKeyInfo()
         {
@@ -151,8 +150,7 @@ namespace org.bouncycastle.cbor.c509
         {
             checkNotDestroyed();
             ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            CBOREncoder c509OutputStream = new CBOREncoder(byteArrayOutputStream);
-            encodeTo(c509OutputStream);
+            encodeTo(new CBOREncoder(byteArrayOutputStream));
             return byteArrayOutputStream.toByteArray();
         }
         public override bool equals(object obj)
@@ -165,8 +163,8 @@ namespace org.bouncycastle.cbor.c509
             {
                 return false;
             }
-            C509PrivateKey c509PrivateKey = (C509PrivateKey)obj;
-            return privateKeyType == c509PrivateKey.privateKeyType & algorithm.equals(c509PrivateKey.algorithm) & Arrays.constantTimeAreEqual(subjectPrivateKeyItem, c509PrivateKey.subjectPrivateKeyItem);
+            C509PrivateKey other = (C509PrivateKey)obj;
+            return privateKeyType == other.privateKeyType & algorithm.equals(other.algorithm) & Arrays.constantTimeAreEqual(subjectPrivateKeyItem, other.subjectPrivateKeyItem);
         }
         public override int hashCode()
         {
@@ -208,23 +206,22 @@ namespace org.bouncycastle.cbor.c509
             register(code, new AlgorithmIdentifier(X9ObjectIdentifiers.id_ecPublicKey, (ASN1Encodable)curveOid));
             codeToCurve.put(org.bouncycastle.util.Integers.valueOf(code), curveOid);
         }
-        private static void register(int code, AlgorithmIdentifier ai)
+        private static void register(int code, AlgorithmIdentifier algorithm)
         {
             java.lang.Integer key = org.bouncycastle.util.Integers.valueOf(code);
-            if (codeToAlgorithm.put(key, ai) != null || algorithmToCode.put(ai, key) != null)
+            if (codeToAlgorithm.put(key, algorithm) != null || algorithmToCode.put(algorithm, key) != null)
             {
-                string text = new StringBuilder().append("duplicate registry entry: ").append(code)
-                    .toString();
-                throw new IllegalStateException(text);
+                throw new IllegalStateException(new StringBuilder().append("duplicate registry entry: ").append(code)
+                    .toString());
             }
         }
         public static AlgorithmIdentifier getAlgorithmIdentifier(int code)
         {
             return (AlgorithmIdentifier)codeToAlgorithm.get(org.bouncycastle.util.Integers.valueOf(code));
         }
-        public static java.lang.Integer getValue(AlgorithmIdentifier ai)
+        public static java.lang.Integer getValue(AlgorithmIdentifier algorithm)
         {
-            return (java.lang.Integer)algorithmToCode.get(ai);
+            return (java.lang.Integer)algorithmToCode.get(algorithm);
         }
         public static bool isWeierstrassPoint(int code)
         {
@@ -265,124 +262,122 @@ namespace org.bouncycastle.cbor.c509
     {
         internal static byte[] encodeSubjectPublicKey(C509AlgorithmIdentifier algorithm, SubjectPublicKeyInfo spki, bool compressECPublicKeys, bool removeX509CurveDomainInfo)
         {
-            int num = compressECPublicKeys ? 1 : 0;
-            int num2 = removeX509CurveDomainInfo ? 1 : 0;
             if (spki.getPublicKeyData().getPadBits() != 0)
             {
                 throw new IOException("C509 subjectPublicKey BIT STRING must have zero unused bits");
             }
             byte[] bytes = spki.getPublicKeyData().getBytes();
             ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            CBOREncoder c509OutputStream = new CBOREncoder(byteArrayOutputStream);
+            CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
             java.lang.Integer registryValue = algorithm.getRegistryValue();
             if (registryValue != null && registryValue.intValue() == 0)
             {
-                ASN1Sequence instance;
-                java.math.BigInteger value;
-                java.math.BigInteger value2;
+                ASN1Sequence sequence;
+                java.math.BigInteger modulus;
+                java.math.BigInteger publicExponent;
                 try
                 {
-                    instance = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(bytes));
-                    if (instance.size() != 2)
+                    sequence = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(bytes));
+                    if (sequence.size() != 2)
                     {
                         throw new IOException("malformed RSA subjectPublicKey");
                     }
-                    value = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(0)).getValue();
-                    value2 = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(1)).getValue();
+                    modulus = ASN1Integer.getInstance((ASN1Encodable)sequence.getObjectAt(0)).getValue();
+                    publicExponent = ASN1Integer.getInstance((ASN1Encodable)sequence.getObjectAt(1)).getValue();
                 }
                 catch (RuntimeException ex)
                 {
                     throw Exceptions.ioException("malformed RSA subjectPublicKey", ex);
                 }
-                if (value.signum() < 1 || value2.signum() < 1)
+                if (modulus.signum() < 1 || publicExponent.signum() < 1)
                 {
                     throw new IOException("malformed RSA subjectPublicKey");
                 }
-                if (value2.equals(java.math.BigInteger.valueOf(65537L)))
+                if (publicExponent.equals(java.math.BigInteger.valueOf(65537L)))
                 {
-                    c509OutputStream.writeByteString(BigIntegers.asUnsignedByteArray(value));
+                    encoder.writeByteString(BigIntegers.asUnsignedByteArray(modulus));
                 }
                 else
                 {
-                    c509OutputStream.writeArrayHeader(2);
-                    c509OutputStream.writeByteString(BigIntegers.asUnsignedByteArray(value));
-                    c509OutputStream.writeByteString(BigIntegers.asUnsignedByteArray(value2));
+                    encoder.writeArrayHeader(2);
+                    encoder.writeByteString(BigIntegers.asUnsignedByteArray(modulus));
+                    encoder.writeByteString(BigIntegers.asUnsignedByteArray(publicExponent));
                 }
                 return byteArrayOutputStream.toByteArray();
             }
-            if (registryValue != null && C509PublicKeyAlgorithm.isWeierstrassPoint(registryValue.intValue()) && num != 0 && bytes.Length > 1 && ((sbyte)bytes[0]) == 4)
+            if (registryValue != null && C509PublicKeyAlgorithm.isWeierstrassPoint(registryValue.intValue()) && compressECPublicKeys && bytes.Length > 1 && ((sbyte)bytes[0]) == 4)
             {
-                int num3 = (bytes.Length - 1) / 2;
-                int num4 = ((sbyte)bytes[bytes.Length - 1] & 1) == 0 ? 0 : 1;
-                byte[] array = new byte[1 + num3];
-                Array.Copy(bytes, 1, array, 1, num3);
-                if (num2 != 0)
+                int coordinateLength = (bytes.Length - 1) / 2;
+                int odd = ((sbyte)bytes[bytes.Length - 1] & 1) == 0 ? 0 : 1;
+                byte[] compressed = new byte[1 + coordinateLength];
+                Array.Copy(bytes, 1, compressed, 1, coordinateLength);
+                if (removeX509CurveDomainInfo)
                 {
-                    array[0] = (byte)((num4 != 0) ? 3 : 2);
+                    compressed[0] = (byte)((odd != 0) ? 3 : 2);
                 }
                 else
                 {
-                    array[0] = (byte)((num4 != 0) ? 253 : 254);
+                    compressed[0] = (byte)((odd != 0) ? 253 : 254);
                 }
-                c509OutputStream.writeByteString(array);
+                encoder.writeByteString(compressed);
                 return byteArrayOutputStream.toByteArray();
             }
-            c509OutputStream.writeByteString(bytes);
+            encoder.writeByteString(bytes);
             return byteArrayOutputStream.toByteArray();
         }
         internal static SubjectPublicKeyInfo decodeSubjectPublicKey(C509AlgorithmIdentifier algorithm, byte[] encoded)
         {
-            CBORDecoder cBORDecoder = new CBORDecoder(encoded);
+            CBORDecoder decoder = new CBORDecoder(encoded);
             java.lang.Integer registryValue = algorithm.getRegistryValue();
-            byte[] array;
+            byte[] publicKeyData;
             if (registryValue != null && registryValue.intValue() == 0)
             {
-                int num;
-                java.math.BigInteger value;
-                java.math.BigInteger value2;
-                if (cBORDecoder.peekMajorType() == 4)
+                int count;
+                java.math.BigInteger modulus;
+                java.math.BigInteger publicExponent;
+                if (decoder.peekMajorType() == 4)
                 {
-                    num = cBORDecoder.readArrayHeader();
-                    if (num != 2)
+                    count = decoder.readArrayHeader();
+                    if (count != 2)
                     {
                         throw new IOException("C509 RSA subjectPublicKey array must have 2 elements");
                     }
-                    value = C509ExtensionValueCodec.readBiguint(cBORDecoder);
-                    value2 = C509ExtensionValueCodec.readBiguint(cBORDecoder);
+                    modulus = C509ExtensionValueCodec.readBiguint(decoder);
+                    publicExponent = C509ExtensionValueCodec.readBiguint(decoder);
                 }
                 else
                 {
-                    value = C509ExtensionValueCodec.readBiguint(cBORDecoder);
-                    value2 = java.math.BigInteger.valueOf(65537L);
+                    modulus = C509ExtensionValueCodec.readBiguint(decoder);
+                    publicExponent = java.math.BigInteger.valueOf(65537L);
                 }
-                cBORDecoder.expectEnd();
-                array = C509ExtensionValueCodec.derEncode(new DERSequence(new ASN1Encodable[]
+                decoder.expectEnd();
+                publicKeyData = C509ExtensionValueCodec.derEncode(new DERSequence(new ASN1Encodable[]
                 {
-                    new ASN1Integer(value),
-                    new ASN1Integer(value2)
+                    new ASN1Integer(modulus),
+                    new ASN1Integer(publicExponent)
                 }));
             }
             else
             {
-                array = cBORDecoder.readByteString();
-                cBORDecoder.expectEnd();
+                publicKeyData = decoder.readByteString();
+                decoder.expectEnd();
                 if (registryValue != null && C509PublicKeyAlgorithm.isWeierstrassPoint(registryValue.intValue()))
                 {
-                    if (array.Length < 2)
+                    if (publicKeyData.Length < 2)
                     {
                         throw new IOException("malformed C509 elliptic curve subjectPublicKey");
                     }
-                    int num2 = array[0];
-                    if (num2 == 254 || num2 == 253)
+                    int prefix = publicKeyData[0];
+                    if (prefix == 254 || prefix == 253)
                     {
-                        array = decompressPoint(registryValue.intValue(), num2 == 253, array);
+                        publicKeyData = decompressPoint(registryValue.intValue(), prefix == 253, publicKeyData);
                     }
                 }
             }
             SubjectPublicKeyInfo result;
             try
             {
-                result = new SubjectPublicKeyInfo(algorithm.toX509AlgorithmIdentifier(), array);
+                result = new SubjectPublicKeyInfo(algorithm.toX509AlgorithmIdentifier(), publicKeyData);
             }
             catch (RuntimeException ex)
             {
@@ -392,23 +387,19 @@ namespace org.bouncycastle.cbor.c509
         }
         private static byte[] decompressPoint(int code, bool odd, byte[] pointEncoding)
         {
-            int num = odd ? 1 : 0;
             ASN1ObjectIdentifier curveOID = C509PublicKeyAlgorithm.getCurveOID(code);
-            var param = org.bouncycastle.asn1.x9.ECNamedCurveTable.getByOID(curveOID);
-            if (param == null)
+            var curveParameters = org.bouncycastle.asn1.x9.ECNamedCurveTable.getByOID(curveOID);
+            if (curveParameters == null)
             {
-                string text = new StringBuilder().append("named curve for C509 public key algorithm ").append(code).append(" is not available")
-                    .toString();
-                throw new IOException(text);
+                throw new IOException(new StringBuilder().append("named curve for C509 public key algorithm ").append(code).append(" is not available")
+                    .toString());
             }
-            byte[] array = Arrays.clone(pointEncoding);
-            array[0] = (byte)((num != 0) ? 3 : 2);
-            org.bouncycastle.math.ec.ECPoint eCPoint;
+            byte[] compressed = Arrays.clone(pointEncoding);
+            compressed[0] = (byte)(odd ? 3 : 2);
             byte[] encoded;
             try
             {
-                eCPoint = param.getCurve().decodePoint(array);
-                encoded = eCPoint.getEncoded(false);
+                encoded = curveParameters.getCurve().decodePoint(compressed).getEncoded(false);
             }
             catch (RuntimeException ex)
             {
