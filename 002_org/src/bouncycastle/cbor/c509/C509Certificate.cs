@@ -46,44 +46,43 @@ namespace org.bouncycastle.cbor.c509
         /// <exception cref="global::java.io.IOException"></exception>
         public virtual byte[] getEncoded()
         {
-            global::java.io.ByteArrayOutputStream barros = new global::java.io.ByteArrayOutputStream();
-            CBOREncoder cborencoder = new CBOREncoder(barros);
+            global::java.io.ByteArrayOutputStream bOut = new global::java.io.ByteArrayOutputStream();
+            CBOREncoder encoder = new CBOREncoder(bOut);
             // There are 11 elements: ten TBS fields in encodeTBSTo order, followed by the
             // signature value.
-            cborencoder.writeArrayHeader(11);
-            encodeTBSTo(cborencoder);
-            cborencoder.writeEncoded(signatureValueItem);
-            return barros.toByteArray();
+            encoder.writeArrayHeader(11);
+            encodeTBSTo(encoder);
+            encoder.writeEncoded(signatureValueItem);
+            return bOut.toByteArray();
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        public static C509Certificate getInstance(byte[] barr)
+        public static C509Certificate getInstance(byte[] encoding)
         {
-            CBORDecoder cbordecoder = new CBORDecoder(barr);
+            CBORDecoder decoder = new CBORDecoder(encoding);
             // The element count is checked before any field is read, so a short or long array
             // fails with a clear message.
-            int i = cbordecoder.readArrayHeader();
-            if (i != 11)
+            int count = decoder.readArrayHeader();
+            if (count != 11)
             {
                 throw new global::java.io.IOException("C509Certificate array must have 11 elements");
             }
-            C509Certificate ci = parseFields(cbordecoder);
+            C509Certificate certificate = parseFields(decoder);
             // Trailing bytes after the certificate array make the input invalid.
-            cbordecoder.expectEnd();
-            return ci;
+            decoder.expectEnd();
+            return certificate;
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static long checkValiditySeconds(long l, string str)
+        private static long checkValiditySeconds(long seconds, string fieldName)
         {
             // Only the upper bound is checked. The value comes from readUnsignedInteger, which
             // returns an unsigned value here.
-            if (l > NO_EXPIRATION_DATE)
+            if (seconds > NO_EXPIRATION_DATE)
             {
-                string s = new global::java.lang.StringBuilder().append(str).append(" is after 99991231235959Z: ").append(l).toString();
-                throw new global::java.io.IOException(s);
+                throw new global::java.io.IOException(new global::java.lang.StringBuilder().append(fieldName).append(" is after 99991231235959Z: ").append(seconds).toString());
             }
-            return l;
+            return seconds;
         }
 
         public virtual global::java.math.BigInteger getSerialNumber()
@@ -93,15 +92,14 @@ namespace org.bouncycastle.cbor.c509
             return new global::java.math.BigInteger(1, serialNumber);
         }
 
-        public static global::java.util.Date toDate(long l)
+        public static global::java.util.Date toDate(long seconds)
         {
-            if (l < 0L || l > NO_EXPIRATION_DATE)
+            if (seconds < 0L || seconds > NO_EXPIRATION_DATE)
             {
-                string s = new global::java.lang.StringBuilder().append("validity value outside the X.509 time domain: ").append(l).toString();
-                throw new global::java.lang.IllegalArgumentException(s);
+                throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("validity value outside the X.509 time domain: ").append(seconds).toString());
             }
-            // The range check keeps l * 1000 far below long overflow.
-            return new global::java.util.Date(l * 1000L);
+            // The range check keeps seconds * 1000 far below long overflow.
+            return new global::java.util.Date(seconds * 1000L);
         }
 
         public virtual global::org.bouncycastle.asn1.x509.Certificate toX509Certificate()
@@ -112,206 +110,198 @@ namespace org.bouncycastle.cbor.c509
             {
                 throw new global::java.lang.IllegalStateException("a natively signed C509 certificate has no X.509 form - its signature covers the CBOR encoding");
             }
-            global::org.bouncycastle.asn1.x509.V3TBSCertificateGenerator v3tbscertificategenerator = new global::org.bouncycastle.asn1.x509.V3TBSCertificateGenerator();
-            v3tbscertificategenerator.setSerialNumber(new global::org.bouncycastle.asn1.ASN1Integer(getSerialNumber()));
-            v3tbscertificategenerator.setSignature(issuerSignatureAlgorithm.toX509AlgorithmIdentifier());
+            global::org.bouncycastle.asn1.x509.V3TBSCertificateGenerator tbsGenerator = new global::org.bouncycastle.asn1.x509.V3TBSCertificateGenerator();
+            tbsGenerator.setSerialNumber(new global::org.bouncycastle.asn1.ASN1Integer(getSerialNumber()));
+            tbsGenerator.setSignature(issuerSignatureAlgorithm.toX509AlgorithmIdentifier());
             // A null issuer means the issuer equals the subject. It was left out when encoding
             // because the two names matched, so the subject is used to rebuild the X.509 issuer
             // field.
-            global::org.bouncycastle.asn1.x500.X500Name x500name = (issuer != null) ? issuer.toX500Name() : subject.toX500Name();
-            v3tbscertificategenerator.setIssuer(x500name);
-            v3tbscertificategenerator.setStartDate(new global::org.bouncycastle.asn1.x509.Time(toDate(notBefore), global::java.util.Locale.US));
-            v3tbscertificategenerator.setEndDate(new global::org.bouncycastle.asn1.x509.Time(toDate(notAfter), global::java.util.Locale.US));
-            v3tbscertificategenerator.setSubject(subject.toX500Name());
-            v3tbscertificategenerator.setSubjectPublicKeyInfo(subjectPublicKeyInfo);
-            global::org.bouncycastle.asn1.x509.Extensions x509extensions = extensions.toX509Extensions();
+            tbsGenerator.setIssuer((issuer != null) ? issuer.toX500Name() : subject.toX500Name());
+            tbsGenerator.setStartDate(new global::org.bouncycastle.asn1.x509.Time(toDate(notBefore), global::java.util.Locale.US));
+            tbsGenerator.setEndDate(new global::org.bouncycastle.asn1.x509.Time(toDate(notAfter), global::java.util.Locale.US));
+            tbsGenerator.setSubject(subject.toX500Name());
+            tbsGenerator.setSubjectPublicKeyInfo(subjectPublicKeyInfo);
+            global::org.bouncycastle.asn1.x509.Extensions x509Extensions = extensions.toX509Extensions();
             // A null result means there are no extensions, and the extensions field is then
             // omitted from the TBS.
-            if (x509extensions != null)
+            if (x509Extensions != null)
             {
-                v3tbscertificategenerator.setExtensions(x509extensions);
+                tbsGenerator.setExtensions(x509Extensions);
             }
-            global::org.bouncycastle.asn1.x509.TBSCertificate tbscertificate = v3tbscertificategenerator.generateTBSCertificate();
-            global::org.bouncycastle.asn1.ASN1Encodable[] aasn1encodable = new global::org.bouncycastle.asn1.ASN1Encodable[3];
-            aasn1encodable[0] = tbscertificate;
+            global::org.bouncycastle.asn1.x509.TBSCertificate tbsCertificate = tbsGenerator.generateTBSCertificate();
+            global::org.bouncycastle.asn1.ASN1Encodable[] elements = new global::org.bouncycastle.asn1.ASN1Encodable[3];
+            elements[0] = tbsCertificate;
             // The outer signatureAlgorithm is the same identifier as the TBS signature field,
             // matching what convertFromX509 requires of its input.
-            aasn1encodable[1] = issuerSignatureAlgorithm.toX509AlgorithmIdentifier();
-            global::org.bouncycastle.asn1.ASN1Encodable[] aasn1encodable1 = aasn1encodable;
-            aasn1encodable1[2] = new global::org.bouncycastle.asn1.DERBitString(signature);
-            global::org.bouncycastle.asn1.x509.Certificate certificate = global::org.bouncycastle.asn1.x509.Certificate.getInstance((object)new global::org.bouncycastle.asn1.DERSequence(aasn1encodable));
-            return certificate;
+            elements[1] = issuerSignatureAlgorithm.toX509AlgorithmIdentifier();
+            elements[2] = new global::org.bouncycastle.asn1.DERBitString(signature);
+            return global::org.bouncycastle.asn1.x509.Certificate.getInstance((object)new global::org.bouncycastle.asn1.DERSequence(elements));
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static global::org.bouncycastle.asn1.x509.Certificate parseX509(byte[] barr)
+        private static global::org.bouncycastle.asn1.x509.Certificate parseX509(byte[] encoding)
         {
             try
             {
-                return global::org.bouncycastle.asn1.x509.Certificate.getInstance((object)global::org.bouncycastle.asn1.ASN1Sequence.getInstance((object)barr));
+                return global::org.bouncycastle.asn1.x509.Certificate.getInstance((object)global::org.bouncycastle.asn1.ASN1Sequence.getInstance((object)encoding));
             }
             catch (global::System.Exception ex)
             {
                 // IKVM maps the CLR exception to a Java one. Anything that is not a
                 // RuntimeException is rethrown unchanged. Runtime failures from parsing become an
                 // IOException, so callers see malformed input as an I/O error.
-                global::java.lang.RuntimeException runtimeexception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (runtimeexception == null)
+                global::java.lang.RuntimeException mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+                if (mapped == null)
                 {
                     throw;
                 }
-                throw global::org.bouncycastle.util.Exceptions.ioException("malformed X.509 certificate", runtimeexception);
+                throw global::org.bouncycastle.util.Exceptions.ioException("malformed X.509 certificate", mapped);
             }
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private void encodeTBSTo(CBOREncoder cbore)
+        private void encodeTBSTo(CBOREncoder encoder)
         {
-            cbore.writeInteger(certificateType);
-            cbore.writeByteString(serialNumber);
-            issuerSignatureAlgorithm.encodeTo(cbore);
+            encoder.writeInteger(certificateType);
+            encoder.writeByteString(serialNumber);
+            issuerSignatureAlgorithm.encodeTo(encoder);
             if (issuer != null)
             {
-                issuer.encodeTo(cbore);
+                issuer.encodeTo(encoder);
             }
             else
             {
-                cbore.writeNull();
+                encoder.writeNull();
             }
-            cbore.writeUnsignedInteger(notBefore);
+            encoder.writeUnsignedInteger(notBefore);
             // NO_EXPIRATION_DATE is written as null. This mirrors parseTBSFields, which maps null
             // back to this value and refuses it in integer form.
             if (notAfter != NO_EXPIRATION_DATE)
             {
-                cbore.writeUnsignedInteger(notAfter);
+                encoder.writeUnsignedInteger(notAfter);
             }
             else
             {
-                cbore.writeNull();
+                encoder.writeNull();
             }
-            subject.encodeTo(cbore);
-            subjectPublicKeyAlgorithm.encodeTo(cbore);
-            cbore.writeEncoded(subjectPublicKeyItem);
-            extensions.encodeTo(cbore);
+            subject.encodeTo(encoder);
+            subjectPublicKeyAlgorithm.encodeTo(encoder);
+            encoder.writeEncoded(subjectPublicKeyItem);
+            extensions.encodeTo(encoder);
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static void checkNativeExtensions(C509Extensions ce)
+        private static void checkNativeExtensions(C509Extensions extensions)
         {
             int i = 0;
-            int extensions = ce.size();
+            int count = extensions.size();
             while (true)
             {
-                if (i == extensions)
+                if (i == count)
                 {
                     return;
                 }
-                C509Extension c509extension = ce.getExtension(i);
+                C509Extension extension = extensions.getExtension(i);
                 // An extension that has a type of its own but no registry value cannot use its
                 // specific CBOR encoding. A native signature covers the CBOR bytes, so such an
                 // extension is refused for native certificates only.
-                if (c509extension.getRegistryValue() == null && C509ExtensionType.getValue(c509extension.getExtnId()) != null)
+                if (extension.getRegistryValue() == null && C509ExtensionType.getValue(extension.getExtnId()) != null)
                 {
-                    string s = new global::java.lang.StringBuilder().append("extension ").append((object)c509extension.getExtnId()).append(" cannot use its specific CBOR encoding and so cannot appear in a natively signed certificate").toString();
-                    throw new global::java.io.IOException(s);
+                    throw new global::java.io.IOException(new global::java.lang.StringBuilder().append("extension ").append((object)extension.getExtnId()).append(" cannot use its specific CBOR encoding and so cannot appear in a natively signed certificate").toString());
                 }
                 i++;
             }
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static long toEpochSeconds(global::java.util.Date d, string str)
+        private static long toEpochSeconds(global::java.util.Date date, string fieldName)
         {
-            long l = d.getTime();
+            long millis = date.getTime();
             // CBOR validity values are whole seconds, so a fractional millisecond part could not
             // be restored. For example, 1500 ms is refused while 2000 ms becomes 2.
-            if (l % 1000L != 0L)
+            if (millis % 1000L != 0L)
             {
-                string s = new global::java.lang.StringBuilder().append(str).append(" must be a whole number of seconds").toString();
-                throw new global::java.io.IOException(s);
+                throw new global::java.io.IOException(new global::java.lang.StringBuilder().append(fieldName).append(" must be a whole number of seconds").toString());
             }
             // The range checks run on seconds. The result always fits in the unsigned integer
             // written by the caller.
-            long l2 = l / 1000L;
-            if (l2 < 0L)
+            long seconds = millis / 1000L;
+            if (seconds < 0L)
             {
-                string s1 = new global::java.lang.StringBuilder().append(str).append(" must not be before 1970-01-01T00:00:00Z").toString();
-                throw new global::java.io.IOException(s1);
+                throw new global::java.io.IOException(new global::java.lang.StringBuilder().append(fieldName).append(" must not be before 1970-01-01T00:00:00Z").toString());
             }
-            if (l2 > NO_EXPIRATION_DATE)
+            if (seconds > NO_EXPIRATION_DATE)
             {
-                string s2 = new global::java.lang.StringBuilder().append(str).append(" must not be after 9999-12-31T23:59:59Z").toString();
-                throw new global::java.io.IOException(s2);
+                throw new global::java.io.IOException(new global::java.lang.StringBuilder().append(fieldName).append(" must not be after 9999-12-31T23:59:59Z").toString());
             }
-            return l2;
+            return seconds;
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static C509Certificate parseFields(CBORDecoder cbord)
+        private static C509Certificate parseFields(CBORDecoder decoder)
         {
-            C509Certificate.Fields fields = parseTBSFields(cbord);
+            C509Certificate.Fields fields = parseTBSFields(decoder);
             // The raw signatureValue item is kept so that getEncoded reproduces it exactly. The
             // decoded bytes are what toX509Certificate places in the BIT STRING.
-            byte[] aBarr = cbord.readEncodedItem();
-            CBORDecoder cborDecoder = new CBORDecoder(aBarr);
-            byte[] aBarr1 = C509SignatureValueCodec.decodeSignatureValue(fields.issuerSignatureAlgorithm, cborDecoder);
+            byte[] signatureItem = decoder.readEncodedItem();
+            CBORDecoder signatureDecoder = new CBORDecoder(signatureItem);
+            byte[] signatureBytes = C509SignatureValueCodec.decodeSignatureValue(fields.issuerSignatureAlgorithm, signatureDecoder);
             // Trailing data inside the signatureValue item is rejected.
-            cborDecoder.expectEnd();
-            return fields.build(aBarr, aBarr1);
+            signatureDecoder.expectEnd();
+            return fields.build(signatureItem, signatureBytes);
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        public static C509Certificate create(byte[] barr1, byte[] barr2, C509ConversionOptions cco)
+        public static C509Certificate create(byte[] tbsEncoding, byte[] signature, C509ConversionOptions options)
         {
-            CBORDecoder cbordecoder = new CBORDecoder(barr1);
-            C509Certificate.Fields fields = parseTBSFields(cbordecoder);
+            CBORDecoder decoder = new CBORDecoder(tbsEncoding);
+            C509Certificate.Fields fields = parseTBSFields(decoder);
             // The TBS bytes must hold exactly the ten TBS fields and nothing after them.
-            cbordecoder.expectEnd();
+            decoder.expectEnd();
             // This goes the opposite way to parseFields. The raw signature is turned into its CBOR
             // item, using the option-supplied ECDSA width, and both forms are kept.
-            byte[] barr3 = C509SignatureValueCodec.encodeSignatureValue(fields.issuerSignatureAlgorithm, barr2, cco.getEcdsaSignatureValueWidth());
-            return fields.build(barr3, barr2);
+            byte[] signatureItem = C509SignatureValueCodec.encodeSignatureValue(fields.issuerSignatureAlgorithm, signature, options.getEcdsaSignatureValueWidth());
+            return fields.build(signatureItem, signature);
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static C509Certificate.Fields parseTBSFields(CBORDecoder cbord)
+        private static C509Certificate.Fields parseTBSFields(CBORDecoder decoder)
         {
             C509Certificate.Fields fields = new C509Certificate.Fields();
-            fields.certificateType = cbord.readInt();
+            fields.certificateType = decoder.readInt();
             if (fields.certificateType != TYPE_NATIVE && fields.certificateType != TYPE_REENCODED_X509)
             {
-                string s = new global::java.lang.StringBuilder().append("unsupported c509CertificateType: ").append(fields.certificateType).toString();
-                throw new global::java.io.IOException(s);
+                throw new global::java.io.IOException(new global::java.lang.StringBuilder().append("unsupported c509CertificateType: ").append(fields.certificateType).toString());
             }
-            byte[] aBarr = cbord.readByteString();
+            byte[] serialNumber = decoder.readByteString();
             // A leading zero octet would give a second encoding of the same serial number. Only
             // the minimal unsigned form is accepted. An empty byte string passes this check.
-            if (aBarr.Length > 0 && (sbyte)aBarr[0] == 0)
+            if (serialNumber.Length > 0 && (sbyte)serialNumber[0] == 0)
             {
                 throw new global::java.io.IOException("C509 certificateSerialNumber with leading zero octet");
             }
-            fields.serialNumber = aBarr;
-            fields.issuerSignatureAlgorithm = C509AlgorithmIdentifier.parseSignatureAlgorithm(cbord);
-            if (cbord.nextIsNull())
+            fields.serialNumber = serialNumber;
+            fields.issuerSignatureAlgorithm = C509AlgorithmIdentifier.parseSignatureAlgorithm(decoder);
+            if (decoder.nextIsNull())
             {
-                cbord.readNull();
+                decoder.readNull();
                 fields.issuer = null;
             }
             else
             {
-                fields.issuer = C509Name.parse(cbord);
+                fields.issuer = C509Name.parse(decoder);
             }
             // Validity values above NO_EXPIRATION_DATE are rejected because they cannot be
             // represented as an X.509 time.
-            fields.notBefore = checkValiditySeconds(cbord.readUnsignedInteger(), "validityNotBefore");
-            if (cbord.nextIsNull())
+            fields.notBefore = checkValiditySeconds(decoder.readUnsignedInteger(), "validityNotBefore");
+            if (decoder.nextIsNull())
             {
-                cbord.readNull();
+                decoder.readNull();
                 fields.notAfter = NO_EXPIRATION_DATE;
             }
             else
             {
-                fields.notAfter = checkValiditySeconds(cbord.readUnsignedInteger(), "validityNotAfter");
+                fields.notAfter = checkValiditySeconds(decoder.readUnsignedInteger(), "validityNotAfter");
                 // An explicit NO_EXPIRATION_DATE is rejected because that value has to be written
                 // as null. This keeps one encoding per certificate, which the byte-level equals
                 // and the round-trip check rely on.
@@ -320,189 +310,188 @@ namespace org.bouncycastle.cbor.c509
                     throw new global::java.io.IOException("validityNotAfter of 99991231235959Z must be encoded as null");
                 }
             }
-            fields.subject = C509Name.parse(cbord);
-            fields.subjectPublicKeyAlgorithm = C509AlgorithmIdentifier.parsePublicKeyAlgorithm(cbord);
-            fields.subjectPublicKeyItem = cbord.readEncodedItem();
+            fields.subject = C509Name.parse(decoder);
+            fields.subjectPublicKeyAlgorithm = C509AlgorithmIdentifier.parsePublicKeyAlgorithm(decoder);
+            fields.subjectPublicKeyItem = decoder.readEncodedItem();
             // The public key is decoded here, so an item that does not match its algorithm fails
             // at parse time rather than later.
             fields.subjectPublicKeyInfo = C509PublicKeyCodec.decodeSubjectPublicKey(fields.subjectPublicKeyAlgorithm, fields.subjectPublicKeyItem);
-            fields.extensions = C509Extensions.parse(cbord);
+            fields.extensions = C509Extensions.parse(decoder);
             return fields;
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static C509Name fromX500NameChecked(global::org.bouncycastle.asn1.x500.X500Name xn)
+        private static C509Name fromX500NameChecked(global::org.bouncycastle.asn1.x500.X500Name name)
         {
             try
             {
-                return C509Name.fromX500Name(xn);
+                return C509Name.fromX500Name(name);
             }
-            catch (global::java.lang.IllegalArgumentException illegalargumentexception)
+            catch (global::java.lang.IllegalArgumentException e)
             {
                 // Name-conversion failures are turned into an IOException so that this method
                 // reports errors the same way as the other creation paths.
-                throw global::org.bouncycastle.util.Exceptions.ioException(illegalargumentexception.getMessage(), illegalargumentexception);
+                throw global::org.bouncycastle.util.Exceptions.ioException(e.getMessage(), e);
             }
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        private static C509Certificate convertFromX509(global::org.bouncycastle.asn1.x509.Certificate c, C509ConversionOptions cco)
+        private static C509Certificate convertFromX509(global::org.bouncycastle.asn1.x509.Certificate certificate, C509ConversionOptions options)
         {
-            global::org.bouncycastle.asn1.x509.TBSCertificate tbscertificate = c.getTBSCertificate();
+            global::org.bouncycastle.asn1.x509.TBSCertificate tbsCertificate = certificate.getTBSCertificate();
             // Only v3 certificates are accepted, because the rebuild uses
             // V3TBSCertificateGenerator and would not match earlier versions.
-            if (tbscertificate.getVersionNumber() != 3)
+            if (tbsCertificate.getVersionNumber() != 3)
             {
                 throw new global::java.io.IOException("only X.509 v3 certificates can be re-encoded as C509");
             }
             // The outer signatureAlgorithm and the TBS signature field can only differ in X.509.
             // C509 stores one algorithm, so a mismatch could not be reproduced.
-            if (!c.getSignatureAlgorithm().equals((object)tbscertificate.getSignature()))
+            if (!certificate.getSignatureAlgorithm().equals((object)tbsCertificate.getSignature()))
             {
                 throw new global::java.io.IOException("signatureAlgorithm does not match the TBSCertificate signature field");
             }
-            if (tbscertificate.getIssuerUniqueId() != null || tbscertificate.getSubjectUniqueId() != null)
+            if (tbsCertificate.getIssuerUniqueId() != null || tbsCertificate.getSubjectUniqueId() != null)
             {
                 throw new global::java.io.IOException("issuerUniqueID and subjectUniqueID are not supported by C509");
             }
-            if (tbscertificate.getSerialNumber().getValue().signum() < 0)
+            if (tbsCertificate.getSerialNumber().getValue().signum() < 0)
             {
                 throw new global::java.io.IOException("certificateSerialNumber must not be negative");
             }
             // Only whole octets are carried in the C509 signature value, so unused bits would be
             // lost.
-            if (c.getSignature().getPadBits() != 0)
+            if (certificate.getSignature().getPadBits() != 0)
             {
                 throw new global::java.io.IOException("C509 signatureValue BIT STRING must have zero unused bits");
             }
-            byte[] aBarr = createTBSCertificate(TYPE_REENCODED_X509, tbscertificate.getSerialNumber().getValue(), tbscertificate.getSignature(), tbscertificate.getIssuer(), tbscertificate.getStartDate().getDate(), tbscertificate.getEndDate().getDate(), tbscertificate.getSubject(), tbscertificate.getSubjectPublicKeyInfo(), tbscertificate.getExtensions(), cco);
-            C509Certificate ci = create(aBarr, c.getSignature().getBytes(), cco);
+            byte[] tbsEncoding = createTBSCertificate(TYPE_REENCODED_X509, tbsCertificate.getSerialNumber().getValue(), tbsCertificate.getSignature(), tbsCertificate.getIssuer(), tbsCertificate.getStartDate().getDate(), tbsCertificate.getEndDate().getDate(), tbsCertificate.getSubject(), tbsCertificate.getSubjectPublicKeyInfo(), tbsCertificate.getExtensions(), options);
+            C509Certificate converted = create(tbsEncoding, certificate.getSignature().getBytes(), options);
             // This is the lossless check. The C509 form is rebuilt as X.509 and its DER must match
             // the input byte for byte. Anything the C509 fields cannot carry, such as non-DER
             // encodings or constructs outside the profile, shows up here as a mismatch rather than
             // being silently dropped.
-            byte[] aBarr1 = ci.toX509Certificate().getEncoded("DER");
-            byte[] aBarr2 = c.getEncoded("DER");
-            if (!global::org.bouncycastle.util.Arrays.areEqual(aBarr1, aBarr2))
+            byte[] reencoded = converted.toX509Certificate().getEncoded("DER");
+            byte[] original = certificate.getEncoded("DER");
+            if (!global::org.bouncycastle.util.Arrays.areEqual(reencoded, original))
             {
                 throw new global::java.io.IOException("X.509 certificate cannot be losslessly re-encoded as C509 - it is not DER or uses a construct outside the C509 profile");
             }
-            return ci;
+            return converted;
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        public static C509Certificate fromX509Certificate(global::org.bouncycastle.asn1.x509.Certificate c, C509ConversionOptions cco)
+        public static C509Certificate fromX509Certificate(global::org.bouncycastle.asn1.x509.Certificate certificate, C509ConversionOptions options)
         {
             try
             {
-                return convertFromX509(c, cco);
+                return convertFromX509(certificate, options);
             }
             catch (global::System.Exception ex)
             {
                 // Runtime failures during conversion, such as unsupported algorithms or names, are
                 // wrapped as an IOException with the cause kept. Other exceptions, including
                 // IOException, pass through unchanged.
-                global::java.lang.RuntimeException runtimeexception = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-                if (runtimeexception == null)
+                global::java.lang.RuntimeException mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(ex, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+                if (mapped == null)
                 {
                     throw;
                 }
-                throw global::org.bouncycastle.util.Exceptions.ioException(new global::java.lang.StringBuilder().append("X.509 certificate cannot be re-encoded as C509: ").append(runtimeexception.getMessage()).toString(), runtimeexception);
+                throw global::org.bouncycastle.util.Exceptions.ioException(new global::java.lang.StringBuilder().append("X.509 certificate cannot be re-encoded as C509: ").append(mapped.getMessage()).toString(), mapped);
             }
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        public static byte[] createTBSCertificate(int i, global::java.math.BigInteger bi, global::org.bouncycastle.asn1.x509.AlgorithmIdentifier ai, global::org.bouncycastle.asn1.x500.X500Name xn1, global::java.util.Date d1, global::java.util.Date d2, global::org.bouncycastle.asn1.x500.X500Name xn2, global::org.bouncycastle.asn1.x509.SubjectPublicKeyInfo spki, global::org.bouncycastle.asn1.x509.Extensions e, C509ConversionOptions cco)
+        public static byte[] createTBSCertificate(int certificateType, global::java.math.BigInteger serialNumber, global::org.bouncycastle.asn1.x509.AlgorithmIdentifier signatureAlgorithm, global::org.bouncycastle.asn1.x500.X500Name issuer, global::java.util.Date notBefore, global::java.util.Date notAfter, global::org.bouncycastle.asn1.x500.X500Name subject, global::org.bouncycastle.asn1.x509.SubjectPublicKeyInfo subjectPublicKeyInfo, global::org.bouncycastle.asn1.x509.Extensions x509Extensions, C509ConversionOptions options)
         {
-            if (i != TYPE_NATIVE && i != TYPE_REENCODED_X509)
+            if (certificateType != TYPE_NATIVE && certificateType != TYPE_REENCODED_X509)
             {
-                string s = new global::java.lang.StringBuilder().append("unsupported c509CertificateType: ").append(i).toString();
-                throw new global::java.io.IOException(s);
+                throw new global::java.io.IOException(new global::java.lang.StringBuilder().append("unsupported c509CertificateType: ").append(certificateType).toString());
             }
-            if (bi.signum() < 0)
+            if (serialNumber.signum() < 0)
             {
                 throw new global::java.io.IOException("certificateSerialNumber must not be negative");
             }
-            C509AlgorithmIdentifier c509algorithmidentifier = C509AlgorithmIdentifier.forSignatureAlgorithm(ai);
-            C509AlgorithmIdentifier c509algorithmidentifier1 = C509AlgorithmIdentifier.forPublicKeyAlgorithm(spki.getAlgorithm());
-            C509Name c509name = fromX500NameChecked(xn2);
+            C509AlgorithmIdentifier issuerSignatureAlgorithm = C509AlgorithmIdentifier.forSignatureAlgorithm(signatureAlgorithm);
+            C509AlgorithmIdentifier subjectPublicKeyAlgorithm = C509AlgorithmIdentifier.forPublicKeyAlgorithm(subjectPublicKeyInfo.getAlgorithm());
+            C509Name subjectName = fromX500NameChecked(subject);
             C509Name issuerName = null;
             // The issuer is only written when it differs from the subject. A missing or equal
             // issuer becomes CBOR null, and readers restore it from the subject.
-            if (xn1 != null && !xn1.equals((object)xn2))
+            if (issuer != null && !issuer.equals((object)subject))
             {
-                issuerName = fromX500NameChecked(xn1);
+                issuerName = fromX500NameChecked(issuer);
             }
             // The last argument tells the codec whether the certificate is natively signed. The
             // point-compression option also affects the encoded key bytes.
-            byte[] aBarr = C509PublicKeyCodec.encodeSubjectPublicKey(c509algorithmidentifier1, spki, cco.isPointCompression(), i == TYPE_NATIVE);
-            C509Extensions c509extensions = C509Extensions.fromX509Extensions(e);
+            byte[] subjectPublicKeyItem = C509PublicKeyCodec.encodeSubjectPublicKey(subjectPublicKeyAlgorithm, subjectPublicKeyInfo, options.isPointCompression(), certificateType == TYPE_NATIVE);
+            C509Extensions extensions = C509Extensions.fromX509Extensions(x509Extensions);
             // Re-encoded X.509 certificates skip this check. Their extensions are covered by the
             // round-trip comparison in convertFromX509 instead.
-            if (i == TYPE_NATIVE)
+            if (certificateType == TYPE_NATIVE)
             {
-                checkNativeExtensions(c509extensions);
+                checkNativeExtensions(extensions);
             }
-            global::java.io.ByteArrayOutputStream barros = new global::java.io.ByteArrayOutputStream();
-            CBOREncoder cborencoder = new CBOREncoder(barros);
-            cborencoder.writeInteger(i);
+            global::java.io.ByteArrayOutputStream bOut = new global::java.io.ByteArrayOutputStream();
+            CBOREncoder encoder = new CBOREncoder(bOut);
+            encoder.writeInteger(certificateType);
             // The serial is written as unsigned big-endian bytes. Negative values were already
             // refused above, so no sign octet is needed.
-            cborencoder.writeByteString(global::org.bouncycastle.util.BigIntegers.asUnsignedByteArray(bi));
-            c509algorithmidentifier.encodeTo(cborencoder);
+            encoder.writeByteString(global::org.bouncycastle.util.BigIntegers.asUnsignedByteArray(serialNumber));
+            issuerSignatureAlgorithm.encodeTo(encoder);
             if (issuerName != null)
             {
-                issuerName.encodeTo(cborencoder);
+                issuerName.encodeTo(encoder);
             }
             else
             {
-                cborencoder.writeNull();
+                encoder.writeNull();
             }
-            cborencoder.writeUnsignedInteger(toEpochSeconds(d1, "validityNotBefore"));
+            encoder.writeUnsignedInteger(toEpochSeconds(notBefore, "validityNotBefore"));
             // A null notAfter date is treated as "no expiration" and written as null.
-            if (d2 != null)
+            if (notAfter != null)
             {
-                long l = toEpochSeconds(d2, "validityNotAfter");
+                long notAfterSeconds = toEpochSeconds(notAfter, "validityNotAfter");
                 // The same null rule as encodeTBSTo applies here, so a TBS produced here parses
                 // back without error.
-                if (l != NO_EXPIRATION_DATE)
+                if (notAfterSeconds != NO_EXPIRATION_DATE)
                 {
-                    cborencoder.writeUnsignedInteger(l);
+                    encoder.writeUnsignedInteger(notAfterSeconds);
                 }
                 else
                 {
-                    cborencoder.writeNull();
+                    encoder.writeNull();
                 }
             }
             else
             {
-                cborencoder.writeNull();
+                encoder.writeNull();
             }
-            c509name.encodeTo(cborencoder);
-            c509algorithmidentifier1.encodeTo(cborencoder);
-            cborencoder.writeEncoded(aBarr);
-            c509extensions.encodeTo(cborencoder);
-            return barros.toByteArray();
+            subjectName.encodeTo(encoder);
+            subjectPublicKeyAlgorithm.encodeTo(encoder);
+            encoder.writeEncoded(subjectPublicKeyItem);
+            extensions.encodeTo(encoder);
+            return bOut.toByteArray();
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        public static C509Certificate create(byte[] barr1, byte[] barr2)
+        public static C509Certificate create(byte[] tbsEncoding, byte[] signature)
         {
-            return create(barr1, barr2, C509ConversionOptions.DEFAULT);
+            return create(tbsEncoding, signature, C509ConversionOptions.DEFAULT);
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
-        public static C509Certificate fromX509Certificate(byte[] barr)
+        public static C509Certificate fromX509Certificate(byte[] encoding)
         {
-            return fromX509Certificate(parseX509(barr), C509ConversionOptions.DEFAULT);
+            return fromX509Certificate(parseX509(encoding), C509ConversionOptions.DEFAULT);
         }
 
         /// <exception cref="global::java.io.IOException"></exception>
         public virtual byte[] getTBSCertificateEncoded()
         {
-            global::java.io.ByteArrayOutputStream barros = new global::java.io.ByteArrayOutputStream();
-            encodeTBSTo(new CBOREncoder(barros));
-            return barros.toByteArray();
+            global::java.io.ByteArrayOutputStream bOut = new global::java.io.ByteArrayOutputStream();
+            encodeTBSTo(new CBOREncoder(bOut));
+            return bOut.toByteArray();
         }
 
         public virtual int getCertificateType()
@@ -633,9 +622,9 @@ namespace org.bouncycastle.cbor.c509
             /// The first argument is the signature value as a CBOR item and the second is the raw
             /// signature bytes, matching how the constructor uses them.
             /// </summary>
-            internal virtual C509Certificate build(byte[] barr1, byte[] barr2)
+            internal virtual C509Certificate build(byte[] signatureValueItem, byte[] signature)
             {
-                return new C509Certificate(certificateType, serialNumber, issuerSignatureAlgorithm, issuer, notBefore, notAfter, subject, subjectPublicKeyAlgorithm, subjectPublicKeyItem, subjectPublicKeyInfo, extensions, barr1, barr2);
+                return new C509Certificate(certificateType, serialNumber, issuerSignatureAlgorithm, issuer, notBefore, notAfter, subject, subjectPublicKeyAlgorithm, subjectPublicKeyItem, subjectPublicKeyInfo, extensions, signatureValueItem, signature);
             }
 
             internal Fields()
