@@ -35,59 +35,56 @@ namespace org.bouncycastle.cbor.c509
     /// registry codes, out-of-order occurrence bounds, or trailing data.
     /// </summary>
     [Throws(new string[] {"java.io.IOException"})]
-    public static C509CertificationRequestTemplate getInstance(byte[] barr)
+    public static C509CertificationRequestTemplate getInstance(byte[] encoding)
     {
-      CBORDecoder cborDecoder = new CBORDecoder(barr);
-      int num1 = cborDecoder.readArrayHeader();
-      if (num1 != 7)
+      CBORDecoder decoder = new CBORDecoder(encoding);
+      int count = decoder.readArrayHeader();
+      if (count != 7)
       {
-        IOException ioException = new IOException("C509CertificationRequestTemplate array must have 7 elements");
-        throw ioException;
+        throw new IOException("C509CertificationRequestTemplate array must have 7 elements");
       }
-      int i1 = cborDecoder.readInt();
-      if (i1 != 0)
+      int templateType = decoder.readInt();
+      if (templateType != 0)
       {
-        IOException ioException = new IOException(new StringBuilder().append("unsupported c509CertificationRequestTemplateType: ").append(i1).toString());
-        throw ioException;
+        throw new IOException(new StringBuilder().append("unsupported c509CertificationRequestTemplateType: ").append(templateType).toString());
       }
       // A null array means the field was undefined. A present array must hold at least one entry,
       // so undefined and empty never mean the same thing.
-      int[] iarr = (int[]) null;
-      if (!C509CertificationRequestTemplate.consumeUndefined(cborDecoder))
+      int[] requestTypes = null;
+      if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
       {
-        int num2 = cborDecoder.readArrayHeader();
-        if (num2 == 0)
+        int typeCount = decoder.readArrayHeader();
+        if (typeCount == 0)
         {
-          IOException ioException = new IOException("c509CertificationRequestType array cannot be empty");
-          throw ioException;
+          throw new IOException("c509CertificationRequestType array cannot be empty");
         }
-        iarr = new int[num2];
+        requestTypes = new int[typeCount];
         int index = 0;
-        while (index != num2)
+        while (index != typeCount)
         {
-          iarr[index] = cborDecoder.readInt();
+          requestTypes[index] = decoder.readInt();
           ++index;
         }
       }
-      C509AlgorithmIdentifier[] caiarr1 = (C509AlgorithmIdentifier[]) null;
-      if (!C509CertificationRequestTemplate.consumeUndefined(cborDecoder))
-        caiarr1 = C509CertificationRequestTemplate.readAlgorithms(cborDecoder, true);
-      C509CertificationRequestTemplate.RDNAttributeTemplate[] arrdnAttributeTemplateArr = (C509CertificationRequestTemplate.RDNAttributeTemplate[]) null;
-      if (!C509CertificationRequestTemplate.consumeUndefined(cborDecoder))
-        arrdnAttributeTemplateArr = C509CertificationRequestTemplate.readNameTemplate(cborDecoder);
-      C509AlgorithmIdentifier[] caiarr2 = (C509AlgorithmIdentifier[]) null;
-      if (!C509CertificationRequestTemplate.consumeUndefined(cborDecoder))
-        caiarr2 = C509CertificationRequestTemplate.readAlgorithms(cborDecoder, false);
+      C509AlgorithmIdentifier[] signatureAlgorithms = null;
+      if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
+        signatureAlgorithms = C509CertificationRequestTemplate.readAlgorithms(decoder, true);
+      C509CertificationRequestTemplate.RDNAttributeTemplate[] subjectTemplate = null;
+      if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
+        subjectTemplate = C509CertificationRequestTemplate.readNameTemplate(decoder);
+      C509AlgorithmIdentifier[] publicKeyAlgorithms = null;
+      if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
+        publicKeyAlgorithms = C509CertificationRequestTemplate.readAlgorithms(decoder, false);
       // The sixth element is read as undefined with no null alternative. Any other value there
       // fails decoding, and getEncoded always writes undefined in this slot to match.
-      cborDecoder.readUndefined();
-      C509CertificationRequestTemplate.ExtensionTemplate[] extensionTemplateArr = (C509CertificationRequestTemplate.ExtensionTemplate[]) null;
-      if (!C509CertificationRequestTemplate.consumeUndefined(cborDecoder))
-        extensionTemplateArr = C509CertificationRequestTemplate.readExtensionsTemplate(cborDecoder);
+      decoder.readUndefined();
+      C509CertificationRequestTemplate.ExtensionTemplate[] extensionsTemplate = null;
+      if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
+        extensionsTemplate = C509CertificationRequestTemplate.readExtensionsTemplate(decoder);
       // Rejects trailing bytes after the 7 elements so that inputs carrying extra data are not
       // accepted silently.
-      cborDecoder.expectEnd();
-      return new C509CertificationRequestTemplate(i1, iarr, caiarr1, arrdnAttributeTemplateArr, caiarr2, extensionTemplateArr);
+      decoder.expectEnd();
+      return new C509CertificationRequestTemplate(templateType, requestTypes, signatureAlgorithms, subjectTemplate, publicKeyAlgorithms, extensionsTemplate);
     }
 
     /// <summary>
@@ -95,36 +92,34 @@ namespace org.bouncycastle.cbor.c509
     /// decoder where it was and returns false.
     /// </summary>
     [Throws(new string[] {"java.io.IOException"})]
-    private static bool consumeUndefined(CBORDecoder cbord)
+    private static bool consumeUndefined(CBORDecoder decoder)
     {
-      if (!cbord.nextIsUndefined())
+      if (!decoder.nextIsUndefined())
         return false;
-      cbord.readUndefined();
+      decoder.readUndefined();
       return true;
     }
 
     /// <summary>
-    /// Reads a non-empty array of algorithm identifiers. When b is true each entry is parsed as a
+    /// Reads a non-empty array of algorithm identifiers. When signature is true each entry is parsed as a
     /// signature algorithm, otherwise as a public key algorithm.
     /// </summary>
     [Throws(new string[] {"java.io.IOException"})]
-    private static C509AlgorithmIdentifier[] readAlgorithms(CBORDecoder cbord, bool b)
+    private static C509AlgorithmIdentifier[] readAlgorithms(CBORDecoder decoder, bool signature)
     {
-      int num1 = b ? 1 : 0;
-      int num2 = cbord.readArrayHeader();
-      if (num2 == 0)
+      int count = decoder.readArrayHeader();
+      if (count == 0)
       {
-        IOException ioException = new IOException("AlgorithmIdentifier array cannot be empty");
-        throw ioException;
+        throw new IOException("AlgorithmIdentifier array cannot be empty");
       }
-      C509AlgorithmIdentifier[] caiarr = new C509AlgorithmIdentifier[num2];
+      C509AlgorithmIdentifier[] algorithms = new C509AlgorithmIdentifier[count];
       int index = 0;
-      while (index != num2)
+      while (index != count)
       {
-        caiarr[index] = num1 == 0 ? C509AlgorithmIdentifier.parsePublicKeyAlgorithm(cbord) : C509AlgorithmIdentifier.parseSignatureAlgorithm(cbord);
+        algorithms[index] = !signature ? C509AlgorithmIdentifier.parsePublicKeyAlgorithm(decoder) : C509AlgorithmIdentifier.parseSignatureAlgorithm(decoder);
         ++index;
       }
-      return caiarr;
+      return algorithms;
     }
 
     /// <summary>
@@ -132,19 +127,19 @@ namespace org.bouncycastle.cbor.c509
     /// null.
     /// </summary>
     [Throws(new string[] {"java.io.IOException"})]
-    private static void writeAlgorithms(CBOREncoder cbore, C509AlgorithmIdentifier[] caiarr)
+    private static void writeAlgorithms(CBOREncoder encoder, C509AlgorithmIdentifier[] algorithms)
     {
-      if (caiarr == null)
+      if (algorithms == null)
       {
-        cbore.writeUndefined();
+        encoder.writeUndefined();
       }
       else
       {
-        cbore.writeArrayHeader(caiarr.Length);
+        encoder.writeArrayHeader(algorithms.Length);
         int index = 0;
-        while (index != caiarr.Length)
+        while (index != algorithms.Length)
         {
-          caiarr[index].encodeTo(cbore);
+          algorithms[index].encodeTo(encoder);
           ++index;
         }
       }
@@ -157,49 +152,47 @@ namespace org.bouncycastle.cbor.c509
     /// </summary>
     [Throws(new string[] {"java.io.IOException"})]
     private static C509CertificationRequestTemplate.ExtensionTemplate[] readExtensionsTemplate(
-      CBORDecoder cbord)
+      CBORDecoder decoder)
     {
-      int num1 = cbord.readArrayHeader();
-      if (num1 % 3 != 0)
+      int count = decoder.readArrayHeader();
+      if (count % 3 != 0)
       {
-        IOException ioException = new IOException("C509 ExtensionsTemplate must hold groups of 3 elements");
-        throw ioException;
+        throw new IOException("C509 ExtensionsTemplate must hold groups of 3 elements");
       }
-      C509CertificationRequestTemplate.ExtensionTemplate[] extensionTemplateArr = new C509CertificationRequestTemplate.ExtensionTemplate[num1 / 3];
+      C509CertificationRequestTemplate.ExtensionTemplate[] templates = new C509CertificationRequestTemplate.ExtensionTemplate[count / 3];
       int index = 0;
-      while (index != extensionTemplateArr.Length)
+      while (index != templates.Length)
       {
-        Integer num2 = (Integer) null;
-        ASN1ObjectIdentifier asn1ObjectIdentifier = (ASN1ObjectIdentifier) null;
+        Integer registryValue = null;
+        ASN1ObjectIdentifier oid = null;
         // Major type 2 (a byte string) carries raw OID contents. Any other item must be an
         // unsigned registry code known to C509ExtensionType.
-        if (cbord.peekMajorType() == 2)
+        if (decoder.peekMajorType() == 2)
         {
-          asn1ObjectIdentifier = C509Oids.fromContents(cbord.readByteString());
+          oid = C509Oids.fromContents(decoder.readByteString());
         }
         else
         {
-          long num3 = cbord.readUnsignedInteger();
+          long code = decoder.readUnsignedInteger();
           // The bound check runs before the int cast, so codes above int range are reported as
           // unknown instead of wrapping around to a valid small code.
-          if (num3 > 2147483647L || C509ExtensionType.getOID((int) num3) == null)
+          if (code > 2147483647L || C509ExtensionType.getOID((int) code) == null)
           {
-            IOException ioException = new IOException(new StringBuilder().append("unknown C509 extension value: ").append(num3).toString());
-            throw ioException;
+            throw new IOException(new StringBuilder().append("unknown C509 extension value: ").append(code).toString());
           }
-          num2 = Integers.valueOf((int) num3);
+          registryValue = Integers.valueOf((int) code);
         }
-        int num4 = cbord.readBoolean() ? 1 : 0;
-        byte[] barr = (byte[]) null;
-        if (!C509CertificationRequestTemplate.consumeUndefined(cbord))
-          barr = cbord.readEncodedItem();
-        if (num2 != null)
-          extensionTemplateArr[index] = new C509CertificationRequestTemplate.ExtensionTemplate(num2.intValue(), num4 != 0, barr);
+        bool optional = decoder.readBoolean();
+        byte[] valueEncoding = null;
+        if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
+          valueEncoding = decoder.readEncodedItem();
+        if (registryValue != null)
+          templates[index] = new C509CertificationRequestTemplate.ExtensionTemplate(registryValue.intValue(), optional, valueEncoding);
         else
-          extensionTemplateArr[index] = new C509CertificationRequestTemplate.ExtensionTemplate(asn1ObjectIdentifier, num4 != 0, barr);
+          templates[index] = new C509CertificationRequestTemplate.ExtensionTemplate(oid, optional, valueEncoding);
         ++index;
       }
-      return extensionTemplateArr;
+      return templates;
     }
 
     /// <summary>
@@ -208,56 +201,53 @@ namespace org.bouncycastle.cbor.c509
     /// </summary>
     [Throws(new string[] {"java.io.IOException"})]
     private static C509CertificationRequestTemplate.RDNAttributeTemplate[] readNameTemplate(
-      CBORDecoder cbord)
+      CBORDecoder decoder)
     {
-      int num1 = cbord.readArrayHeader();
-      if (num1 % 4 != 0)
+      int count = decoder.readArrayHeader();
+      if (count % 4 != 0)
       {
-        IOException ioException = new IOException("C509 NameTemplate must hold groups of 4 elements");
-        throw ioException;
+        throw new IOException("C509 NameTemplate must hold groups of 4 elements");
       }
-      C509CertificationRequestTemplate.RDNAttributeTemplate[] rdnAttributeTemplateArr = new C509CertificationRequestTemplate.RDNAttributeTemplate[num1 / 4];
+      C509CertificationRequestTemplate.RDNAttributeTemplate[] templates = new C509CertificationRequestTemplate.RDNAttributeTemplate[count / 4];
       int index = 0;
-      while (index != rdnAttributeTemplateArr.Length)
+      while (index != templates.Length)
       {
-        Integer num2 = (Integer) null;
-        ASN1ObjectIdentifier asn1ObjectIdentifier = (ASN1ObjectIdentifier) null;
-        if (cbord.peekMajorType() == 2)
+        Integer registryValue = null;
+        ASN1ObjectIdentifier oid = null;
+        if (decoder.peekMajorType() == 2)
         {
-          asn1ObjectIdentifier = C509Oids.fromContents(cbord.readByteString());
+          oid = C509Oids.fromContents(decoder.readByteString());
         }
         else
         {
-          long num3 = cbord.readUnsignedInteger();
+          long code = decoder.readUnsignedInteger();
           // The bound check runs before the int cast so large codes cannot wrap around into a
           // registered attribute code.
-          if (num3 > 2147483647L || C509AttributeType.getOID((int) num3) == null)
+          if (code > 2147483647L || C509AttributeType.getOID((int) code) == null)
           {
-            IOException ioException = new IOException(new StringBuilder().append("unknown C509 RDN attribute value: ").append(num3).toString());
-            throw ioException;
+            throw new IOException(new StringBuilder().append("unknown C509 RDN attribute value: ").append(code).toString());
           }
-          num2 = Integers.valueOf((int) num3);
+          registryValue = Integers.valueOf((int) code);
         }
-        long num4 = cbord.readUnsignedInteger();
-        long num5 = cbord.readUnsignedInteger();
+        long minOccurs = decoder.readUnsignedInteger();
+        long maxOccurs = decoder.readUnsignedInteger();
         // Uses the same rule as the RDNAttributeTemplate constructor (maxOccurs at least 1 and at
         // least minOccurs), so bad bounds raise IOException here rather than
         // IllegalArgumentException. For example, min 2 with max 1 fails, and min 0 with max 0
         // fails.
-        if (num5 < num4 || num5 < 1L)
+        if (maxOccurs < minOccurs || maxOccurs < 1L)
         {
-          IOException ioException = new IOException("C509 RDNAttributeTemplate occurrence bounds out of order");
-          throw ioException;
+          throw new IOException("C509 RDNAttributeTemplate occurrence bounds out of order");
         }
-        byte[] barr = (byte[]) null;
-        if (!C509CertificationRequestTemplate.consumeUndefined(cbord))
-          barr = cbord.readEncodedItem();
+        byte[] valueEncoding = null;
+        if (!C509CertificationRequestTemplate.consumeUndefined(decoder))
+          valueEncoding = decoder.readEncodedItem();
         // The ConstructorAccess argument only picks the internal overload that can take both a
         // registry value and an OID. It is always null here.
-        rdnAttributeTemplateArr[index] = new C509CertificationRequestTemplate.RDNAttributeTemplate(num2, asn1ObjectIdentifier, num4, num5, barr, (C509CertificationRequestTemplate.ConstructorAccess) null);
+        templates[index] = new C509CertificationRequestTemplate.RDNAttributeTemplate(registryValue, oid, minOccurs, maxOccurs, valueEncoding, (C509CertificationRequestTemplate.ConstructorAccess) null);
         ++index;
       }
-      return rdnAttributeTemplateArr;
+      return templates;
     }
 
     /// <summary>
@@ -265,19 +255,19 @@ namespace org.bouncycastle.cbor.c509
     /// template. The element objects themselves are shared.
     /// </summary>
     public C509CertificationRequestTemplate(
-      int i,
-      int[] iarr,
-      C509AlgorithmIdentifier[] caiarr1,
-      C509CertificationRequestTemplate.RDNAttributeTemplate[] ccrtrdnatarr,
-      C509AlgorithmIdentifier[] caiarr2,
-      C509CertificationRequestTemplate.ExtensionTemplate[] ccrtetarr)
+      int templateType,
+      int[] requestTypes,
+      C509AlgorithmIdentifier[] signatureAlgorithms,
+      C509CertificationRequestTemplate.RDNAttributeTemplate[] subjectTemplate,
+      C509AlgorithmIdentifier[] publicKeyAlgorithms,
+      C509CertificationRequestTemplate.ExtensionTemplate[] extensionsTemplate)
     {
-      this.templateType = i;
-      this.requestTypes = iarr != null ? (int[]) iarr.Clone() : (int[]) null;
-      this.signatureAlgorithms = caiarr1 != null ? (C509AlgorithmIdentifier[]) caiarr1.Clone() : (C509AlgorithmIdentifier[]) null;
-      this.subjectTemplate = ccrtrdnatarr != null ? (C509CertificationRequestTemplate.RDNAttributeTemplate[]) ccrtrdnatarr.Clone() : (C509CertificationRequestTemplate.RDNAttributeTemplate[]) null;
-      this.publicKeyAlgorithms = caiarr2 != null ? (C509AlgorithmIdentifier[]) caiarr2.Clone() : (C509AlgorithmIdentifier[]) null;
-      this.extensionsTemplate = ccrtetarr != null ? (C509CertificationRequestTemplate.ExtensionTemplate[]) ccrtetarr.Clone() : (C509CertificationRequestTemplate.ExtensionTemplate[]) null;
+      this.templateType = templateType;
+      this.requestTypes = requestTypes != null ? (int[]) requestTypes.Clone() : null;
+      this.signatureAlgorithms = signatureAlgorithms != null ? (C509AlgorithmIdentifier[]) signatureAlgorithms.Clone() : null;
+      this.subjectTemplate = subjectTemplate != null ? (C509CertificationRequestTemplate.RDNAttributeTemplate[]) subjectTemplate.Clone() : null;
+      this.publicKeyAlgorithms = publicKeyAlgorithms != null ? (C509AlgorithmIdentifier[]) publicKeyAlgorithms.Clone() : null;
+      this.extensionsTemplate = extensionsTemplate != null ? (C509CertificationRequestTemplate.ExtensionTemplate[]) extensionsTemplate.Clone() : null;
     }
 
     /// <summary>
@@ -288,77 +278,77 @@ namespace org.bouncycastle.cbor.c509
     public virtual byte[] getEncoded()
     {
       java.io.ByteArrayOutputStream byteArrayOutputStream = new java.io.ByteArrayOutputStream();
-      CBOREncoder cborEncoder = new CBOREncoder((java.io.OutputStream) byteArrayOutputStream);
-      cborEncoder.writeArrayHeader(7);
-      cborEncoder.writeInteger((long) this.templateType);
+      CBOREncoder encoder = new CBOREncoder((java.io.OutputStream) byteArrayOutputStream);
+      encoder.writeArrayHeader(7);
+      encoder.writeInteger((long) this.templateType);
       if (this.requestTypes == null)
       {
-        cborEncoder.writeUndefined();
+        encoder.writeUndefined();
       }
       else
       {
-        cborEncoder.writeArrayHeader(this.requestTypes.Length);
+        encoder.writeArrayHeader(this.requestTypes.Length);
         int index = 0;
         while (index != this.requestTypes.Length)
         {
-          cborEncoder.writeInteger((long) this.requestTypes[index]);
+          encoder.writeInteger((long) this.requestTypes[index]);
           ++index;
         }
       }
-      C509CertificationRequestTemplate.writeAlgorithms(cborEncoder, this.signatureAlgorithms);
+      C509CertificationRequestTemplate.writeAlgorithms(encoder, this.signatureAlgorithms);
       if (this.subjectTemplate == null)
       {
-        cborEncoder.writeUndefined();
+        encoder.writeUndefined();
       }
       else
       {
         // The header counts individual CBOR items, not templates: 4 per attribute template. For
         // example, 3 templates give a header of 12.
-        cborEncoder.writeArrayHeader(4 * this.subjectTemplate.Length);
+        encoder.writeArrayHeader(4 * this.subjectTemplate.Length);
         int index = 0;
         while (index != this.subjectTemplate.Length)
         {
-          C509CertificationRequestTemplate.RDNAttributeTemplate nAttributeTemplate = this.subjectTemplate[index];
+          C509CertificationRequestTemplate.RDNAttributeTemplate attributeTemplate = this.subjectTemplate[index];
           // The registry code is preferred when present; otherwise the raw OID contents are
           // written as a byte string.
-          if (C509CertificationRequestTemplate.RDNAttributeTemplate.accessRegistryValue(nAttributeTemplate) != null)
-            cborEncoder.writeInteger((long) C509CertificationRequestTemplate.RDNAttributeTemplate.accessRegistryValue(nAttributeTemplate).intValue());
+          if (C509CertificationRequestTemplate.RDNAttributeTemplate.accessRegistryValue(attributeTemplate) != null)
+            encoder.writeInteger((long) C509CertificationRequestTemplate.RDNAttributeTemplate.accessRegistryValue(attributeTemplate).intValue());
           else
-            cborEncoder.writeByteString(C509Oids.toContents(C509CertificationRequestTemplate.RDNAttributeTemplate.accessOid(nAttributeTemplate)));
-          cborEncoder.writeUnsignedInteger(C509CertificationRequestTemplate.RDNAttributeTemplate.accessMinOccurs(nAttributeTemplate));
-          cborEncoder.writeUnsignedInteger(C509CertificationRequestTemplate.RDNAttributeTemplate.accessMaxOccurs(nAttributeTemplate));
-          if (C509CertificationRequestTemplate.RDNAttributeTemplate.accessValueEncoding(nAttributeTemplate) == null)
-            cborEncoder.writeUndefined();
+            encoder.writeByteString(C509Oids.toContents(C509CertificationRequestTemplate.RDNAttributeTemplate.accessOid(attributeTemplate)));
+          encoder.writeUnsignedInteger(C509CertificationRequestTemplate.RDNAttributeTemplate.accessMinOccurs(attributeTemplate));
+          encoder.writeUnsignedInteger(C509CertificationRequestTemplate.RDNAttributeTemplate.accessMaxOccurs(attributeTemplate));
+          if (C509CertificationRequestTemplate.RDNAttributeTemplate.accessValueEncoding(attributeTemplate) == null)
+            encoder.writeUndefined();
           else
-            cborEncoder.writeEncoded(C509CertificationRequestTemplate.RDNAttributeTemplate.accessValueEncoding(nAttributeTemplate));
+            encoder.writeEncoded(C509CertificationRequestTemplate.RDNAttributeTemplate.accessValueEncoding(attributeTemplate));
           ++index;
         }
       }
-      C509CertificationRequestTemplate.writeAlgorithms(cborEncoder, this.publicKeyAlgorithms);
+      C509CertificationRequestTemplate.writeAlgorithms(encoder, this.publicKeyAlgorithms);
       // This fixed undefined slot must stay in position 6, because getInstance requires undefined
       // there.
-      cborEncoder.writeUndefined();
+      encoder.writeUndefined();
       if (this.extensionsTemplate == null)
       {
-        cborEncoder.writeUndefined();
+        encoder.writeUndefined();
       }
       else
       {
         // Here the header is 3 items per extension template, so 2 templates give a header of 6.
-        cborEncoder.writeArrayHeader(3 * this.extensionsTemplate.Length);
+        encoder.writeArrayHeader(3 * this.extensionsTemplate.Length);
         int index = 0;
         while (index != this.extensionsTemplate.Length)
         {
           C509CertificationRequestTemplate.ExtensionTemplate extensionTemplate = this.extensionsTemplate[index];
           if (C509CertificationRequestTemplate.ExtensionTemplate.accessRegistryValue(extensionTemplate) != null)
-            cborEncoder.writeInteger((long) C509CertificationRequestTemplate.ExtensionTemplate.accessRegistryValue(extensionTemplate).intValue());
+            encoder.writeInteger((long) C509CertificationRequestTemplate.ExtensionTemplate.accessRegistryValue(extensionTemplate).intValue());
           else
-            cborEncoder.writeByteString(C509Oids.toContents(C509CertificationRequestTemplate.ExtensionTemplate.accessOid(extensionTemplate)));
-          cborEncoder.writeBoolean(C509CertificationRequestTemplate.ExtensionTemplate.accessOptional(extensionTemplate));
+            encoder.writeByteString(C509Oids.toContents(C509CertificationRequestTemplate.ExtensionTemplate.accessOid(extensionTemplate)));
+          encoder.writeBoolean(C509CertificationRequestTemplate.ExtensionTemplate.accessOptional(extensionTemplate));
           if (C509CertificationRequestTemplate.ExtensionTemplate.accessValueEncoding(extensionTemplate) == null)
-            cborEncoder.writeUndefined();
+            encoder.writeUndefined();
           else
-            cborEncoder.writeEncoded(C509CertificationRequestTemplate.ExtensionTemplate.accessValueEncoding(extensionTemplate));
+            encoder.writeEncoded(C509CertificationRequestTemplate.ExtensionTemplate.accessValueEncoding(extensionTemplate));
           ++index;
         }
       }
@@ -375,27 +365,27 @@ namespace org.bouncycastle.cbor.c509
     /// </summary>
     public virtual int[] getCertificationRequestTypes()
     {
-      return this.requestTypes != null ? (int[]) this.requestTypes.Clone() : (int[]) null;
+      return this.requestTypes != null ? (int[]) this.requestTypes.Clone() : null;
     }
 
     public virtual C509AlgorithmIdentifier[] getSubjectSignatureAlgorithms()
     {
-      return this.signatureAlgorithms != null ? (C509AlgorithmIdentifier[]) this.signatureAlgorithms.Clone() : (C509AlgorithmIdentifier[]) null;
+      return this.signatureAlgorithms != null ? (C509AlgorithmIdentifier[]) this.signatureAlgorithms.Clone() : null;
     }
 
     public virtual C509CertificationRequestTemplate.RDNAttributeTemplate[] getSubjectTemplate()
     {
-      return this.subjectTemplate != null ? (C509CertificationRequestTemplate.RDNAttributeTemplate[]) this.subjectTemplate.Clone() : (C509CertificationRequestTemplate.RDNAttributeTemplate[]) null;
+      return this.subjectTemplate != null ? (C509CertificationRequestTemplate.RDNAttributeTemplate[]) this.subjectTemplate.Clone() : null;
     }
 
     public virtual C509AlgorithmIdentifier[] getSubjectPublicKeyAlgorithms()
     {
-      return this.publicKeyAlgorithms != null ? (C509AlgorithmIdentifier[]) this.publicKeyAlgorithms.Clone() : (C509AlgorithmIdentifier[]) null;
+      return this.publicKeyAlgorithms != null ? (C509AlgorithmIdentifier[]) this.publicKeyAlgorithms.Clone() : null;
     }
 
     public virtual C509CertificationRequestTemplate.ExtensionTemplate[] getExtensionsTemplate()
     {
-      return this.extensionsTemplate != null ? (C509CertificationRequestTemplate.ExtensionTemplate[]) this.extensionsTemplate.Clone() : (C509CertificationRequestTemplate.ExtensionTemplate[]) null;
+      return this.extensionsTemplate != null ? (C509CertificationRequestTemplate.ExtensionTemplate[]) this.extensionsTemplate.Clone() : null;
     }
 
     [SpecialName]
@@ -425,50 +415,48 @@ namespace org.bouncycastle.cbor.c509
       /// <summary>
       /// The byte array is stored without copying. Only the getter returns a copy.
       /// </summary>
-      public ExtensionTemplate(int i, bool b, byte[] barr)
+      public ExtensionTemplate(int registryValue, bool optional, byte[] valueEncoding)
       {
-        int num = b ? 1 : 0;
-        this.registryValue = Integers.valueOf(i);
-        this.oid = (ASN1ObjectIdentifier) null;
-        this.optional = num != 0;
-        this.valueEncoding = barr;
+        this.registryValue = Integers.valueOf(registryValue);
+        this.oid = null;
+        this.optional = optional;
+        this.valueEncoding = valueEncoding;
       }
 
-      public ExtensionTemplate(ASN1ObjectIdentifier asnoi, bool b, byte[] barr)
+      public ExtensionTemplate(ASN1ObjectIdentifier oid, bool optional, byte[] valueEncoding)
       {
-        int num = b ? 1 : 0;
-        this.registryValue = (Integer) null;
-        this.oid = asnoi;
-        this.optional = num != 0;
-        this.valueEncoding = barr;
+        this.registryValue = null;
+        this.oid = oid;
+        this.optional = optional;
+        this.valueEncoding = valueEncoding;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static bool accessOptional(
-        C509CertificationRequestTemplate.ExtensionTemplate ccrtet)
+        C509CertificationRequestTemplate.ExtensionTemplate template)
       {
-        return ccrtet.optional;
+        return template.optional;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static byte[] accessValueEncoding(
-        C509CertificationRequestTemplate.ExtensionTemplate ccrtet)
+        C509CertificationRequestTemplate.ExtensionTemplate template)
       {
-        return ccrtet.valueEncoding;
+        return template.valueEncoding;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static Integer accessRegistryValue(
-        C509CertificationRequestTemplate.ExtensionTemplate ccrtet)
+        C509CertificationRequestTemplate.ExtensionTemplate template)
       {
-        return ccrtet.registryValue;
+        return template.registryValue;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static ASN1ObjectIdentifier accessOid(
-        C509CertificationRequestTemplate.ExtensionTemplate ccrtet)
+        C509CertificationRequestTemplate.ExtensionTemplate template)
       {
-        return ccrtet.oid;
+        return template.oid;
       }
 
       public virtual Integer getRegistryValue()
@@ -488,7 +476,7 @@ namespace org.bouncycastle.cbor.c509
 
       public virtual byte[] getValueEncoding()
       {
-        return this.valueEncoding != null ? Arrays.clone(this.valueEncoding) : (byte[]) null;
+        return this.valueEncoding != null ? Arrays.clone(this.valueEncoding) : null;
       }
     }
 
@@ -507,48 +495,48 @@ namespace org.bouncycastle.cbor.c509
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static long accessMinOccurs(
-        C509CertificationRequestTemplate.RDNAttributeTemplate ccrtrdnat)
+        C509CertificationRequestTemplate.RDNAttributeTemplate template)
       {
-        return ccrtrdnat.minOccurs;
+        return template.minOccurs;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static long accessMaxOccurs(
-        C509CertificationRequestTemplate.RDNAttributeTemplate ccrtrdnat)
+        C509CertificationRequestTemplate.RDNAttributeTemplate template)
       {
-        return ccrtrdnat.maxOccurs;
+        return template.maxOccurs;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static byte[] accessValueEncoding(
-        C509CertificationRequestTemplate.RDNAttributeTemplate ccrtrdnat)
+        C509CertificationRequestTemplate.RDNAttributeTemplate template)
       {
-        return ccrtrdnat.valueEncoding;
+        return template.valueEncoding;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static Integer accessRegistryValue(
-        C509CertificationRequestTemplate.RDNAttributeTemplate ccrtrdnat)
+        C509CertificationRequestTemplate.RDNAttributeTemplate template)
       {
-        return ccrtrdnat.registryValue;
+        return template.registryValue;
       }
 
       [Modifiers(Modifiers.Static | Modifiers.Synthetic)]
       internal static ASN1ObjectIdentifier accessOid(
-        C509CertificationRequestTemplate.RDNAttributeTemplate ccrtrdnat)
+        C509CertificationRequestTemplate.RDNAttributeTemplate template)
       {
-        return ccrtrdnat.oid;
+        return template.oid;
       }
 
       [Modifiers(Modifiers.Synthetic)]
       internal RDNAttributeTemplate(
-        Integer i,
-        ASN1ObjectIdentifier asnoi,
-        long l1,
-        long l2,
-        byte[] barr,
-        C509CertificationRequestTemplate.ConstructorAccess ccrt)
-        : this(i, asnoi, l1, l2, barr)
+        Integer registryValue,
+        ASN1ObjectIdentifier oid,
+        long minOccurs,
+        long maxOccurs,
+        byte[] valueEncoding,
+        C509CertificationRequestTemplate.ConstructorAccess access)
+        : this(registryValue, oid, minOccurs, maxOccurs, valueEncoding)
       {
       }
 
@@ -557,31 +545,30 @@ namespace org.bouncycastle.cbor.c509
       /// the public constructors.
       /// </summary>
       private RDNAttributeTemplate(
-        Integer i,
-        ASN1ObjectIdentifier asnoi,
-        long l1,
-        long l2,
-        byte[] barr)
+        Integer registryValue,
+        ASN1ObjectIdentifier oid,
+        long minOccurs,
+        long maxOccurs,
+        byte[] valueEncoding)
       {
-        if (l2 < l1 || l2 < 1L)
+        if (maxOccurs < minOccurs || maxOccurs < 1L)
         {
-          IllegalArgumentException argumentException = new IllegalArgumentException("maxOccurs must be positive and not less than minOccurs");
-          throw argumentException;
+          throw new IllegalArgumentException("maxOccurs must be positive and not less than minOccurs");
         }
-        this.registryValue = i;
-        this.oid = asnoi;
-        this.minOccurs = l1;
-        this.maxOccurs = l2;
-        this.valueEncoding = barr;
+        this.registryValue = registryValue;
+        this.oid = oid;
+        this.minOccurs = minOccurs;
+        this.maxOccurs = maxOccurs;
+        this.valueEncoding = valueEncoding;
       }
 
-      public RDNAttributeTemplate(int i, long l1, long l2, byte[] barr)
-        : this(Integers.valueOf(i), (ASN1ObjectIdentifier) null, l1, l2, barr)
+      public RDNAttributeTemplate(int registryValue, long minOccurs, long maxOccurs, byte[] valueEncoding)
+        : this(Integers.valueOf(registryValue), (ASN1ObjectIdentifier) null, minOccurs, maxOccurs, valueEncoding)
       {
       }
 
-      public RDNAttributeTemplate(ASN1ObjectIdentifier asnoi, long l1, long l2, byte[] barr)
-        : this((Integer) null, asnoi, l1, l2, barr)
+      public RDNAttributeTemplate(ASN1ObjectIdentifier oid, long minOccurs, long maxOccurs, byte[] valueEncoding)
+        : this((Integer) null, oid, minOccurs, maxOccurs, valueEncoding)
       {
       }
 
@@ -607,7 +594,7 @@ namespace org.bouncycastle.cbor.c509
 
       public virtual byte[] getValueEncoding()
       {
-        return this.valueEncoding != null ? Arrays.clone(this.valueEncoding) : (byte[]) null;
+        return this.valueEncoding != null ? Arrays.clone(this.valueEncoding) : null;
       }
     }
   }
