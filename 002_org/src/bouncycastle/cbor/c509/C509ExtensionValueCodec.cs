@@ -93,26 +93,26 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		internal static byte[] decodeValue(int type, CBORDecoder cbord)
+		internal static byte[] decodeValue(int type, CBORDecoder decoder)
 		{
 			switch (type)
 			{
 			case 1:
-				return derEncode(new DEROctetString(cbord.readByteString()));
+				return derEncode(new DEROctetString(decoder.readByteString()));
 			case 2:
-				return derEncode(uintToNamedBits(cbord.readUnsignedInteger()));
+				return derEncode(uintToNamedBits(decoder.readUnsignedInteger()));
 			case 3:
 			case 25:
 				// A text string at this point is the bare single-dNSName shortcut written by
 				// encodeValue.
-				if (cbord.peekMajorType() == 3)
+				if (decoder.peekMajorType() == 3)
 				{
-					return derEncode(new GeneralNames(new GeneralName(2, cbord.readTextString())));
+					return derEncode(new GeneralNames(new GeneralName(2, decoder.readTextString())));
 				}
-				return derEncode(decodeGeneralNames(cbord, false));
+				return derEncode(decodeGeneralNames(decoder, false));
 			case 4:
 			{
-				int pathLen = cbord.readInt();
+				int pathLen = decoder.readInt();
 				switch (pathLen)
 				{
 				case -2:
@@ -129,50 +129,50 @@ namespace org.bouncycastle.cbor.c509
 			}
 			case 5:
 			case 29:
-				return decodeDistributionPoints(cbord);
+				return decodeDistributionPoints(decoder);
 			case 6:
-				return decodeCertificatePolicies(cbord);
+				return decodeCertificatePolicies(decoder);
 			case 7:
 			{
-				if (cbord.peekMajorType() == 2)
+				if (decoder.peekMajorType() == 2)
 				{
-					return derEncode(new AuthorityKeyIdentifier(cbord.readByteString()));
+					return derEncode(new AuthorityKeyIdentifier(decoder.readByteString()));
 				}
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				if (count != 3)
 				{
 					throw new IOException("malformed C509 AuthorityKeyIdentifier");
 				}
-				byte[] keyIdentifier = cbord.readByteString();
-				GeneralNames authorityCertIssuer = decodeGeneralNames(cbord, false);
-				BigInteger authorityCertSerialNumber = readBiguint(cbord);
+				byte[] keyIdentifier = decoder.readByteString();
+				GeneralNames authorityCertIssuer = decodeGeneralNames(decoder, false);
+				BigInteger authorityCertSerialNumber = readBiguint(decoder);
 				return derEncode(new AuthorityKeyIdentifier(keyIdentifier, authorityCertIssuer, authorityCertSerialNumber));
 			}
 			case 8:
 			{
 				ASN1EncodableVector purposes = new ASN1EncodableVector();
-				if (cbord.peekMajorType() == 4)
+				if (decoder.peekMajorType() == 4)
 				{
-					int count = cbord.readArrayHeader();
+					int count = decoder.readArrayHeader();
 					if (count < 2)
 					{
 						throw new IOException("C509 ExtKeyUsageSyntax array must hold at least 2 purposes");
 					}
 					for (int i = 0; i != count; i++)
 					{
-						purposes.add(readEKUPurpose(cbord));
+						purposes.add(readEKUPurpose(decoder));
 					}
 				}
 				else
 				{
-					purposes.add(readEKUPurpose(cbord));
+					purposes.add(readEKUPurpose(decoder));
 				}
 				return derEncode(new DERSequence(purposes));
 			}
 			case 9:
 			case 31:
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				// The array holds (method, location) pairs, so its count must be even and
 				// non-zero.
 				if (count < 2 || (count & 1) != 0)
@@ -183,31 +183,31 @@ namespace org.bouncycastle.cbor.c509
 				for (int i = 0; i != count; i += 2)
 				{
 					ASN1ObjectIdentifier accessMethod;
-					if (cbord.peekMajorType() == 2)
+					if (decoder.peekMajorType() == 2)
 					{
-						accessMethod = C509Oids.fromContents(cbord.readByteString());
+						accessMethod = C509Oids.fromContents(decoder.readByteString());
 					}
 					else
 					{
-						int code = cbord.readInt();
+						int code = decoder.readInt();
 						accessMethod = (ASN1ObjectIdentifier)accessCodeToOid.get(Integers.valueOf(code));
 						if (accessMethod == null)
 						{
 							throw new IOException(new StringBuilder().append("unknown C509 information access value: ").append(code).toString());
 						}
 					}
-					GeneralName accessLocation = new GeneralName(6, cbord.readTextString());
+					GeneralName accessLocation = new GeneralName(6, decoder.readTextString());
 					descriptions.add(new DERSequence(new ASN1Encodable[] { accessMethod, accessLocation }));
 				}
 				return derEncode(new DERSequence(descriptions));
 			}
 			case 24:
-				return decodeSubjectDirectoryAttributes(cbord);
+				return decodeSubjectDirectoryAttributes(decoder);
 			case 26:
-				return decodeNameConstraints(cbord);
+				return decodeNameConstraints(decoder);
 			case 27:
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				if (count < 2 || (count & 1) != 0)
 				{
 					throw new IOException("malformed C509 PolicyMappings value");
@@ -215,56 +215,56 @@ namespace org.bouncycastle.cbor.c509
 				ASN1EncodableVector mappings = new ASN1EncodableVector();
 				for (int i = 0; i != count; i += 2)
 				{
-					ASN1ObjectIdentifier issuerDomainPolicy = readPolicyId(cbord);
-					ASN1ObjectIdentifier subjectDomainPolicy = readPolicyId(cbord);
+					ASN1ObjectIdentifier issuerDomainPolicy = readPolicyId(decoder);
+					ASN1ObjectIdentifier subjectDomainPolicy = readPolicyId(decoder);
 					mappings.add(new DERSequence(new ASN1Encodable[] { issuerDomainPolicy, subjectDomainPolicy }));
 				}
 				return derEncode(new DERSequence(mappings));
 			}
 			case 28:
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				if (count != 2)
 				{
 					throw new IOException("malformed C509 PolicyConstraints value");
 				}
 				ASN1EncodableVector constraints = new ASN1EncodableVector();
-				if (cbord.nextIsNull())
+				if (decoder.nextIsNull())
 				{
-					cbord.readNull();
+					decoder.readNull();
 				}
 				else
 				{
-					constraints.add(new DERTaggedObject(false, 0, new ASN1Integer(cbord.readUnsignedInteger())));
+					constraints.add(new DERTaggedObject(false, 0, new ASN1Integer(decoder.readUnsignedInteger())));
 				}
-				if (cbord.nextIsNull())
+				if (decoder.nextIsNull())
 				{
-					cbord.readNull();
+					decoder.readNull();
 				}
 				else
 				{
-					constraints.add(new DERTaggedObject(false, 1, new ASN1Integer(cbord.readUnsignedInteger())));
+					constraints.add(new DERTaggedObject(false, 1, new ASN1Integer(decoder.readUnsignedInteger())));
 				}
 				return derEncode(new DERSequence(constraints));
 			}
 			case 30:
-				return derEncode(new ASN1Integer(cbord.readUnsignedInteger()));
+				return derEncode(new ASN1Integer(decoder.readUnsignedInteger()));
 			case 32:
 			case 34:
-				return decodeIPAddrBlocks(cbord);
+				return decodeIPAddrBlocks(decoder);
 			case 33:
 			case 35:
-				return decodeASIdentifiers(cbord);
+				return decodeASIdentifiers(decoder);
 			case 36:
-				cbord.readNull();
+				decoder.readNull();
 				return derEncode(DERNull.INSTANCE);
 			case 38:
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				ASN1EncodableVector values = new ASN1EncodableVector();
 				for (int i = 0; i != count; i++)
 				{
-					values.add(new ASN1Integer(cbord.readUnsignedInteger()));
+					values.add(new ASN1Integer(decoder.readUnsignedInteger()));
 				}
 				return derEncode(new DERSequence(values));
 			}
@@ -274,15 +274,15 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		internal static byte[] derEncode(ASN1Encodable asne)
+		internal static byte[] derEncode(ASN1Encodable value)
 		{
-			return asne.toASN1Primitive().getEncoded("DER");
+			return value.toASN1Primitive().getEncoded("DER");
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		internal static BigInteger readBiguint(CBORDecoder cbord)
+		internal static BigInteger readBiguint(CBORDecoder decoder)
 		{
-			byte[] bytes = cbord.readByteString();
+			byte[] bytes = decoder.readByteString();
 			// A leading zero octet is refused so that each value has exactly one encoding. An
 			// empty string decodes to zero.
 			if (bytes.Length > 0 && bytes[0] == 0)
@@ -327,10 +327,10 @@ namespace org.bouncycastle.cbor.c509
 					}
 				}
 			}
-			byte[] array = new byte[addressLength + 1];
-			ByteCodeHelper.arraycopy_primitive_1(mask, 0, array, 0, addressLength);
-			array[addressLength] = (byte)prefixLength;
-			return array;
+			byte[] result = new byte[addressLength + 1];
+			ByteCodeHelper.arraycopy_primitive_1(mask, 0, result, 0, addressLength);
+			result[addressLength] = (byte)prefixLength;
+			return result;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
@@ -347,14 +347,14 @@ namespace org.bouncycastle.cbor.c509
 			{
 				throw new IOException("C509 name constraint prefix length out of range");
 			}
-			byte[] array = new byte[addressLength * 2];
-			ByteCodeHelper.arraycopy_primitive_1(encoded, 0, array, 0, addressLength);
+			byte[] mask = new byte[addressLength * 2];
+			ByteCodeHelper.arraycopy_primitive_1(encoded, 0, mask, 0, addressLength);
 			for (int i = 0; i != prefixLength; i++)
 			{
 				int index = addressLength + i / 8;
-				array[index] = (byte)(array[index] | (0x80 >> (i % 8)));
+				mask[index] = (byte)(mask[index] | (0x80 >> (i % 8)));
 			}
-			return array;
+			return mask;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
@@ -384,13 +384,13 @@ namespace org.bouncycastle.cbor.c509
 		/// The result is the pad-bit count followed by the content octets. This is the
 		/// byte-sequence form used for IP address entries.
 		/// </summary>
-		private static byte[] bitStringByteSequence(ASN1BitString bs)
+		private static byte[] bitStringByteSequence(ASN1BitString bitString)
 		{
-			byte[] bytes = bs.getBytes();
-			byte[] array = new byte[bytes.Length + 1];
-			array[0] = (byte)bs.getPadBits();
-			ByteCodeHelper.arraycopy_primitive_1(bytes, 0, array, 1, bytes.Length);
-			return array;
+			byte[] bytes = bitString.getBytes();
+			byte[] result = new byte[bytes.Length + 1];
+			result[0] = (byte)bitString.getPadBits();
+			ByteCodeHelper.arraycopy_primitive_1(bytes, 0, result, 1, bytes.Length);
+			return result;
 		}
 
 		/// <summary>
@@ -459,16 +459,16 @@ namespace org.bouncycastle.cbor.c509
 				highestBit--;
 			}
 			int byteCount = highestBit / 8 + 1;
-			byte[] array = new byte[byteCount];
+			byte[] bytes = new byte[byteCount];
 			for (int i = 0; i <= highestBit; i++)
 			{
 				if ((@uint & (1L << i)) != 0L)
 				{
-					array[i / 8] = (byte)(array[i / 8] | (0x80 >> (i % 8)));
+					bytes[i / 8] = (byte)(bytes[i / 8] | (0x80 >> (i % 8)));
 				}
 			}
 			int padBits = byteCount * 8 - (highestBit + 1);
-			return new DERBitString(array, padBits);
+			return new DERBitString(bytes, padBits);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
@@ -483,23 +483,23 @@ namespace org.bouncycastle.cbor.c509
 			{
 				throw new IOException("malformed C509 IPAddress byte sequence");
 			}
-			byte[] array = new byte[encoded.Length - 1];
-			ByteCodeHelper.arraycopy_primitive_1(encoded, 1, array, 0, array.Length);
-			return new DERBitString(array, padBits);
+			byte[] bytes = new byte[encoded.Length - 1];
+			ByteCodeHelper.arraycopy_primitive_1(encoded, 1, bytes, 0, bytes.Length);
+			return new DERBitString(bytes, padBits);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static byte[] decodeASIdentifiers(CBORDecoder cbord)
+		private static byte[] decodeASIdentifiers(CBORDecoder decoder)
 		{
 			ASN1Primitive asIdsOrRanges;
-			if (cbord.nextIsNull())
+			if (decoder.nextIsNull())
 			{
-				cbord.readNull();
+				decoder.readNull();
 				asIdsOrRanges = DERNull.INSTANCE;
 			}
 			else
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				if (count == 0)
 				{
 					throw new IOException("C509 ASIdentifiers cannot be empty");
@@ -508,21 +508,21 @@ namespace org.bouncycastle.cbor.c509
 				BigInteger previous = null;
 				for (int i = 0; i != count; i++)
 				{
-					if (cbord.peekMajorType() == 4)
+					if (decoder.peekMajorType() == 4)
 					{
-						int rangeLength = cbord.readArrayHeader();
+						int rangeLength = decoder.readArrayHeader();
 						if (rangeLength != 2)
 						{
 							throw new IOException("malformed C509 ASRange");
 						}
-						BigInteger min = applyASDelta(cbord.readBigInteger(), previous);
-						BigInteger max = applyASDelta(cbord.readBigInteger(), min);
+						BigInteger min = applyASDelta(decoder.readBigInteger(), previous);
+						BigInteger max = applyASDelta(decoder.readBigInteger(), min);
 						previous = max;
 						entries.add(new DERSequence(new ASN1Encodable[] { new ASN1Integer(min), new ASN1Integer(max) }));
 					}
 					else
 					{
-						BigInteger id = applyASDelta(cbord.readBigInteger(), previous);
+						BigInteger id = applyASDelta(decoder.readBigInteger(), previous);
 						previous = id;
 						entries.add(new ASN1Integer(id));
 					}
@@ -533,9 +533,9 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static byte[] decodeCertificatePolicies(CBORDecoder cbord)
+		private static byte[] decodeCertificatePolicies(CBORDecoder decoder)
 		{
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			if (count == 0 || (count & 1) != 0)
 			{
 				throw new IOException("malformed C509 CertificatePolicies value");
@@ -543,8 +543,8 @@ namespace org.bouncycastle.cbor.c509
 			ASN1EncodableVector policies = new ASN1EncodableVector();
 			for (int i = 0; i != count; i += 2)
 			{
-				ASN1ObjectIdentifier policyID = readPolicyId(cbord);
-				int qualifierCount = cbord.readArrayHeader();
+				ASN1ObjectIdentifier policyID = readPolicyId(decoder);
+				int qualifierCount = decoder.readArrayHeader();
 				if ((qualifierCount & 1) != 0)
 				{
 					throw new IOException("malformed C509 PolicyQualifierInfo value");
@@ -559,14 +559,14 @@ namespace org.bouncycastle.cbor.c509
 				ASN1EncodableVector qualifiers = new ASN1EncodableVector();
 				for (int j = 0; j != qualifierCount; j += 2)
 				{
-					if (cbord.peekMajorType() == 2)
+					if (decoder.peekMajorType() == 2)
 					{
 						// Qualifiers identified by OID are refused: only coded qualifiers 1 and 2
 						// can be rebuilt.
 						throw new IOException("C509 policy qualifier with OID identifier cannot be reconstructed");
 					}
-					int qualifierCode = cbord.readInt();
-					string text = cbord.readTextString();
+					int qualifierCode = decoder.readInt();
+					string text = decoder.readTextString();
 					switch (qualifierCode)
 					{
 					case 1:
@@ -585,29 +585,29 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static byte[] decodeDistributionPoints(CBORDecoder cbord)
+		private static byte[] decodeDistributionPoints(CBORDecoder decoder)
 		{
-			if (cbord.peekMajorType() == 3)
+			if (decoder.peekMajorType() == 3)
 			{
-				return derEncode(new CRLDistPoint(new DistributionPoint[1] { buildDistributionPoint(new string[1] { cbord.readTextString() }, null, null) }));
+				return derEncode(new CRLDistPoint(new DistributionPoint[1] { buildDistributionPoint(new string[1] { decoder.readTextString() }, null, null) }));
 			}
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			if (count == 0)
 			{
 				throw new IOException("C509 CRLDistributionPoints cannot be empty");
 			}
-			DistributionPoint[] array = new DistributionPoint[count];
+			DistributionPoint[] points = new DistributionPoint[count];
 			for (int i = 0; i != count; i++)
 			{
-				int pointLength = cbord.readArrayHeader();
+				int pointLength = decoder.readArrayHeader();
 				if (pointLength != 3)
 				{
 					throw new IOException("malformed C509 DistributionPointName");
 				}
 				string[] uris;
-				if (cbord.peekMajorType() == 4)
+				if (decoder.peekMajorType() == 4)
 				{
-					int uriCount = cbord.readArrayHeader();
+					int uriCount = decoder.readArrayHeader();
 					if (uriCount < 2)
 					{
 						throw new IOException("C509 DistributionPointName fullName array must hold at least 2 names");
@@ -615,40 +615,40 @@ namespace org.bouncycastle.cbor.c509
 					uris = new string[uriCount];
 					for (int j = 0; j != uriCount; j++)
 					{
-						uris[j] = cbord.readTextString();
+						uris[j] = decoder.readTextString();
 					}
 				}
 				else
 				{
-					uris = new string[1] { cbord.readTextString() };
+					uris = new string[1] { decoder.readTextString() };
 				}
 				Long reasons = null;
-				if (cbord.nextIsNull())
+				if (decoder.nextIsNull())
 				{
-					cbord.readNull();
+					decoder.readNull();
 				}
 				else
 				{
-					reasons = Longs.valueOf(cbord.readUnsignedInteger());
+					reasons = Longs.valueOf(decoder.readUnsignedInteger());
 				}
 				X500Name issuer = null;
-				if (cbord.nextIsNull())
+				if (decoder.nextIsNull())
 				{
-					cbord.readNull();
+					decoder.readNull();
 				}
 				else
 				{
-					issuer = C509Name.parse(cbord).toX500Name();
+					issuer = C509Name.parse(decoder).toX500Name();
 				}
-				array[i] = buildDistributionPoint(uris, reasons, issuer);
+				points[i] = buildDistributionPoint(uris, reasons, issuer);
 			}
-			return derEncode(new CRLDistPoint(array));
+			return derEncode(new CRLDistPoint(points));
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static byte[] decodeIPAddrBlocks(CBORDecoder cbord)
+		private static byte[] decodeIPAddrBlocks(CBORDecoder decoder)
 		{
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			// The flat array must split evenly into (AFI, SAFI-or-null, choice) triples; this is
 			// the count produced by countIPFamilyItems.
 			if (count == 0 || count % 3 != 0)
@@ -658,19 +658,19 @@ namespace org.bouncycastle.cbor.c509
 			ASN1EncodableVector families = new ASN1EncodableVector();
 			for (int i = 0; i != count; i += 3)
 			{
-				long afi = cbord.readUnsignedInteger();
+				long afi = decoder.readUnsignedInteger();
 				if (afi > 65535)
 				{
 					throw new IOException("C509 AFI out of range");
 				}
 				int safi = -1;
-				if (cbord.nextIsNull())
+				if (decoder.nextIsNull())
 				{
-					cbord.readNull();
+					decoder.readNull();
 				}
 				else
 				{
-					long value = cbord.readUnsignedInteger();
+					long value = decoder.readUnsignedInteger();
 					if (value > 255)
 					{
 						throw new IOException("C509 SAFI out of range");
@@ -688,14 +688,14 @@ namespace org.bouncycastle.cbor.c509
 					addressFamily[2] = (byte)safi;
 				}
 				ASN1Primitive addressChoice;
-				if (cbord.nextIsNull())
+				if (decoder.nextIsNull())
 				{
-					cbord.readNull();
+					decoder.readNull();
 					addressChoice = DERNull.INSTANCE;
 				}
 				else
 				{
-					int entryCount = cbord.readArrayHeader();
+					int entryCount = decoder.readArrayHeader();
 					if (entryCount == 0)
 					{
 						throw new IOException("C509 IPAddressChoice cannot be empty");
@@ -704,14 +704,14 @@ namespace org.bouncycastle.cbor.c509
 					BigInteger previous = null;
 					for (int j = 0; j != entryCount; j++)
 					{
-						switch (cbord.peekMajorType())
+						switch (decoder.peekMajorType())
 						{
 						case 2:
-							entries.add(byteSequenceToBitString(cbord.readByteString()));
+							entries.add(byteSequenceToBitString(decoder.readByteString()));
 							break;
 						case 4:
 						{
-							int rangeLength = cbord.readArrayHeader();
+							int rangeLength = decoder.readArrayHeader();
 							if (rangeLength != 2)
 							{
 								throw new IOException("malformed C509 address range");
@@ -719,16 +719,16 @@ namespace org.bouncycastle.cbor.c509
 							// The first element decides the form of the whole range. A byte string
 							// means both bounds are byte sequences; otherwise both are int-coded
 							// deltas.
-							if (cbord.peekMajorType() == 2)
+							if (decoder.peekMajorType() == 2)
 							{
-								DERBitString lower = byteSequenceToBitString(cbord.readByteString());
-								DERBitString upper = byteSequenceToBitString(cbord.readByteString());
+								DERBitString lower = byteSequenceToBitString(decoder.readByteString());
+								DERBitString upper = byteSequenceToBitString(decoder.readByteString());
 								entries.add(new DERSequence(new ASN1Encodable[2] { lower, upper }));
 							}
 							else
 							{
-								BigInteger lower = applyDelta(cbord.readBigInteger(), previous);
-								BigInteger upper = applyDelta(cbord.readBigInteger(), lower);
+								BigInteger lower = applyDelta(decoder.readBigInteger(), previous);
+								BigInteger upper = applyDelta(decoder.readBigInteger(), lower);
 								previous = upper;
 								entries.add(new DERSequence(new ASN1Encodable[2] { intToBitString(lower), intToBitString(upper) }));
 							}
@@ -736,7 +736,7 @@ namespace org.bouncycastle.cbor.c509
 						}
 						default:
 						{
-							BigInteger address = applyDelta(cbord.readBigInteger(), previous);
+							BigInteger address = applyDelta(decoder.readBigInteger(), previous);
 							previous = address;
 							entries.add(intToBitString(address));
 							break;
@@ -755,15 +755,15 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static byte[] decodeNameConstraints(CBORDecoder cbord)
+		private static byte[] decodeNameConstraints(CBORDecoder decoder)
 		{
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			if (count != 2)
 			{
 				throw new IOException("malformed C509 NameConstraints value");
 			}
-			GeneralSubtree[] permittedSubtrees = decodeGeneralSubtrees(cbord);
-			GeneralSubtree[] excludedSubtrees = decodeGeneralSubtrees(cbord);
+			GeneralSubtree[] permittedSubtrees = decodeGeneralSubtrees(decoder);
+			GeneralSubtree[] excludedSubtrees = decodeGeneralSubtrees(decoder);
 			// At least one list must be present. encodeNameConstraints refuses the same empty
 			// case.
 			if (permittedSubtrees == null && excludedSubtrees == null)
@@ -774,9 +774,9 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static byte[] decodeSubjectDirectoryAttributes(CBORDecoder cbord)
+		private static byte[] decodeSubjectDirectoryAttributes(CBORDecoder decoder)
 		{
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			if (count == 0 || (count & 1) != 0)
 			{
 				throw new IOException("malformed C509 SubjectDirectoryAttributes value");
@@ -785,10 +785,10 @@ namespace org.bouncycastle.cbor.c509
 			for (int i = 0; i != count; i += 2)
 			{
 				ASN1ObjectIdentifier attributeType;
-				if (cbord.peekMajorType() == 2)
+				if (decoder.peekMajorType() == 2)
 				{
-					attributeType = C509Oids.fromContents(cbord.readByteString());
-					int valueCount = cbord.readArrayHeader();
+					attributeType = C509Oids.fromContents(decoder.readByteString());
+					int valueCount = decoder.readArrayHeader();
 					if (valueCount == 0)
 					{
 						throw new IOException("C509 attribute values cannot be empty");
@@ -796,7 +796,7 @@ namespace org.bouncycastle.cbor.c509
 					ASN1EncodableVector values = new ASN1EncodableVector();
 					for (int j = 0; j != valueCount; j++)
 					{
-						byte[] encoded = cbord.readByteString();
+						byte[] encoded = decoder.readByteString();
 						try
 						{
 							values.add(ASN1Primitive.fromByteArray(encoded));
@@ -813,7 +813,7 @@ namespace org.bouncycastle.cbor.c509
 					}));
 					continue;
 				}
-				int signedCode = cbord.readInt();
+				int signedCode = decoder.readInt();
 				// The sign carries the string type and the magnitude carries the attribute code.
 				int code = ((signedCode < 0) ? (-signedCode) : signedCode);
 				attributeType = C509AttributeType.getOID(code);
@@ -827,7 +827,7 @@ namespace org.bouncycastle.cbor.c509
 				{
 					throw new IOException(new StringBuilder().append("C509 RDN attribute ").append(code).append(" is always IA5String and must be non-negative").toString());
 				}
-				int textCount = cbord.readArrayHeader();
+				int textCount = decoder.readArrayHeader();
 				if (textCount == 0)
 				{
 					throw new IOException("C509 attribute values cannot be empty");
@@ -835,7 +835,7 @@ namespace org.bouncycastle.cbor.c509
 				ASN1EncodableVector texts = new ASN1EncodableVector();
 				for (int k = 0; k != textCount; k++)
 				{
-					string textString = C509Name.readSpecialText(cbord);
+					string textString = C509Name.readSpecialText(decoder);
 					if (C509AttributeType.isAlwaysIA5String(code))
 					{
 						texts.add(new DERIA5String(textString));
@@ -859,20 +859,20 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeValue(int type, byte[] data, CBOREncoder cbore)
+		private static bool encodeValue(int type, byte[] data, CBOREncoder encoder)
 		{
 			switch (type)
 			{
 			case 1:
 			{
 				ASN1OctetString octetString = ASN1OctetString.getInstance((object)ASN1Primitive.fromByteArray(data));
-				cbore.writeByteString(octetString.getOctets());
+				encoder.writeByteString(octetString.getOctets());
 				return true;
 			}
 			case 2:
 			{
 				ASN1BitString bitString = ASN1BitString.getInstance((object)ASN1Primitive.fromByteArray(data));
-				cbore.writeUnsignedInteger(namedBitsToUint(bitString));
+				encoder.writeUnsignedInteger(namedBitsToUint(bitString));
 				return true;
 			}
 			case 3:
@@ -884,13 +884,13 @@ namespace org.bouncycastle.cbor.c509
 				// array of (type, value) pairs, hence 2 * names.Length.
 				if (names.Length == 1 && names[0].getTagNo() == 2)
 				{
-					cbore.writeTextString(ASN1IA5String.getInstance((object)names[0].getName()).getString());
+					encoder.writeTextString(ASN1IA5String.getInstance((object)names[0].getName()).getString());
 					return true;
 				}
-				cbore.writeArrayHeader(2 * names.Length);
+				encoder.writeArrayHeader(2 * names.Length);
 				for (int i = 0; i != names.Length; i++)
 				{
-					if (!encodeGeneralName(cbore, names[i], false))
+					if (!encodeGeneralName(encoder, names[i], false))
 					{
 						return false;
 					}
@@ -909,11 +909,11 @@ namespace org.bouncycastle.cbor.c509
 					{
 						return false;
 					}
-					cbore.writeInteger(-2L);
+					encoder.writeInteger(-2L);
 				}
 				else if (basicConstraints.getPathLenConstraint() == null)
 				{
-					cbore.writeInteger(-1L);
+					encoder.writeInteger(-1L);
 				}
 				else
 				{
@@ -924,15 +924,15 @@ namespace org.bouncycastle.cbor.c509
 					{
 						return false;
 					}
-					cbore.writeInteger((long)pathLenConstraint.intValue());
+					encoder.writeInteger((long)pathLenConstraint.intValue());
 				}
 				return true;
 			}
 			case 5:
 			case 29:
-				return encodeDistributionPoints(cbore, data);
+				return encodeDistributionPoints(encoder, data);
 			case 6:
-				return encodeCertificatePolicies(cbore, data);
+				return encodeCertificatePolicies(encoder, data);
 			case 7:
 			{
 				AuthorityKeyIdentifier authorityKeyIdentifier = AuthorityKeyIdentifier.getInstance((object)ASN1Primitive.fromByteArray(data));
@@ -944,7 +944,7 @@ namespace org.bouncycastle.cbor.c509
 				// slot for an absent field.
 				if (keyIdentifier != null && authorityCertIssuer == null && authorityCertSerialNumber == null)
 				{
-					cbore.writeByteString(keyIdentifier);
+					encoder.writeByteString(keyIdentifier);
 					return true;
 				}
 				if (keyIdentifier == null || authorityCertIssuer == null || authorityCertSerialNumber == null)
@@ -952,12 +952,12 @@ namespace org.bouncycastle.cbor.c509
 					return false;
 				}
 				GeneralName[] issuerNames = authorityCertIssuer.getNames();
-				cbore.writeArrayHeader(3);
-				cbore.writeByteString(keyIdentifier);
-				cbore.writeArrayHeader(2 * issuerNames.Length);
+				encoder.writeArrayHeader(3);
+				encoder.writeByteString(keyIdentifier);
+				encoder.writeArrayHeader(2 * issuerNames.Length);
 				for (int j = 0; j != issuerNames.Length; j++)
 				{
-					if (!encodeGeneralName(cbore, issuerNames[j], false))
+					if (!encodeGeneralName(encoder, issuerNames[j], false))
 					{
 						return false;
 					}
@@ -968,7 +968,7 @@ namespace org.bouncycastle.cbor.c509
 				{
 					return false;
 				}
-				cbore.writeByteString(BigIntegers.asUnsignedByteArray(authorityCertSerialNumber));
+				encoder.writeByteString(BigIntegers.asUnsignedByteArray(authorityCertSerialNumber));
 				return true;
 			}
 			case 8:
@@ -984,7 +984,7 @@ namespace org.bouncycastle.cbor.c509
 				// value.
 				if (count > 1)
 				{
-					cbore.writeArrayHeader(count);
+					encoder.writeArrayHeader(count);
 				}
 				for (int l = 0; l != count; l++)
 				{
@@ -994,11 +994,11 @@ namespace org.bouncycastle.cbor.c509
 					Integer code = (Integer)ekuOidToCode.get(purpose);
 					if (code != null)
 					{
-						cbore.writeInteger((long)code.intValue());
+						encoder.writeInteger((long)code.intValue());
 					}
 					else
 					{
-						cbore.writeByteString(C509Oids.toContents(purpose));
+						encoder.writeByteString(C509Oids.toContents(purpose));
 					}
 				}
 				return true;
@@ -1012,7 +1012,7 @@ namespace org.bouncycastle.cbor.c509
 				{
 					return false;
 				}
-				cbore.writeArrayHeader(2 * count);
+				encoder.writeArrayHeader(2 * count);
 				for (int k = 0; k != count; k++)
 				{
 					ASN1Sequence description = ASN1Sequence.getInstance((object)descriptions.getObjectAt(k));
@@ -1031,20 +1031,20 @@ namespace org.bouncycastle.cbor.c509
 					Integer code = (Integer)accessOidToCode.get(accessMethod);
 					if (code != null)
 					{
-						cbore.writeInteger((long)code.intValue());
+						encoder.writeInteger((long)code.intValue());
 					}
 					else
 					{
-						cbore.writeByteString(C509Oids.toContents(accessMethod));
+						encoder.writeByteString(C509Oids.toContents(accessMethod));
 					}
-					cbore.writeTextString(ASN1IA5String.getInstance((object)accessLocation.getName()).getString());
+					encoder.writeTextString(ASN1IA5String.getInstance((object)accessLocation.getName()).getString());
 				}
 				return true;
 			}
 			case 24:
-				return encodeSubjectDirectoryAttributes(cbore, data);
+				return encodeSubjectDirectoryAttributes(encoder, data);
 			case 26:
-				return encodeNameConstraints(cbore, data);
+				return encodeNameConstraints(encoder, data);
 			case 27:
 			{
 				ASN1Sequence mappings = ASN1Sequence.getInstance((object)ASN1Primitive.fromByteArray(data));
@@ -1053,7 +1053,7 @@ namespace org.bouncycastle.cbor.c509
 				{
 					return false;
 				}
-				cbore.writeArrayHeader(2 * count);
+				encoder.writeArrayHeader(2 * count);
 				for (int j = 0; j != count; j++)
 				{
 					ASN1Sequence mapping = ASN1Sequence.getInstance((object)mappings.getObjectAt(j));
@@ -1061,8 +1061,8 @@ namespace org.bouncycastle.cbor.c509
 					{
 						return false;
 					}
-					writePolicyId(cbore, ASN1ObjectIdentifier.getInstance((object)mapping.getObjectAt(0)));
-					writePolicyId(cbore, ASN1ObjectIdentifier.getInstance((object)mapping.getObjectAt(1)));
+					writePolicyId(encoder, ASN1ObjectIdentifier.getInstance((object)mapping.getObjectAt(0)));
+					writePolicyId(encoder, ASN1ObjectIdentifier.getInstance((object)mapping.getObjectAt(1)));
 				}
 				return true;
 			}
@@ -1091,9 +1091,9 @@ namespace org.bouncycastle.cbor.c509
 				}
 				// The output is always a two-element array, requireExplicitPolicy and then
 				// inhibitPolicyMapping, with null for an absent field, as the decoder requires.
-				cbore.writeArrayHeader(2);
-				writeUintOrNull(cbore, requireExplicitPolicy);
-				writeUintOrNull(cbore, inhibitPolicyMapping);
+				encoder.writeArrayHeader(2);
+				writeUintOrNull(encoder, requireExplicitPolicy);
+				writeUintOrNull(encoder, inhibitPolicyMapping);
 				return true;
 			}
 			case 30:
@@ -1105,27 +1105,27 @@ namespace org.bouncycastle.cbor.c509
 				{
 					return false;
 				}
-				cbore.writeUnsignedInteger(skipCerts.longValue());
+				encoder.writeUnsignedInteger(skipCerts.longValue());
 				return true;
 			}
 			case 32:
 			case 34:
-				return encodeIPAddrBlocks(cbore, data);
+				return encodeIPAddrBlocks(encoder, data);
 			case 33:
 			case 35:
-				return encodeASIdentifiers(cbore, data);
+				return encodeASIdentifiers(encoder, data);
 			case 36:
 				// Only a DER NULL is accepted; any other content is not representable.
 				if (!(ASN1Primitive.fromByteArray(data) is ASN1Null))
 				{
 					return false;
 				}
-				cbore.writeNull();
+				encoder.writeNull();
 				return true;
 			case 38:
 			{
 				ASN1Sequence values = ASN1Sequence.getInstance((object)ASN1Primitive.fromByteArray(data));
-				cbore.writeArrayHeader(values.size());
+				encoder.writeArrayHeader(values.size());
 				for (int i = 0; i != values.size(); i++)
 				{
 					BigInteger value = ASN1Integer.getInstance((object)values.getObjectAt(i)).getValue();
@@ -1133,7 +1133,7 @@ namespace org.bouncycastle.cbor.c509
 					{
 						return false;
 					}
-					cbore.writeUnsignedInteger(value.longValue());
+					encoder.writeUnsignedInteger(value.longValue());
 				}
 				return true;
 			}
@@ -1143,7 +1143,7 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeASIdentifiers(CBOREncoder cbore, byte[] data)
+		private static bool encodeASIdentifiers(CBOREncoder output, byte[] data)
 		{
 			ASN1Sequence identifiers = ASN1Sequence.getInstance((object)ASN1Primitive.fromByteArray(data));
 			if (identifiers.size() != 1)
@@ -1158,7 +1158,7 @@ namespace org.bouncycastle.cbor.c509
 			ASN1Object explicitBaseObject = tagged.getExplicitBaseObject();
 			if (explicitBaseObject is ASN1Null)
 			{
-				cbore.writeNull();
+				output.writeNull();
 				return true;
 			}
 			ASN1Sequence entries = ASN1Sequence.getInstance((object)explicitBaseObject);
@@ -1167,7 +1167,7 @@ namespace org.bouncycastle.cbor.c509
 				return false;
 			}
 			// Entries go to a side buffer so that the array header with the final count is written
-			// to cbore only after every entry has passed validation.
+			// to output only after every entry has passed validation.
 			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
 			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
 			BigInteger previous = null;
@@ -1207,13 +1207,13 @@ namespace org.bouncycastle.cbor.c509
 			}
 			// The header is the entry count and not a pair count, because each entry is either one
 			// integer or one nested 2-array.
-			cbore.writeArrayHeader(entries.size());
-			cbore.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeArrayHeader(entries.size());
+			output.writeEncoded(byteArrayOutputStream.toByteArray());
 			return true;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeCertificatePolicies(CBOREncoder cbore, byte[] data)
+		private static bool encodeCertificatePolicies(CBOREncoder output, byte[] data)
 		{
 			ASN1Sequence policies = ASN1Sequence.getInstance((object)ASN1Primitive.fromByteArray(data));
 			int count = policies.size();
@@ -1264,13 +1264,13 @@ namespace org.bouncycastle.cbor.c509
 					return false;
 				}
 			}
-			cbore.writeArrayHeader(2 * count);
-			cbore.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeArrayHeader(2 * count);
+			output.writeEncoded(byteArrayOutputStream.toByteArray());
 			return true;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeDistributionPoints(CBOREncoder cbore, byte[] data)
+		private static bool encodeDistributionPoints(CBOREncoder encoder, byte[] data)
 		{
 			CRLDistPoint crlDistPoint = CRLDistPoint.getInstance((object)ASN1Primitive.fromByteArray(data));
 			DistributionPoint[] distributionPoints = crlDistPoint.getDistributionPoints();
@@ -1322,43 +1322,43 @@ namespace org.bouncycastle.cbor.c509
 			// issuer-or-null).
 			if (distributionPoints.Length == 1 && uris[0].Length == 1 && reasons[0] == null && issuers[0] == null)
 			{
-				cbore.writeTextString(uris[0][0]);
+				encoder.writeTextString(uris[0][0]);
 				return true;
 			}
-			cbore.writeArrayHeader(distributionPoints.Length);
+			encoder.writeArrayHeader(distributionPoints.Length);
 			for (int l = 0; l != distributionPoints.Length; l++)
 			{
-				cbore.writeArrayHeader(3);
+				encoder.writeArrayHeader(3);
 				// One URI is written bare. Two or more are written as an array, so the decoder
 				// rejects an array holding fewer than 2.
 				if (uris[l].Length == 1)
 				{
-					cbore.writeTextString(uris[l][0]);
+					encoder.writeTextString(uris[l][0]);
 				}
 				else
 				{
-					cbore.writeArrayHeader(uris[l].Length);
+					encoder.writeArrayHeader(uris[l].Length);
 					for (int m = 0; m != uris[l].Length; m++)
 					{
-						cbore.writeTextString(uris[l][m]);
+						encoder.writeTextString(uris[l][m]);
 					}
 				}
 				if (reasons[l] == null)
 				{
-					cbore.writeNull();
+					encoder.writeNull();
 				}
 				else
 				{
-					cbore.writeUnsignedInteger(namedBitsToUint(reasons[l]));
+					encoder.writeUnsignedInteger(namedBitsToUint(reasons[l]));
 				}
 				if (issuers[l] == null)
 				{
-					cbore.writeNull();
+					encoder.writeNull();
 					continue;
 				}
 				try
 				{
-					C509Name.fromX500Name(issuers[l]).encodeTo(cbore);
+					C509Name.fromX500Name(issuers[l]).encodeTo(encoder);
 				}
 				catch (IllegalArgumentException)
 				{
@@ -1369,7 +1369,7 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeIPAddrBlocks(CBOREncoder cbore, byte[] data)
+		private static bool encodeIPAddrBlocks(CBOREncoder output, byte[] data)
 		{
 			ASN1Sequence families = ASN1Sequence.getInstance((object)ASN1Primitive.fromByteArray(data));
 			int count = families.size();
@@ -1495,13 +1495,13 @@ namespace org.bouncycastle.cbor.c509
 					}
 				}
 			}
-			cbore.writeArrayHeader(countIPFamilyItems(families));
-			cbore.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeArrayHeader(countIPFamilyItems(families));
+			output.writeEncoded(byteArrayOutputStream.toByteArray());
 			return true;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeNameConstraints(CBOREncoder cbore, byte[] data)
+		private static bool encodeNameConstraints(CBOREncoder output, byte[] data)
 		{
 			NameConstraints nameConstraints = NameConstraints.getInstance((object)ASN1Primitive.fromByteArray(data));
 			GeneralSubtree[] permittedSubtrees = nameConstraints.getPermittedSubtrees();
@@ -1520,13 +1520,13 @@ namespace org.bouncycastle.cbor.c509
 			{
 				return false;
 			}
-			cbore.writeArrayHeader(2);
-			cbore.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeArrayHeader(2);
+			output.writeEncoded(byteArrayOutputStream.toByteArray());
 			return true;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeSubjectDirectoryAttributes(CBOREncoder cbore, byte[] data)
+		private static bool encodeSubjectDirectoryAttributes(CBOREncoder output, byte[] data)
 		{
 			ASN1Sequence attributes = ASN1Sequence.getInstance((object)ASN1Primitive.fromByteArray(data));
 			int count = attributes.size();
@@ -1587,8 +1587,8 @@ namespace org.bouncycastle.cbor.c509
 					encoder.writeByteString(values.getObjectAt(k).toASN1Primitive().getEncoded("DER"));
 				}
 			}
-			cbore.writeArrayHeader(2 * count);
-			cbore.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeArrayHeader(2 * count);
+			output.writeEncoded(byteArrayOutputStream.toByteArray());
 			return true;
 		}
 
@@ -1606,28 +1606,28 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static void writeUintOrNull(CBOREncoder cbore, BigInteger bi)
+		private static void writeUintOrNull(CBOREncoder encoder, BigInteger value)
 		{
-			if (bi == null)
+			if (value == null)
 			{
-				cbore.writeNull();
+				encoder.writeNull();
 				return;
 			}
-			if (bi.signum() < 0 || bi.bitLength() > 63)
+			if (value.signum() < 0 || value.bitLength() > 63)
 			{
 				throw new IOException("value out of range");
 			}
-			cbore.writeUnsignedInteger(bi.longValue());
+			encoder.writeUnsignedInteger(value.longValue());
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static ASN1Encodable readEKUPurpose(CBORDecoder cbord)
+		private static ASN1Encodable readEKUPurpose(CBORDecoder decoder)
 		{
-			if (cbord.peekMajorType() == 2)
+			if (decoder.peekMajorType() == 2)
 			{
-				return C509Oids.fromContents(cbord.readByteString());
+				return C509Oids.fromContents(decoder.readByteString());
 			}
-			int code = cbord.readInt();
+			int code = decoder.readInt();
 			ASN1ObjectIdentifier purpose = (ASN1ObjectIdentifier)ekuCodeToOid.get(Integers.valueOf(code));
 			if (purpose == null)
 			{
@@ -1637,13 +1637,13 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static ASN1ObjectIdentifier readPolicyId(CBORDecoder cbord)
+		private static ASN1ObjectIdentifier readPolicyId(CBORDecoder decoder)
 		{
-			if (cbord.peekMajorType() == 2)
+			if (decoder.peekMajorType() == 2)
 			{
-				return C509Oids.fromContents(cbord.readByteString());
+				return C509Oids.fromContents(decoder.readByteString());
 			}
-			int code = cbord.readInt();
+			int code = decoder.readInt();
 			ASN1ObjectIdentifier policyId = (ASN1ObjectIdentifier)policyCodeToOid.get(Integers.valueOf(code));
 			if (policyId == null)
 			{
@@ -1653,49 +1653,49 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static void writePolicyId(CBOREncoder cbore, ASN1ObjectIdentifier oid)
+		private static void writePolicyId(CBOREncoder encoder, ASN1ObjectIdentifier oid)
 		{
 			Integer code = (Integer)policyOidToCode.get(oid);
 			if (code != null)
 			{
-				cbore.writeInteger((long)code.intValue());
+				encoder.writeInteger((long)code.intValue());
 			}
 			else
 			{
-				cbore.writeByteString(C509Oids.toContents(oid));
+				encoder.writeByteString(C509Oids.toContents(oid));
 			}
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static DERBitString intToBitString(BigInteger bi)
+		private static DERBitString intToBitString(BigInteger value)
 		{
-			byte[] array = BigIntegers.asUnsignedByteArray(bi);
-			if (array.Length < 1 || array.Length > 8)
+			byte[] encoded = BigIntegers.asUnsignedByteArray(value);
+			if (encoded.Length < 1 || encoded.Length > 8)
 			{
 				throw new IOException("C509 int-coded IPAddress out of range");
 			}
 			// This undoes the +1 applied to the pad-bit octet by encodeIPAddrBlocks. A first octet
 			// of 0 gives -1 here, and 9 or more gives a pad count above 7; byteSequenceToBitString
 			// applies the same limits.
-			int padBits = array[0] - 1;
-			if (padBits > 7 || (array.Length == 1 && padBits != 0))
+			int padBits = encoded[0] - 1;
+			if (padBits > 7 || (encoded.Length == 1 && padBits != 0))
 			{
 				throw new IOException("malformed C509 int-coded IPAddress");
 			}
-			byte[] bytes = new byte[array.Length - 1];
-			ByteCodeHelper.arraycopy_primitive_1(array, 1, bytes, 0, bytes.Length);
+			byte[] bytes = new byte[encoded.Length - 1];
+			ByteCodeHelper.arraycopy_primitive_1(encoded, 1, bytes, 0, bytes.Length);
 			return new DERBitString(bytes, padBits);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		internal static GeneralName decodeGeneralName(CBORDecoder cbord, bool ip)
+		internal static GeneralName decodeGeneralName(CBORDecoder decoder, bool ip)
 		{
-			int nameType = cbord.readInt();
+			int nameType = decoder.readInt();
 			switch (nameType)
 			{
 			case -3:
 			{
-				byte[] macAddress = cbord.readByteString();
+				byte[] macAddress = decoder.readByteString();
 				if (macAddress.Length != 6 && macAddress.Length != 8)
 				{
 					throw new IOException("C509 MACAddress otherName must hold 6 or 8 octets");
@@ -1703,16 +1703,16 @@ namespace org.bouncycastle.cbor.c509
 				return new GeneralName(0, new OtherName(id_on_MACAddress, new DEROctetString(macAddress)));
 			}
 			case -2:
-				return new GeneralName(0, new OtherName(id_on_SmtpUTF8Mailbox, new DERUTF8String(cbord.readTextString())));
+				return new GeneralName(0, new OtherName(id_on_SmtpUTF8Mailbox, new DERUTF8String(decoder.readTextString())));
 			case -1:
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				if (count != 2)
 				{
 					throw new IOException("malformed C509 hardwareModuleName otherName");
 				}
-				ASN1ObjectIdentifier hwType = C509Oids.fromContents(cbord.readByteString());
-				byte[] hwSerialNum = cbord.readByteString();
+				ASN1ObjectIdentifier hwType = C509Oids.fromContents(decoder.readByteString());
+				byte[] hwSerialNum = decoder.readByteString();
 				return new GeneralName(0, new OtherName(id_on_hardwareModuleName, new DERSequence(new ASN1Encodable[2]
 				{
 					hwType,
@@ -1721,13 +1721,13 @@ namespace org.bouncycastle.cbor.c509
 			}
 			case 0:
 			{
-				int count = cbord.readArrayHeader();
+				int count = decoder.readArrayHeader();
 				if (count != 2)
 				{
 					throw new IOException("malformed C509 otherName");
 				}
-				ASN1ObjectIdentifier typeID = C509Oids.fromContents(cbord.readByteString());
-				byte[] encoded = cbord.readByteString();
+				ASN1ObjectIdentifier typeID = C509Oids.fromContents(decoder.readByteString());
+				byte[] encoded = decoder.readByteString();
 				ASN1Primitive value;
 				try
 				{
@@ -1742,16 +1742,16 @@ namespace org.bouncycastle.cbor.c509
 				return new GeneralName(0, new OtherName(typeID, value));
 			}
 			case 1:
-				return new GeneralName(1, cbord.readTextString());
+				return new GeneralName(1, decoder.readTextString());
 			case 2:
-				return new GeneralName(2, cbord.readTextString());
+				return new GeneralName(2, decoder.readTextString());
 			case 4:
-				return new GeneralName(4, (ASN1Encodable)C509Name.parse(cbord).toX500Name());
+				return new GeneralName(4, (ASN1Encodable)C509Name.parse(decoder).toX500Name());
 			case 6:
-				return new GeneralName(6, cbord.readTextString());
+				return new GeneralName(6, decoder.readTextString());
 			case 7:
 			{
-				byte[] address = cbord.readByteString();
+				byte[] address = decoder.readByteString();
 				// In name constraints, the octets are address plus prefix length and are widened
 				// to address plus mask. Elsewhere they must be a plain 4- or 16-octet address.
 				if (ip)
@@ -1765,20 +1765,20 @@ namespace org.bouncycastle.cbor.c509
 				return new GeneralName(7, new DEROctetString(address));
 			}
 			case 8:
-				return new GeneralName(8, (ASN1Encodable)C509Oids.fromContents(cbord.readByteString()));
+				return new GeneralName(8, (ASN1Encodable)C509Oids.fromContents(decoder.readByteString()));
 			default:
 				throw new IOException(new StringBuilder().append("unknown C509 general name value: ").append(nameType).toString());
 			}
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		internal static bool encodeGeneralName(CBOREncoder cbore, GeneralName gn, bool ip)
+		internal static bool encodeGeneralName(CBOREncoder encoder, GeneralName name, bool ip)
 		{
-			switch (gn.getTagNo())
+			switch (name.getTagNo())
 			{
 			case 0:
 			{
-				OtherName otherName = OtherName.getInstance(gn.getName());
+				OtherName otherName = OtherName.getInstance(name.getName());
 				ASN1ObjectIdentifier typeID = otherName.getTypeID();
 				if (id_on_hardwareModuleName.equals((ASN1Primitive)typeID))
 				{
@@ -1787,16 +1787,16 @@ namespace org.bouncycastle.cbor.c509
 					{
 						return false;
 					}
-					cbore.writeInteger(-1L);
-					cbore.writeArrayHeader(2);
-					cbore.writeByteString(C509Oids.toContents(ASN1ObjectIdentifier.getInstance((object)hardwareModuleName.getObjectAt(0))));
-					cbore.writeByteString(ASN1OctetString.getInstance((object)hardwareModuleName.getObjectAt(1)).getOctets());
+					encoder.writeInteger(-1L);
+					encoder.writeArrayHeader(2);
+					encoder.writeByteString(C509Oids.toContents(ASN1ObjectIdentifier.getInstance((object)hardwareModuleName.getObjectAt(0))));
+					encoder.writeByteString(ASN1OctetString.getInstance((object)hardwareModuleName.getObjectAt(1)).getOctets());
 					return true;
 				}
 				if (id_on_SmtpUTF8Mailbox.equals((ASN1Primitive)typeID))
 				{
-					cbore.writeInteger(-2L);
-					cbore.writeTextString(ASN1UTF8String.getInstance((object)otherName.getValue()).getString());
+					encoder.writeInteger(-2L);
+					encoder.writeTextString(ASN1UTF8String.getInstance((object)otherName.getValue()).getString());
 					return true;
 				}
 				if (id_on_MACAddress.equals((ASN1Primitive)typeID))
@@ -1806,62 +1806,62 @@ namespace org.bouncycastle.cbor.c509
 					{
 						return false;
 					}
-					cbore.writeInteger(-3L);
-					cbore.writeByteString(octets);
+					encoder.writeInteger(-3L);
+					encoder.writeByteString(octets);
 					return true;
 				}
-				cbore.writeInteger(0L);
-				cbore.writeArrayHeader(2);
-				cbore.writeByteString(C509Oids.toContents(typeID));
-				cbore.writeByteString(otherName.getValue().toASN1Primitive().getEncoded("DER"));
+				encoder.writeInteger(0L);
+				encoder.writeArrayHeader(2);
+				encoder.writeByteString(C509Oids.toContents(typeID));
+				encoder.writeByteString(otherName.getValue().toASN1Primitive().getEncoded("DER"));
 				return true;
 			}
 			case 1:
-				cbore.writeInteger(1L);
-				cbore.writeTextString(ASN1IA5String.getInstance((object)gn.getName()).getString());
+				encoder.writeInteger(1L);
+				encoder.writeTextString(ASN1IA5String.getInstance((object)name.getName()).getString());
 				return true;
 			case 2:
-				cbore.writeInteger(2L);
-				cbore.writeTextString(ASN1IA5String.getInstance((object)gn.getName()).getString());
+				encoder.writeInteger(2L);
+				encoder.writeTextString(ASN1IA5String.getInstance((object)name.getName()).getString());
 				return true;
 			case 4:
 			{
 				C509Name c509Name;
 				try
 				{
-					c509Name = C509Name.fromX500Name(X500Name.getInstance((object)gn.getName()));
+					c509Name = C509Name.fromX500Name(X500Name.getInstance((object)name.getName()));
 				}
 				catch (IllegalArgumentException)
 				{
 					return false;
 				}
-				cbore.writeInteger(4L);
-				c509Name.encodeTo(cbore);
+				encoder.writeInteger(4L);
+				c509Name.encodeTo(encoder);
 				return true;
 			}
 			case 6:
-				cbore.writeInteger(6L);
-				cbore.writeTextString(ASN1IA5String.getInstance((object)gn.getName()).getString());
+				encoder.writeInteger(6L);
+				encoder.writeTextString(ASN1IA5String.getInstance((object)name.getName()).getString());
 				return true;
 			case 7:
 			{
-				byte[] array = ASN1OctetString.getInstance((object)gn.getName()).getOctets();
+				byte[] address = ASN1OctetString.getInstance((object)name.getName()).getOctets();
 				if (ip)
 				{
-					byte[] prefixed = maskToPrefixLength(array);
+					byte[] prefixed = maskToPrefixLength(address);
 					if (prefixed == null)
 					{
 						return false;
 					}
-					array = prefixed;
+					address = prefixed;
 				}
-				cbore.writeInteger(7L);
-				cbore.writeByteString(array);
+				encoder.writeInteger(7L);
+				encoder.writeByteString(address);
 				return true;
 			}
 			case 8:
-				cbore.writeInteger(8L);
-				cbore.writeByteString(C509Oids.toContents(ASN1ObjectIdentifier.getInstance((object)gn.getName())));
+				encoder.writeInteger(8L);
+				encoder.writeByteString(C509Oids.toContents(ASN1ObjectIdentifier.getInstance((object)name.getName())));
 				return true;
 			default:
 				return false;
@@ -1869,52 +1869,52 @@ namespace org.bouncycastle.cbor.c509
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		internal static GeneralNames decodeGeneralNames(CBORDecoder cbord, bool ip)
+		internal static GeneralNames decodeGeneralNames(CBORDecoder decoder, bool ip)
 		{
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			// GeneralNames are stored as a flat (type, value) array, so the count is twice the
 			// number of names and must be even and non-zero.
 			if (count == 0 || (count & 1) != 0)
 			{
 				throw new IOException("C509 GeneralNames must hold (type, value) pairs");
 			}
-			GeneralName[] array = new GeneralName[count / 2];
-			for (int i = 0; i != array.Length; i++)
+			GeneralName[] names = new GeneralName[count / 2];
+			for (int i = 0; i != names.Length; i++)
 			{
-				array[i] = decodeGeneralName(cbord, ip);
+				names[i] = decodeGeneralName(decoder, ip);
 			}
-			return new GeneralNames(array);
+			return new GeneralNames(names);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static GeneralSubtree[] decodeGeneralSubtrees(CBORDecoder cbord)
+		private static GeneralSubtree[] decodeGeneralSubtrees(CBORDecoder decoder)
 		{
-			if (cbord.nextIsNull())
+			if (decoder.nextIsNull())
 			{
-				cbord.readNull();
+				decoder.readNull();
 				return null;
 			}
-			int count = cbord.readArrayHeader();
+			int count = decoder.readArrayHeader();
 			if (count == 0 || (count & 1) != 0)
 			{
 				throw new IOException("malformed C509 GeneralSubtrees value");
 			}
-			GeneralSubtree[] array = new GeneralSubtree[count / 2];
-			for (int i = 0; i != array.Length; i++)
+			GeneralSubtree[] subtrees = new GeneralSubtree[count / 2];
+			for (int i = 0; i != subtrees.Length; i++)
 			{
 				// ip = true makes iPAddress entries be read in prefix-length form and widened back
 				// to address+mask.
-				array[i] = new GeneralSubtree(decodeGeneralName(cbord, true));
+				subtrees[i] = new GeneralSubtree(decodeGeneralName(decoder, true));
 			}
-			return array;
+			return subtrees;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static bool encodeGeneralSubtrees(CBOREncoder cbore, GeneralSubtree[] subtrees)
+		private static bool encodeGeneralSubtrees(CBOREncoder output, GeneralSubtree[] subtrees)
 		{
 			if (subtrees == null)
 			{
-				cbore.writeNull();
+				output.writeNull();
 				return true;
 			}
 			if (subtrees.Length == 0)
@@ -1938,64 +1938,64 @@ namespace org.bouncycastle.cbor.c509
 					return false;
 				}
 			}
-			cbore.writeArrayHeader(2 * subtrees.Length);
-			cbore.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeArrayHeader(2 * subtrees.Length);
+			output.writeEncoded(byteArrayOutputStream.toByteArray());
 			return true;
 		}
 
 		[Signature("(Ljava/util/Map<Ljava/lang/Integer;Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;>;Ljava/util/Map<Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;Ljava/lang/Integer;>;ILjava/lang/String;)V")]
-		private static void registerTable(Map m1, Map m2, int i, string str)
+		private static void registerTable(Map codeToOid, Map oidToCode, int code, string oid)
 		{
-			registerTable(m1, m2, i, new ASN1ObjectIdentifier(str));
+			registerTable(codeToOid, oidToCode, code, new ASN1ObjectIdentifier(oid));
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static BigInteger applyASDelta(BigInteger bi1, BigInteger bi2)
+		private static BigInteger applyASDelta(BigInteger delta, BigInteger previous)
 		{
 			// The running AS number must stay within 0 to 2^64-1, the same bounds
 			// encodeASIdentifiers checks before writing.
-			BigInteger bigInteger = ((bi2 != null) ? bi2.add(bi1) : bi1);
-			if (bigInteger.signum() < 0 || bigInteger.bitLength() > 64)
+			BigInteger result = ((previous != null) ? previous.add(delta) : delta);
+			if (result.signum() < 0 || result.bitLength() > 64)
 			{
 				throw new IOException("malformed C509 delta-coded AS identifier");
 			}
-			return bigInteger;
+			return result;
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		private static BigInteger applyDelta(BigInteger bi1, BigInteger bi2)
+		private static BigInteger applyDelta(BigInteger delta, BigInteger previous)
 		{
-			BigInteger bigInteger = ((bi2 != null) ? bi2.add(bi1) : bi1);
+			BigInteger result = ((previous != null) ? previous.add(delta) : delta);
 			// Every int-coded address carries the +1 pad octet, so the reconstructed value must be
 			// at least 1. A zero or negative running total can only come from malformed deltas.
-			if (bigInteger.signum() <= 0)
+			if (result.signum() <= 0)
 			{
 				throw new IOException("malformed C509 delta-coded address value");
 			}
-			return bigInteger;
+			return result;
 		}
 
 		[Signature("(Ljava/util/Map<Ljava/lang/Integer;Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;>;Ljava/util/Map<Lorg/bouncycastle/asn1/ASN1ObjectIdentifier;Ljava/lang/Integer;>;ILorg/bouncycastle/asn1/ASN1ObjectIdentifier;)V")]
-		private static void registerTable(Map m1, Map m2, int i, ASN1ObjectIdentifier asnoi)
+		private static void registerTable(Map codeToOid, Map oidToCode, int code, ASN1ObjectIdentifier oid)
 		{
 			// Both maps are filled together, and a duplicate key in either one throws. This keeps
 			// code-to-OID and OID-to-code exact inverses, so a round trip always returns the same
 			// OID.
-			Integer key = Integers.valueOf(i);
-			if (m1.put(key, asnoi) != null || m2.put(asnoi, key) != null)
+			Integer key = Integers.valueOf(code);
+			if (codeToOid.put(key, oid) != null || oidToCode.put(oid, key) != null)
 			{
-				throw new IllegalStateException(new StringBuilder().append("duplicate registry entry: ").append(i).toString());
+				throw new IllegalStateException(new StringBuilder().append("duplicate registry entry: ").append(code).toString());
 			}
 		}
 
 		private static DistributionPoint buildDistributionPoint(string[] uris, Long reasons, X500Name issuer)
 		{
-			GeneralName[] array = new GeneralName[uris.Length];
+			GeneralName[] names = new GeneralName[uris.Length];
 			for (int i = 0; i != uris.Length; i++)
 			{
-				array[i] = new GeneralName(6, uris[i]);
+				names[i] = new GeneralName(6, uris[i]);
 			}
-			DistributionPointName distributionPointName = new DistributionPointName(new GeneralNames(array));
+			DistributionPointName distributionPointName = new DistributionPointName(new GeneralNames(names));
 			ReasonFlags reasonFlags = null;
 			if (reasons != null)
 			{
