@@ -31,13 +31,13 @@ namespace org.bouncycastle.cbor.c509
                 java.math.BigInteger s;
                 try
                 {
-                    ASN1Sequence instance = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(signature));
-                    if (instance.size() != 2)
+                    ASN1Sequence sequence = ASN1Sequence.getInstance((ASN1Encodable)ASN1Primitive.fromByteArray(signature));
+                    if (sequence.size() != 2)
                     {
                         throw new IOException("malformed ECDSA signature value");
                     }
-                    r = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(0)).getValue();
-                    s = ASN1Integer.getInstance((ASN1Encodable)instance.getObjectAt(1)).getValue();
+                    r = ASN1Integer.getInstance((ASN1Encodable)sequence.getObjectAt(0)).getValue();
+                    s = ASN1Integer.getInstance((ASN1Encodable)sequence.getObjectAt(1)).getValue();
                 }
                 catch (RuntimeException ex)
                 {
