@@ -26,23 +26,21 @@ namespace org.bouncycastle.crypto.agreement
 		private byte[] raBytes;
 		private byte[] rbBytes;
 
-		public SM9KeyExchange(SM9EncPrivateKeyParameters smepkp, byte[] barr, bool b)
+		public SM9KeyExchange(SM9EncPrivateKeyParameters privateKey, byte[] otherIdentity, bool isInitiator)
 		{
-			bool flag = b;
-
-			if (!smepkp.isExchangeKey())
+			if (!privateKey.isExchangeKey())
 			{
 				throw new global::java.lang.IllegalArgumentException("SM9 key exchange requires a key-exchange user key from generateExchangeKey");
 			}
 
-			key = smepkp;
-			peerIdentity = barr;
-			initiator = flag;
+			key = privateKey;
+			peerIdentity = otherIdentity;
+			initiator = isInitiator;
 		}
 
-		public virtual byte[] calculateKey(int i, ECPoint ecp)
+		public virtual byte[] calculateKey(int klenBits, ECPoint peerEphemeral)
 		{
-			if (i <= 0)
+			if (klenBits <= 0)
 			{
 				throw new global::java.lang.IllegalArgumentException("klenBits must be positive");
 			}
@@ -51,66 +49,66 @@ namespace org.bouncycastle.crypto.agreement
 				throw new global::java.lang.IllegalStateException("generateEphemeral must be called first");
 			}
 
-			ECPoint eCPoint = ecp.normalize();
+			ECPoint peerPoint = peerEphemeral.normalize();
 			// Reject the identity point and off-curve input before it reaches the pairing.
-			if (eCPoint.isInfinity() || !eCPoint.isValid())
+			if (peerPoint.isInfinity() || !peerPoint.isValid())
 			{
 				throw new global::java.lang.IllegalArgumentException("invalid SM9 peer ephemeral point");
 			}
 
-			global::java.math.BigInteger bigInteger = ephemeralScalar;
-			Fp12 fp = key.getMasterPublicKey().pairingWithP2();
+			global::java.math.BigInteger scalar = ephemeralScalar;
+			Fp12 publicPairing = key.getMasterPublicKey().pairingWithP2();
 			SM9G2Point privatePoint = key.getPrivatePoint();
 			// Each side fills g1, g2 and g3 in a role-dependent order so both sides end up with
-			// the same three values. For example, the initiator's fp^r matches the responder's
+			// the same three values. For example, the initiator's publicPairing^r matches the responder's
 			// pairing with the initiator's point.
 			if (initiator)
 			{
-				g1 = fp.powSecure(bigInteger);
-				g2 = SM9Pairing.pairing(eCPoint, privatePoint);
-				g3 = g2.powSecure(bigInteger);
+				g1 = publicPairing.powSecure(scalar);
+				g2 = SM9Pairing.pairing(peerPoint, privatePoint);
+				g3 = g2.powSecure(scalar);
 			}
 			else
 			{
-				g1 = SM9Pairing.pairing(eCPoint, privatePoint);
-				g2 = fp.powSecure(bigInteger);
-				g3 = g1.powSecure(bigInteger);
+				g1 = SM9Pairing.pairing(peerPoint, privatePoint);
+				g2 = publicPairing.powSecure(scalar);
+				g3 = g1.powSecure(scalar);
 			}
 
 			// Identities and points are always ordered initiator first, whatever the local role,
 			// so both sides feed identical bytes to the KDF.
 			identityA = !initiator ? peerIdentity : key.getIdentity();
 			identityB = !initiator ? key.getIdentity() : peerIdentity;
-			ECPoint eCPoint2 = !initiator ? eCPoint : ephemeralPoint;
-			ECPoint eCPoint3 = !initiator ? ephemeralPoint : eCPoint;
-			raBytes = SM9Curve.g1ToBytes(eCPoint2);
-			rbBytes = SM9Curve.g1ToBytes(eCPoint3);
+			ECPoint pointA = !initiator ? peerPoint : ephemeralPoint;
+			ECPoint pointB = !initiator ? ephemeralPoint : peerPoint;
+			raBytes = SM9Curve.g1ToBytes(pointA);
+			rbBytes = SM9Curve.g1ToBytes(pointB);
 
-			global::java.io.ByteArrayOutputStream ba = new global::java.io.ByteArrayOutputStream();
-			write(ba, identityA);
-			write(ba, identityB);
-			write(ba, raBytes);
-			write(ba, rbBytes);
-			write(ba, SM9Pairing.toBytes(g1));
-			write(ba, SM9Pairing.toBytes(g2));
-			write(ba, SM9Pairing.toBytes(g3));
-			return SM9Sm3.kdf(ba.toByteArray(), i);
+			global::java.io.ByteArrayOutputStream kdfInput = new global::java.io.ByteArrayOutputStream();
+			write(kdfInput, identityA);
+			write(kdfInput, identityB);
+			write(kdfInput, raBytes);
+			write(kdfInput, rbBytes);
+			write(kdfInput, SM9Pairing.toBytes(g1));
+			write(kdfInput, SM9Pairing.toBytes(g2));
+			write(kdfInput, SM9Pairing.toBytes(g3));
+			return SM9Sm3.kdf(kdfInput.toByteArray(), klenBits);
 		}
 
-		public virtual ECPoint generateEphemeral(global::java.security.SecureRandom sr)
+		public virtual ECPoint generateEphemeral(global::java.security.SecureRandom random)
 		{
-			ECPoint eCPoint = key.getMasterPublicKey().recipientPoint(peerIdentity, (byte)(sbyte)key.getHid());
+			ECPoint peerPoint = key.getMasterPublicKey().recipientPoint(peerIdentity, (byte)(sbyte)key.getHid());
 
-			global::java.security.SecureRandom secureRandom = CryptoServicesRegistrar.getSecureRandom(sr);
+			global::java.security.SecureRandom secureRandom = CryptoServicesRegistrar.getSecureRandom(random);
 			// The scalar is drawn from [1, N-1], never zero.
 			ephemeralScalar = BigIntegers.createRandomInRange(ECConstants.ONE, SM9Curve.N.subtract(ECConstants.ONE), secureRandom);
-			ephemeralPoint = SM9Curve.multiplySecure(eCPoint, ephemeralScalar).normalize();
+			ephemeralPoint = SM9Curve.multiplySecure(peerPoint, ephemeralScalar).normalize();
 			return ephemeralPoint;
 		}
 
-		private byte[] confirmation(byte b)
+		private byte[] confirmation(byte tag)
 		{
-			int num = (sbyte)b;
+			int tagValue = (sbyte)tag;
 
 			// This needs calculateKey to have run first, because it uses g1..g3 and the ordered
 			// identities.
@@ -119,33 +117,33 @@ namespace org.bouncycastle.crypto.agreement
 				throw new global::java.lang.IllegalStateException("calculateKey must be called first");
 			}
 
-			SM3Digest sM3Digest = new SM3Digest();
-			update(sM3Digest, SM9Pairing.toBytes(g2));
-			update(sM3Digest, SM9Pairing.toBytes(g3));
-			update(sM3Digest, identityA);
-			update(sM3Digest, identityB);
-			update(sM3Digest, raBytes);
-			update(sM3Digest, rbBytes);
-			byte[] array = new byte[32];
-			sM3Digest.doFinal(array, 0);
+			SM3Digest digest = new SM3Digest();
+			update(digest, SM9Pairing.toBytes(g2));
+			update(digest, SM9Pairing.toBytes(g3));
+			update(digest, identityA);
+			update(digest, identityB);
+			update(digest, raBytes);
+			update(digest, rbBytes);
+			byte[] innerHash = new byte[32];
+			digest.doFinal(innerHash, 0);
 			// doFinal also resets the digest, so the outer hash starts fresh here. Its input is
 			// the tag byte, then g1, then the 32-byte inner hash.
-			sM3Digest.update((byte)num);
-			update(sM3Digest, SM9Pairing.toBytes(g1));
-			update(sM3Digest, array);
-			byte[] array2 = new byte[32];
-			sM3Digest.doFinal(array2, 0);
-			return array2;
+			digest.update((byte)tagValue);
+			update(digest, SM9Pairing.toBytes(g1));
+			update(digest, innerHash);
+			byte[] outerHash = new byte[32];
+			digest.doFinal(outerHash, 0);
+			return outerHash;
 		}
 
-		private static void write(global::java.io.ByteArrayOutputStream baos, byte[] barr)
+		private static void write(global::java.io.ByteArrayOutputStream output, byte[] data)
 		{
-			baos.write(barr, 0, barr.Length);
+			output.write(data, 0, data.Length);
 		}
 
-		private static void update(SM3Digest smd, byte[] barr)
+		private static void update(SM3Digest digest, byte[] data)
 		{
-			smd.update(barr, 0, barr.Length);
+			digest.update(data, 0, data.Length);
 		}
 
 		public virtual byte[] getResponderConfirmation()
