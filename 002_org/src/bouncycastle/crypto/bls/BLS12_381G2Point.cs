@@ -23,16 +23,16 @@ namespace org.bouncycastle.crypto.bls
         /// Checks only the curve equation y² = x³ + B; membership in the prime-order subgroup is
         /// not checked here.
         /// </summary>
-        public static global::org.bouncycastle.crypto.bls.BLS12_381G2Point of(global::org.bouncycastle.crypto.bls.Fp2Element fe1, global::org.bouncycastle.crypto.bls.Fp2Element fe2)
+        public static global::org.bouncycastle.crypto.bls.BLS12_381G2Point of(global::org.bouncycastle.crypto.bls.Fp2Element x, global::org.bouncycastle.crypto.bls.Fp2Element y)
         {
-            global::org.bouncycastle.crypto.bls.Fp2Element a = fe2.square();
-            global::org.bouncycastle.crypto.bls.Fp2Element b = fe1.square().mul(fe1).add(B);
-            if (!a.equals((object)b))
+            global::org.bouncycastle.crypto.bls.Fp2Element lhs = y.square();
+            global::org.bouncycastle.crypto.bls.Fp2Element rhs = x.square().mul(x).add(B);
+            if (!lhs.equals((object)rhs))
             {
                 throw new global::java.lang.IllegalArgumentException("point not on BLS12-381 G2 curve E");
             }
             
-            return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(fe1, fe2, false);
+            return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(x, y, false);
         }
         
         public bool isInfinity()
@@ -42,16 +42,16 @@ namespace org.bouncycastle.crypto.bls
         }
         
         /// <summary>Constant-time double-and-always-add over 256 scalar bits.</summary>
-        public global::org.bouncycastle.crypto.bls.BLS12_381G2Point constantTimeMultiply(global::java.math.BigInteger bi)
+        public global::org.bouncycastle.crypto.bls.BLS12_381G2Point constantTimeMultiply(global::java.math.BigInteger scalar)
         {
-            if (bi == null)
+            if (scalar == null)
             {
                 throw new global::java.lang.IllegalArgumentException("scalar must not be null");
             }
             // A negative scalar is handled by multiplying the negated point by |k|, since (-k)·P =
             // k·(-P).
-            if (bi.signum() < 0)
-                return negate().constantTimeMultiply(bi.negate());
+            if (scalar.signum() < 0)
+                return negate().constantTimeMultiply(scalar.negate());
             if (infinity)
                 return global::org.bouncycastle.crypto.bls.BLS12_381G2Point.INFINITY;
             // The accumulator starts at infinity, so leading zero bits only double infinity and
@@ -70,60 +70,60 @@ namespace org.bouncycastle.crypto.bls
                 table[1] = doubledAndUnconditionalAdd;
                 // Choosing through an array index keeps the same call sequence for both bit
                 // values.
-                acc = table[bi.testBit(i) ? 1 : 0];
+                acc = table[scalar.testBit(i) ? 1 : 0];
             }
             return acc;
         }
         
-        public global::org.bouncycastle.crypto.bls.BLS12_381G2Point multiply(global::java.math.BigInteger bi)
+        public global::org.bouncycastle.crypto.bls.BLS12_381G2Point multiply(global::java.math.BigInteger scalar)
         {
             // This is variable-time: the number of additions follows the set bits and the loop
             // length follows bitLength. It is used for public scalars, while secret keys go
             // through constantTimeMultiply.
-            if (bi.signum() == 0 || infinity)
+            if (scalar.signum() == 0 || infinity)
                 return global::org.bouncycastle.crypto.bls.BLS12_381G2Point.INFINITY;
-            if (bi.signum() < 0)
-                return negate().multiply(bi.negate());
+            if (scalar.signum() < 0)
+                return negate().multiply(scalar.negate());
             global::org.bouncycastle.crypto.bls.BLS12_381G2Point acc = global::org.bouncycastle.crypto.bls.BLS12_381G2Point.INFINITY;
             global::org.bouncycastle.crypto.bls.BLS12_381G2Point pw = this;
-            for (int i = 0, n = bi.bitLength(); i < n; i++)
+            for (int i = 0, n = scalar.bitLength(); i < n; i++)
             {
-                if (bi.testBit(i))
+                if (scalar.testBit(i))
                     acc = acc.add(pw);
                 pw = pw.doublePoint();
             }
             return acc;
         }
         
-        public global::org.bouncycastle.crypto.bls.BLS12_381G2Point add(global::org.bouncycastle.crypto.bls.BLS12_381G2Point blsgp)
+        public global::org.bouncycastle.crypto.bls.BLS12_381G2Point add(global::org.bouncycastle.crypto.bls.BLS12_381G2Point other)
         {
             if (infinity)
-                return blsgp;
-            if (blsgp.infinity)
+                return other;
+            if (other.infinity)
                 return this;
             // Equal x means the other point is ±this: the same y needs the tangent (doubling), and
             // the opposite y makes the sum the point at infinity.
-            if (affineX.equals((object)blsgp.affineX))
+            if (affineX.equals((object)other.affineX))
             {
-                if (affineY.equals((object)blsgp.affineY))
+                if (affineY.equals((object)other.affineY))
                     return doublePoint();
                 return global::org.bouncycastle.crypto.bls.BLS12_381G2Point.INFINITY;
             }
             // The chord slope is (y2 - y1)/(x2 - x1). The x values differ here, so the inverse
             // exists.
-            global::org.bouncycastle.crypto.bls.Fp2Element lam = blsgp.affineY.sub(affineY).mul(blsgp.affineX.sub(affineX).inverse());
-            global::org.bouncycastle.crypto.bls.Fp2Element x3 = lam.square().sub(affineX).sub(blsgp.affineX);
+            global::org.bouncycastle.crypto.bls.Fp2Element lam = other.affineY.sub(affineY).mul(other.affineX.sub(affineX).inverse());
+            global::org.bouncycastle.crypto.bls.Fp2Element x3 = lam.square().sub(affineX).sub(other.affineX);
             global::org.bouncycastle.crypto.bls.Fp2Element y3 = lam.mul(affineX.sub(x3)).sub(affineY);
             return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(x3, y3, false);
         }
         
         /// <summary>
-        /// Skips the curve-equation check, so the caller must guarantee (fe1, fe2) is on E.
+        /// Skips the curve-equation check, so the caller must guarantee (x, y) is on E.
         /// </summary>
-        internal static global::org.bouncycastle.crypto.bls.BLS12_381G2Point ofUnchecked(global::org.bouncycastle.crypto.bls.Fp2Element fe1, global::org.bouncycastle.crypto.bls.Fp2Element fe2)
+        internal static global::org.bouncycastle.crypto.bls.BLS12_381G2Point ofUnchecked(global::org.bouncycastle.crypto.bls.Fp2Element x, global::org.bouncycastle.crypto.bls.Fp2Element y)
         {
             
-            return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(fe1, fe2, false);
+            return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(x, y, false);
         }
         
         public sealed override bool equals(object obj)
@@ -133,12 +133,12 @@ namespace org.bouncycastle.crypto.bls
                 return false;
             }
             
-            global::org.bouncycastle.crypto.bls.BLS12_381G2Point blsgp = (global::org.bouncycastle.crypto.bls.BLS12_381G2Point)(obj);
+            global::org.bouncycastle.crypto.bls.BLS12_381G2Point other = (global::org.bouncycastle.crypto.bls.BLS12_381G2Point)(obj);
             // The infinity point has null coordinates, so it is compared by flag only, never by
             // coordinates.
-            if (infinity || blsgp.infinity)
-                return infinity == blsgp.infinity;
-            return affineX.equals((object)blsgp.affineX) && affineY.equals((object)blsgp.affineY);
+            if (infinity || other.infinity)
+                return infinity == other.infinity;
+            return affineX.equals((object)other.affineX) && affineY.equals((object)other.affineY);
         }
         
         public global::org.bouncycastle.crypto.bls.Fp2Element x()
@@ -173,11 +173,11 @@ namespace org.bouncycastle.crypto.bls
             return new global::org.bouncycastle.crypto.bls.BLS12_381G2Point(affineX, affineY.neg(), false);
         }
         
-        private BLS12_381G2Point(global::org.bouncycastle.crypto.bls.Fp2Element fe1, global::org.bouncycastle.crypto.bls.Fp2Element fe2, bool b)
+        private BLS12_381G2Point(global::org.bouncycastle.crypto.bls.Fp2Element x, global::org.bouncycastle.crypto.bls.Fp2Element y, bool atInfinity)
         {
-            infinity = b;
-            affineX = fe1;
-            affineY = fe2;
+            infinity = atInfinity;
+            affineX = x;
+            affineY = y;
         }
         
         public sealed override int hashCode()

@@ -17,80 +17,78 @@ namespace org.bouncycastle.crypto.bls
         /// The public key is prefixed as its 48-byte compressed encoding, so signer and verifier
         /// must serialise it identically.
         /// </summary>
-        internal static byte[] augment(org.bouncycastle.math.ec.ECPoint ecp, byte[] barr)
+        internal static byte[] augment(org.bouncycastle.math.ec.ECPoint publicKey, byte[] message)
         {
-            byte[] pk_bytes = global::org.bouncycastle.crypto.bls.BLS12_381Serialization.compressG1(ecp);
-            return global::org.bouncycastle.util.Arrays.concatenate(pk_bytes, barr);
+            byte[] pk_bytes = global::org.bouncycastle.crypto.bls.BLS12_381Serialization.compressG1(publicKey);
+            return global::org.bouncycastle.util.Arrays.concatenate(pk_bytes, message);
         }
         
         private BLS12_381MessageAugmentation()
         {
         }
         
-        public static global::org.bouncycastle.crypto.bls.BLS12_381G2Point sign(global::java.math.BigInteger bi, byte[] barr)
+        public static global::org.bouncycastle.crypto.bls.BLS12_381G2Point sign(global::java.math.BigInteger secretKey, byte[] message)
         {
-            global::org.bouncycastle.math.ec.ECPoint pk = global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.skToPk(bi);
-            byte[] augmented = augment(pk, barr);
-            global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve h = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
+            global::org.bouncycastle.math.ec.ECPoint pk = global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.skToPk(secretKey);
+            byte[] augmented = augment(pk, message);
+            global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve hashToCurve = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
             // The secret key is the scalar, hence the constant-time multiply.
-            return h.hashToCurve(augmented).constantTimeMultiply(bi);
+            return hashToCurve.hashToCurve(augmented).constantTimeMultiply(secretKey);
         }
         
-        public static bool verify(org.bouncycastle.math.ec.ECPoint ecp, byte[] barr, global::org.bouncycastle.crypto.bls.BLS12_381G2Point blsgp)
+        public static bool verify(org.bouncycastle.math.ec.ECPoint publicKey, byte[] message, global::org.bouncycastle.crypto.bls.BLS12_381G2Point signature)
         {
             // A null message throws, while a bad key or signature only returns false.
-            if (barr == null)
+            if (message == null)
             {
                 throw new global::java.lang.NullPointerException("message must not be null");
             }
-            if (!global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.keyValidate(ecp))
+            if (!global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.keyValidate(publicKey))
                 return false;
             // The infinity signature is rejected before the subgroup check and the pairing.
-            if (blsgp == null || blsgp.isInfinity())
+            if (signature == null || signature.isInfinity())
                 return false;
-            if (!global::org.bouncycastle.crypto.bls.BLS12_381SubgroupCheck.isInG2Subgroup(blsgp))
+            if (!global::org.bouncycastle.crypto.bls.BLS12_381SubgroupCheck.isInG2Subgroup(signature))
                 return false;
-            byte[] augmented = augment(ecp, barr);
-            global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve h = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
-            global::org.bouncycastle.crypto.bls.BLS12_381G2Point hg = h.hashToCurve(augmented);
+            byte[] augmented = augment(publicKey, message);
+            global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve hashToCurve = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
+            global::org.bouncycastle.crypto.bls.BLS12_381G2Point hg = hashToCurve.hashToCurve(augmented);
             org.bouncycastle.math.ec.ECCurve curve = global::org.bouncycastle.crypto.bls.BLS12_381G1.createCurve();
             org.bouncycastle.math.ec.ECPoint g = global::org.bouncycastle.crypto.bls.BLS12_381G1.getGenerator(curve);
             // Checks e(g, sig)·e(-pk, H(pk||m)) = 1, which is e(g, sig) = e(pk, H). One multiPair
             // shares a single final exponentiation.
-            global::org.bouncycastle.crypto.bls.Fp12Element e = global::org.bouncycastle.crypto.bls.BLS12_381Pairing.multiPair(new org.bouncycastle.math.ec.ECPoint[] { g, ecp.negate() }, new global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] { blsgp, hg });
-            return global::org.bouncycastle.crypto.bls.Fp12Element.ONE.equals((object)e);
+            global::org.bouncycastle.crypto.bls.Fp12Element product = global::org.bouncycastle.crypto.bls.BLS12_381Pairing.multiPair(new org.bouncycastle.math.ec.ECPoint[] { g, publicKey.negate() }, new global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] { signature, hg });
+            return global::org.bouncycastle.crypto.bls.Fp12Element.ONE.equals((object)product);
         }
         
-        public static bool aggregateVerify(org.bouncycastle.math.ec.ECPoint[] ecparr, byte[][] barr, global::org.bouncycastle.crypto.bls.BLS12_381G2Point blsgp)
+        public static bool aggregateVerify(org.bouncycastle.math.ec.ECPoint[] publicKeys, byte[][] messages, global::org.bouncycastle.crypto.bls.BLS12_381G2Point signature)
         {
             // Empty or mismatched arrays return false, while null entries throw below.
-            if (ecparr == null || barr == null || ecparr.Length != barr.Length || ecparr.Length == 0)
+            if (publicKeys == null || messages == null || publicKeys.Length != messages.Length || publicKeys.Length == 0)
                 return false;
-            for (int i = 0; i < barr.Length; i++)
+            for (int i = 0; i < messages.Length; i++)
             {
-                if (ecparr[i] == null)
+                if (publicKeys[i] == null)
                 {
-                    string m1 = "pks[" + i + "] must not be null";
-                    throw new global::java.lang.NullPointerException(m1);
+                    throw new global::java.lang.NullPointerException("pks[" + i + "] must not be null");
                 }
-                if (barr[i] == null)
+                if (messages[i] == null)
                 {
-                    string m2 = "messages[" + i + "] must not be null";
-                    throw new global::java.lang.NullPointerException(m2);
+                    throw new global::java.lang.NullPointerException("messages[" + i + "] must not be null");
                 }
             }
-            global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve h = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
-            global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] hashedMessages = new global::org.bouncycastle.crypto.bls.BLS12_381G2Point[ecparr.Length];
-            for (int i = 0; i < ecparr.Length; i++)
+            global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve hashToCurve = new global::org.bouncycastle.crypto.bls.BLS12_381G2HashToCurve(DST);
+            global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] hashedMessages = new global::org.bouncycastle.crypto.bls.BLS12_381G2Point[publicKeys.Length];
+            for (int i = 0; i < publicKeys.Length; i++)
             {
                 // One invalid key fails the whole batch. Each message is augmented with its own
                 // key.
-                if (!global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.keyValidate(ecparr[i]))
+                if (!global::org.bouncycastle.crypto.bls.BLS12_381BasicScheme.keyValidate(publicKeys[i]))
                     return false;
-                byte[] augmented = augment(ecparr[i], barr[i]);
-                hashedMessages[i] = h.hashToCurve(augmented);
+                byte[] augmented = augment(publicKeys[i], messages[i]);
+                hashedMessages[i] = hashToCurve.hashToCurve(augmented);
             }
-            return global::org.bouncycastle.crypto.bls.BLS12_381Aggregation.aggregateVerifyHashed(ecparr, hashedMessages, blsgp);
+            return global::org.bouncycastle.crypto.bls.BLS12_381Aggregation.aggregateVerifyHashed(publicKeys, hashedMessages, signature);
         }
         static BLS12_381MessageAugmentation()
         {

@@ -31,17 +31,17 @@ namespace org.bouncycastle.crypto.bls
         /// The result is the product of e(P_i, Q_i). A pair with infinity on either side
         /// contributes 1 and is skipped.
         /// </summary>
-        public static global::org.bouncycastle.crypto.bls.Fp12Element multiPair(org.bouncycastle.math.ec.ECPoint[] ecparr, global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] blsgparr)
+        public static global::org.bouncycastle.crypto.bls.Fp12Element multiPair(org.bouncycastle.math.ec.ECPoint[] g1Points, global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] g2Points)
         {
-            if (ecparr.Length != blsgparr.Length)
+            if (g1Points.Length != g2Points.Length)
             {
                 throw new global::java.lang.IllegalArgumentException("g1 / g2 arrays must be the same length");
             }
             
             int size = 0;
-            for (int i = 0; i < ecparr.Length; i++)
+            for (int i = 0; i < g1Points.Length; i++)
             {
-                if (!ecparr[i].isInfinity() && !blsgparr[i].isInfinity())
+                if (!g1Points[i].isInfinity() && !g2Points[i].isInfinity())
                 {
                     size++;
                 }
@@ -56,17 +56,17 @@ namespace org.bouncycastle.crypto.bls
             global::org.bouncycastle.crypto.bls.Fp12Element[] xCopy = new global::org.bouncycastle.crypto.bls.Fp12Element[size];
             global::org.bouncycastle.crypto.bls.Fp12Element[] yCopy = new global::org.bouncycastle.crypto.bls.Fp12Element[size];
             int idx = 0;
-            for (int i = 0; i < ecparr.Length; i++)
+            for (int i = 0; i < g1Points.Length; i++)
             {
-                if (ecparr[i].isInfinity() || blsgparr[i].isInfinity())
+                if (g1Points[i].isInfinity() || g2Points[i].isInfinity())
                     continue;
-                org.bouncycastle.math.ec.ECPoint g1Affine = ecparr[i].normalize();
+                org.bouncycastle.math.ec.ECPoint g1Affine = g1Points[i].normalize();
                 px[idx] = liftFp(g1Affine.getAffineXCoord().toBigInteger());
                 py[idx] = liftFp(g1Affine.getAffineYCoord().toBigInteger());
                 // Untwists Q into Fp12 by scaling x by w^-2 and y by w^-3, so line functions can
                 // be evaluated directly at P.
-                global::org.bouncycastle.crypto.bls.Fp12Element qX = liftFp2(blsgparr[i].x()).mul(W_INV_SQUARED);
-                global::org.bouncycastle.crypto.bls.Fp12Element qY = liftFp2(blsgparr[i].y()).mul(W_INV_CUBED);
+                global::org.bouncycastle.crypto.bls.Fp12Element qX = liftFp2(g2Points[i].x()).mul(W_INV_SQUARED);
+                global::org.bouncycastle.crypto.bls.Fp12Element qY = liftFp2(g2Points[i].y()).mul(W_INV_CUBED);
                 // The copies keep the original Q for the addition steps, while x and y hold the
                 // running point T.
                 xCopy[idx] = qX;
@@ -86,19 +86,19 @@ namespace org.bouncycastle.crypto.bls
                 f = f.square();
                 for (int j = 0; j < size; j++)
                 {
-                    global::org.bouncycastle.crypto.bls.Fp12Element[] a = doubleAndLine(x[j], y[j], px[j], py[j]);
-                    x[j] = a[0];
-                    y[j] = a[1];
-                    f = f.mul(a[2]);
+                    global::org.bouncycastle.crypto.bls.Fp12Element[] step = doubleAndLine(x[j], y[j], px[j], py[j]);
+                    x[j] = step[0];
+                    y[j] = step[1];
+                    f = f.mul(step[2]);
                 }
                 if (ABS_X.testBit(i))
                 {
                     for (int j = 0; j < size; j++)
                     {
-                        global::org.bouncycastle.crypto.bls.Fp12Element[] a = addAndLine(x[j], y[j], xCopy[j], yCopy[j], px[j], py[j]);
-                        x[j] = a[0];
-                        y[j] = a[1];
-                        f = f.mul(a[2]);
+                        global::org.bouncycastle.crypto.bls.Fp12Element[] step = addAndLine(x[j], y[j], xCopy[j], yCopy[j], px[j], py[j]);
+                        x[j] = step[0];
+                        y[j] = step[1];
+                        f = f.mul(step[2]);
                     }
                 }
             }
@@ -106,59 +106,59 @@ namespace org.bouncycastle.crypto.bls
             return finalExponentiation(f.conjugate());
         }
         
-        private static global::org.bouncycastle.crypto.bls.Fp12Element liftFp(global::java.math.BigInteger bi)
+        private static global::org.bouncycastle.crypto.bls.Fp12Element liftFp(global::java.math.BigInteger value)
         {
-            return global::org.bouncycastle.crypto.bls.Fp12Element.fromFp6(global::org.bouncycastle.crypto.bls.Fp6Element.fromFp2(global::org.bouncycastle.crypto.bls.Fp2Element.fromFp(bi)));
+            return global::org.bouncycastle.crypto.bls.Fp12Element.fromFp6(global::org.bouncycastle.crypto.bls.Fp6Element.fromFp2(global::org.bouncycastle.crypto.bls.Fp2Element.fromFp(value)));
         }
         
-        private static global::org.bouncycastle.crypto.bls.Fp12Element expByX(global::org.bouncycastle.crypto.bls.Fp12Element fe)
+        private static global::org.bouncycastle.crypto.bls.Fp12Element expByX(global::org.bouncycastle.crypto.bls.Fp12Element f)
         {
             // Conjugation equals inversion only in the cyclotomic subgroup, so this computes f^x
             // (x < 0) only after the easy part.
-            return fe.modPow(ABS_X).conjugate();
+            return f.modPow(ABS_X).conjugate();
         }
         
-        private static global::org.bouncycastle.crypto.bls.Fp12Element finalExponentiation(global::org.bouncycastle.crypto.bls.Fp12Element fe)
+        private static global::org.bouncycastle.crypto.bls.Fp12Element finalExponentiation(global::org.bouncycastle.crypto.bls.Fp12Element f)
         {
             // Easy part: f^(p^6-1) via conjugate over inverse, then raised to (p^2+1) via the
             // Frobenius squared.
-            global::org.bouncycastle.crypto.bls.Fp12Element f1 = fe.conjugate().mul(fe.inverse());
+            global::org.bouncycastle.crypto.bls.Fp12Element f1 = f.conjugate().mul(f.inverse());
             global::org.bouncycastle.crypto.bls.Fp12Element f2 = f1.frobeniusSquared().mul(f1);
             return hardPart(f2);
         }
         
-        public static global::org.bouncycastle.crypto.bls.Fp12Element hardPart(global::org.bouncycastle.crypto.bls.Fp12Element fe)
+        public static global::org.bouncycastle.crypto.bls.Fp12Element hardPart(global::org.bouncycastle.crypto.bls.Fp12Element f)
         {
             // Hard part as an addition chain in x, starting from (x-1)²/3.
-            global::org.bouncycastle.crypto.bls.Fp12Element y0 = fe.modPow(X_MINUS_1_SQ_OVER_3);
+            global::org.bouncycastle.crypto.bls.Fp12Element y0 = f.modPow(X_MINUS_1_SQ_OVER_3);
             global::org.bouncycastle.crypto.bls.Fp12Element y1 = expByX(y0).mul(y0.frobenius());
             global::org.bouncycastle.crypto.bls.Fp12Element y2 = expByX(expByX(y1));
             global::org.bouncycastle.crypto.bls.Fp12Element y3 = y2.mul(y1.frobeniusSquared()).mul(y1.conjugate());
-            return y3.mul(fe);
+            return y3.mul(f);
         }
         
-        private static global::org.bouncycastle.crypto.bls.Fp12Element liftFp2(global::org.bouncycastle.crypto.bls.Fp2Element fe)
+        private static global::org.bouncycastle.crypto.bls.Fp12Element liftFp2(global::org.bouncycastle.crypto.bls.Fp2Element value)
         {
-            return global::org.bouncycastle.crypto.bls.Fp12Element.fromFp6(global::org.bouncycastle.crypto.bls.Fp6Element.fromFp2(fe));
+            return global::org.bouncycastle.crypto.bls.Fp12Element.fromFp6(global::org.bouncycastle.crypto.bls.Fp6Element.fromFp2(value));
         }
         
-        private static global::org.bouncycastle.crypto.bls.Fp12Element[] doubleAndLine(global::org.bouncycastle.crypto.bls.Fp12Element fe1, global::org.bouncycastle.crypto.bls.Fp12Element fe2, global::org.bouncycastle.crypto.bls.Fp12Element fe3, global::org.bouncycastle.crypto.bls.Fp12Element fe4)
+        private static global::org.bouncycastle.crypto.bls.Fp12Element[] doubleAndLine(global::org.bouncycastle.crypto.bls.Fp12Element xT, global::org.bouncycastle.crypto.bls.Fp12Element yT, global::org.bouncycastle.crypto.bls.Fp12Element xP, global::org.bouncycastle.crypto.bls.Fp12Element yP)
         {
             // Tangent slope at T, then the tangent line evaluated at P: l = yP - yT - λ(xP - xT).
-            global::org.bouncycastle.crypto.bls.Fp12Element lambda = fe1.square().mul(THREE).mul(TWO.mul(fe2).inverse());
-            global::org.bouncycastle.crypto.bls.Fp12Element v2X = lambda.square().sub(fe1).sub(fe1);
-            global::org.bouncycastle.crypto.bls.Fp12Element v2Y = lambda.mul(fe1.sub(v2X)).sub(fe2);
-            global::org.bouncycastle.crypto.bls.Fp12Element l = fe4.sub(fe2).sub(lambda.mul(fe3.sub(fe1)));
+            global::org.bouncycastle.crypto.bls.Fp12Element lambda = xT.square().mul(THREE).mul(TWO.mul(yT).inverse());
+            global::org.bouncycastle.crypto.bls.Fp12Element v2X = lambda.square().sub(xT).sub(xT);
+            global::org.bouncycastle.crypto.bls.Fp12Element v2Y = lambda.mul(xT.sub(v2X)).sub(yT);
+            global::org.bouncycastle.crypto.bls.Fp12Element l = yP.sub(yT).sub(lambda.mul(xP.sub(xT)));
             return new global::org.bouncycastle.crypto.bls.Fp12Element[] { v2X, v2Y, l };
         }
         
-        private static global::org.bouncycastle.crypto.bls.Fp12Element[] addAndLine(global::org.bouncycastle.crypto.bls.Fp12Element fe1, global::org.bouncycastle.crypto.bls.Fp12Element fe2, global::org.bouncycastle.crypto.bls.Fp12Element fe3, global::org.bouncycastle.crypto.bls.Fp12Element fe4, global::org.bouncycastle.crypto.bls.Fp12Element fe5, global::org.bouncycastle.crypto.bls.Fp12Element fe6)
+        private static global::org.bouncycastle.crypto.bls.Fp12Element[] addAndLine(global::org.bouncycastle.crypto.bls.Fp12Element xT, global::org.bouncycastle.crypto.bls.Fp12Element yT, global::org.bouncycastle.crypto.bls.Fp12Element xQ, global::org.bouncycastle.crypto.bls.Fp12Element yQ, global::org.bouncycastle.crypto.bls.Fp12Element xP, global::org.bouncycastle.crypto.bls.Fp12Element yP)
         {
             // Chord slope between T and Q; the line through them is evaluated at P.
-            global::org.bouncycastle.crypto.bls.Fp12Element lambda = fe4.sub(fe2).mul((fe3.sub(fe1)).inverse());
-            global::org.bouncycastle.crypto.bls.Fp12Element v2X = lambda.square().sub(fe1).sub(fe3);
-            global::org.bouncycastle.crypto.bls.Fp12Element v2Y = lambda.mul(fe1.sub(v2X)).sub(fe2);
-            global::org.bouncycastle.crypto.bls.Fp12Element l = fe6.sub(fe2).sub(lambda.mul(fe5.sub(fe1)));
+            global::org.bouncycastle.crypto.bls.Fp12Element lambda = yQ.sub(yT).mul((xQ.sub(xT)).inverse());
+            global::org.bouncycastle.crypto.bls.Fp12Element v2X = lambda.square().sub(xT).sub(xQ);
+            global::org.bouncycastle.crypto.bls.Fp12Element v2Y = lambda.mul(xT.sub(v2X)).sub(yT);
+            global::org.bouncycastle.crypto.bls.Fp12Element l = yP.sub(yT).sub(lambda.mul(xP.sub(xT)));
             return new global::org.bouncycastle.crypto.bls.Fp12Element[] { v2X, v2Y, l };
         }
         
@@ -166,10 +166,10 @@ namespace org.bouncycastle.crypto.bls
         {
         }
         
-        public static global::org.bouncycastle.crypto.bls.Fp12Element pair(org.bouncycastle.math.ec.ECPoint ecp, global::org.bouncycastle.crypto.bls.BLS12_381G2Point blsgp)
+        public static global::org.bouncycastle.crypto.bls.Fp12Element pair(org.bouncycastle.math.ec.ECPoint g1Point, global::org.bouncycastle.crypto.bls.BLS12_381G2Point g2Point)
         {
             
-            return multiPair(new org.bouncycastle.math.ec.ECPoint[] { ecp }, new global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] { blsgp });
+            return multiPair(new org.bouncycastle.math.ec.ECPoint[] { g1Point }, new global::org.bouncycastle.crypto.bls.BLS12_381G2Point[] { g2Point });
         }
         static BLS12_381Pairing()
         {

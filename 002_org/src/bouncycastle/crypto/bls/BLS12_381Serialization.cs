@@ -11,38 +11,38 @@ namespace org.bouncycastle.crypto.bls
         
         private static readonly global::java.math.BigInteger HALF_P;
         
-        public static byte[] compressG2(global::org.bouncycastle.crypto.bls.BLS12_381G2Point blsgp)
+        public static byte[] compressG2(global::org.bouncycastle.crypto.bls.BLS12_381G2Point point)
         {
-            if (blsgp.isInfinity())
+            if (point.isInfinity())
             {
-                byte[] result1 = new byte[96];
+                byte[] infinityEncoding = new byte[96];
                 // -64 is 0xC0: the compressed flag (0x80) plus the infinity flag (0x40).
-                result1[0] = unchecked((byte)(-64));
-                return result1;
+                infinityEncoding[0] = unchecked((byte)(-64));
+                return infinityEncoding;
             }
-            global::org.bouncycastle.crypto.bls.Fp2Element x = blsgp.x();
-            global::org.bouncycastle.crypto.bls.Fp2Element y = blsgp.y();
+            global::org.bouncycastle.crypto.bls.Fp2Element x = point.x();
+            global::org.bouncycastle.crypto.bls.Fp2Element y = point.y();
             // Encoding order is the c1 half first, then c0.
             byte[] xcBytes = org.bouncycastle.util.BigIntegers.asUnsignedByteArray(48, x.c1());
             byte[] xaBytes = org.bouncycastle.util.BigIntegers.asUnsignedByteArray(48, x.c0());
-            byte[] result2 = new byte[96];
-            global::System.Array.Copy((global::System.Array)xcBytes, 0, (global::System.Array)result2, 0, 48);
-            global::System.Array.Copy((global::System.Array)xaBytes, 0, (global::System.Array)result2, 48, 48);
+            byte[] encoding = new byte[96];
+            global::System.Array.Copy((global::System.Array)xcBytes, 0, (global::System.Array)encoding, 0, 48);
+            global::System.Array.Copy((global::System.Array)xaBytes, 0, (global::System.Array)encoding, 48, 48);
             // 0x80 marks the encoding as compressed, and 0x20 carries the sign of y.
             int tag = 128 | (ySignFp2(y) << 5);
             // Coordinates are below p (381 bits), so the top three bits of the first byte are free
             // for flags.
-            result2[0] = unchecked((byte)(result2[0] | (sbyte)tag));
-            return result2;
+            encoding[0] = unchecked((byte)(encoding[0] | (sbyte)tag));
+            return encoding;
         }
         
-        public static global::org.bouncycastle.crypto.bls.BLS12_381G2Point decompressG2(byte[] barr)
+        public static global::org.bouncycastle.crypto.bls.BLS12_381G2Point decompressG2(byte[] encoded)
         {
-            if (barr == null || barr.Length != 96)
+            if (encoded == null || encoded.Length != 96)
             {
                 throw new global::java.lang.IllegalArgumentException("G2 compressed encoding must be 96 bytes");
             }
-            int tag = barr[0] & 255;
+            int tag = encoded[0] & 255;
             if ((tag & 128) == 0)
             {
                 throw new global::java.lang.IllegalArgumentException("G2 compressed flag must be set");
@@ -54,13 +54,13 @@ namespace org.bouncycastle.crypto.bls
                     throw new global::java.lang.IllegalArgumentException("G2 infinity encoding has sign flag set");
                 }
                 // The low five bits of the first byte belong to x and must be zero for infinity.
-                if ((((sbyte)barr[0] & ~224) & 255) != 0)
+                if ((((sbyte)encoded[0] & ~224) & 255) != 0)
                 {
                     throw new global::java.lang.IllegalArgumentException("G2 infinity encoding has non-zero x");
                 }
                 for (int i = 1; i < 96; i++)
                 {
-                    if ((int)(sbyte)barr[i] != 0)
+                    if ((int)(sbyte)encoded[i] != 0)
                     {
                         throw new global::java.lang.IllegalArgumentException("G2 infinity encoding has non-zero x");
                     }
@@ -69,12 +69,12 @@ namespace org.bouncycastle.crypto.bls
             }
             int sign = ((tag & 32) == 0) ? 0 : 1;
             byte[] xcBytes = new byte[48];
-            global::System.Array.Copy((global::System.Array)barr, 0, (global::System.Array)xcBytes, 0, 48);
+            global::System.Array.Copy((global::System.Array)encoded, 0, (global::System.Array)xcBytes, 0, 48);
             // Clears the three flag bits before reading x.
             xcBytes[0] = unchecked((byte)((int)(sbyte)xcBytes[0] & 31));
             global::java.math.BigInteger xc = new global::java.math.BigInteger(1, xcBytes);
             byte[] xaBytes = new byte[48];
-            global::System.Array.Copy((global::System.Array)barr, 48, (global::System.Array)xaBytes, 0, 48);
+            global::System.Array.Copy((global::System.Array)encoded, 48, (global::System.Array)xaBytes, 0, 48);
             global::java.math.BigInteger xa = new global::java.math.BigInteger(1, xaBytes);
             // Non-canonical values of p or above are rejected so that each point has exactly one
             // encoding.
@@ -98,16 +98,16 @@ namespace org.bouncycastle.crypto.bls
             return global::org.bouncycastle.crypto.bls.BLS12_381G2Point.of(x, y);
         }
         
-        public static byte[] compressG1(org.bouncycastle.math.ec.ECPoint ecp)
+        public static byte[] compressG1(org.bouncycastle.math.ec.ECPoint point)
         {
             byte[] result;
-            if (ecp.isInfinity())
+            if (point.isInfinity())
             {
                 result = new byte[48];
                 result[0] = unchecked((byte)(-64));
                 return result;
             }
-            org.bouncycastle.math.ec.ECPoint normalized = ecp.normalize();
+            org.bouncycastle.math.ec.ECPoint normalized = point.normalize();
             global::java.math.BigInteger xBig = normalized.getAffineXCoord().toBigInteger();
             global::java.math.BigInteger yBig = normalized.getAffineYCoord().toBigInteger();
             result = org.bouncycastle.util.BigIntegers.asUnsignedByteArray(48, xBig);
@@ -116,31 +116,31 @@ namespace org.bouncycastle.crypto.bls
             return result;
         }
         
-        private static int ySignFp(global::java.math.BigInteger bi)
+        private static int ySignFp(global::java.math.BigInteger y)
         {
             // Sign is 1 when y > (p-1)/2, i.e. y is the larger of y and p - y.
-            return ((bi.compareTo(HALF_P) > 0) ? 1 : 0);
+            return ((y.compareTo(HALF_P) > 0) ? 1 : 0);
         }
         
-        private static int ySignFp2(global::org.bouncycastle.crypto.bls.Fp2Element fe)
+        private static int ySignFp2(global::org.bouncycastle.crypto.bls.Fp2Element y)
         {
             // The sign comes from c1 unless c1 is zero, in which case c0 decides.
-            if (fe.c1().signum() != 0)
-                return ((fe.c1().compareTo(HALF_P) > 0) ? 1 : 0);
-            return ((fe.c0().compareTo(HALF_P) > 0) ? 1 : 0);
+            if (y.c1().signum() != 0)
+                return ((y.c1().compareTo(HALF_P) > 0) ? 1 : 0);
+            return ((y.c0().compareTo(HALF_P) > 0) ? 1 : 0);
         }
         
         private BLS12_381Serialization()
         {
         }
         
-        public static org.bouncycastle.math.ec.ECPoint decompressG1(byte[] barr, org.bouncycastle.math.ec.ECCurve ecc)
+        public static org.bouncycastle.math.ec.ECPoint decompressG1(byte[] encoded, org.bouncycastle.math.ec.ECCurve curve)
         {
-            if (barr == null || barr.Length != 48)
+            if (encoded == null || encoded.Length != 48)
             {
                 throw new global::java.lang.IllegalArgumentException("G1 compressed encoding must be 48 bytes");
             }
-            int tag = barr[0] & 255;
+            int tag = encoded[0] & 255;
             if ((tag & 128) == 0)
             {
                 throw new global::java.lang.IllegalArgumentException("G1 compressed flag must be set");
@@ -151,22 +151,22 @@ namespace org.bouncycastle.crypto.bls
                 {
                     throw new global::java.lang.IllegalArgumentException("G1 infinity encoding has sign flag set");
                 }
-                if ((((sbyte)barr[0] & ~224) & 255) != 0)
+                if ((((sbyte)encoded[0] & ~224) & 255) != 0)
                 {
                     throw new global::java.lang.IllegalArgumentException("G1 infinity encoding has non-zero x");
                 }
                 for (int i = 1; i < 48; i++)
                 {
-                    if ((int)(sbyte)barr[i] != 0)
+                    if ((int)(sbyte)encoded[i] != 0)
                     {
                         throw new global::java.lang.IllegalArgumentException("G1 infinity encoding has non-zero x");
                     }
                 }
-                return ecc.getInfinity();
+                return curve.getInfinity();
             }
             int sign = ((tag & 32) == 0) ? 0 : 1;
             byte[] xBytes = new byte[48];
-            global::System.Array.Copy((global::System.Array)barr, 0, (global::System.Array)xBytes, 0, 48);
+            global::System.Array.Copy((global::System.Array)encoded, 0, (global::System.Array)xBytes, 0, 48);
             xBytes[0] = unchecked((byte)((int)(sbyte)xBytes[0] & 31));
             global::java.math.BigInteger x = new global::java.math.BigInteger(1, xBytes);
             if (x.compareTo(P) >= 0)
@@ -187,7 +187,7 @@ namespace org.bouncycastle.crypto.bls
                 // The other root is p - y.
                 y = P.subtract(y);
             }
-            return ecc.createPoint(x, y);
+            return curve.createPoint(x, y);
         }
         static BLS12_381Serialization()
         {
