@@ -26,87 +26,87 @@ namespace org.bouncycastle.crypto.signers
 
 			internal byte[] snapshot()
 			{
-				byte[] array = new byte[count];
-				global::System.Array.Copy(buf, 0, array, 0, count);
-				return array;
+				byte[] copy = new byte[count];
+				global::System.Array.Copy(buf, 0, copy, 0, count);
+				return copy;
 			}
 
-			internal void write(byte b)
+			internal void write(byte value)
 			{
-				int n = (sbyte)b;
+				int widened = (sbyte)value;
 				ensureCapacity(longSize(count, 1));
-				byte[] array = buf;
-				int num = count;
-				count = num + 1;
-				array[num] = unchecked((byte)n);
+				byte[] target = buf;
+				int index = count;
+				count = index + 1;
+				target[index] = unchecked((byte)widened);
 			}
 
-			internal void write(byte[] barr, int i1, int i2)
+			internal void write(byte[] input, int offset, int length)
 			{
-				if (barr == null)
+				if (input == null)
 				{
 					throw new global::java.lang.NullPointerException("input array must not be null");
 				}
 				// The sum is taken as long so that a large offset plus a large length cannot wrap
 				// negative and slip past the check.
-				if (i1 < 0 || i2 < 0 || (long)i1 + (long)i2 > barr.Length)
+				if (offset < 0 || length < 0 || (long)offset + (long)length > input.Length)
 				{
-					string message2 = new global::java.lang.StringBuilder().append("off=").append(i1).append(" len=").append(i2)
+					string message = new global::java.lang.StringBuilder().append("off=").append(offset).append(" len=").append(length)
 						.append(" in.length=")
-						.append(barr.Length)
+						.append(input.Length)
 						.toString();
-					throw new global::java.lang.IndexOutOfBoundsException(message2);
+					throw new global::java.lang.IndexOutOfBoundsException(message);
 				}
-				ensureCapacity(longSize(count, i2));
-				global::System.Array.Copy(barr, i1, buf, count, i2);
-				count += i2;
+				ensureCapacity(longSize(count, length));
+				global::System.Array.Copy(input, offset, buf, count, length);
+				count += length;
 			}
 
 			internal WipingBuffer()
 			{
 			}
 
-			private static long longSize(int i1, int i2)
+			private static long longSize(int current, int extra)
 			{
-				return (long)i1 + (long)i2;
+				return (long)current + (long)extra;
 			}
 
-			private void ensureCapacity(long l)
+			private void ensureCapacity(long required)
 			{
-				if (l <= buf.Length)
+				if (required <= buf.Length)
 				{
 					return;
 				}
 				// The limit 2147483639 is checked on the long sum, so a count plus length that
 				// overflows int is caught here before any allocation.
-				if (l > 2147483639L)
+				if (required > 2147483639L)
 				{
 					throw new global::java.lang.OutOfMemoryError("BLSSigner buffer would exceed maximum array size");
 				}
-				int num = buf.Length;
-				long num2;
+				int capacity = buf.Length;
+				long doubled;
 				while (true)
 				{
-					if ((long)num >= l)
+					if ((long)capacity >= required)
 					{
 						break;
 					}
 					// Capacity doubles from the current length, e.g. 64 to 128 to 256, and is
 					// clamped to 2147483639 once doubling would pass it.
-					num2 = (long)num << 1;
-					if (num2 > 2147483639L)
+					doubled = (long)capacity << 1;
+					if (doubled > 2147483639L)
 					{
-						num = 2147483639;
+						capacity = 2147483639;
 						break;
 					}
-					num = (int)num2;
+					capacity = (int)doubled;
 				}
-				byte[] array = new byte[num];
-				global::System.Array.Copy(buf, 0, array, 0, count);
+				byte[] grown = new byte[capacity];
+				global::System.Array.Copy(buf, 0, grown, 0, count);
 				// Zeroes the old array before dropping it, so no copy of the input is left behind
 				// after growth.
 				Arrays.fill(buf, 0, count, (byte)0);
-				buf = array;
+				buf = grown;
 			}
 		}
 
@@ -125,19 +125,19 @@ namespace org.bouncycastle.crypto.signers
 			buffer.wipeAndReset();
 		}
 
-		/// <param name="barr">
+		/// <param name="domainSeparationTag">
 		/// must be non-null and must match the DST used when
 		/// generating the signature.
 		/// </param>
-		public BLSSigner(byte[] barr)
+		public BLSSigner(byte[] domainSeparationTag)
 		{
 			buffer = new WipingBuffer();
-			if (barr == null)
+			if (domainSeparationTag == null)
 			{
 				throw new global::java.lang.IllegalArgumentException("dst must not be null");
 			}
 			// The DST is cloned, so a caller changing its array later has no effect on hashing.
-			dst = Arrays.clone(barr);
+			dst = Arrays.clone(domainSeparationTag);
 		}
 
 		public BLSSigner()
@@ -145,29 +145,29 @@ namespace org.bouncycastle.crypto.signers
 		{
 		}
 
-		public virtual void init(bool b, global::org.bouncycastle.crypto.CipherParameters cp)
+		public virtual void init(bool signing, global::org.bouncycastle.crypto.CipherParameters parameters)
 		{
-			int num = (b ? 1 : 0);
-			forSigning = num != 0;
+			int signingFlag = (signing ? 1 : 0);
+			forSigning = signingFlag != 0;
 			// Clears the key for the other mode, so generateSignature and verifySignature each
 			// refuse a signer set up for the opposite operation.
-			if (num != 0)
+			if (signingFlag != 0)
 			{
-				if (!(cp is BLSPrivateKeyParameters))
+				if (!(parameters is BLSPrivateKeyParameters))
 				{
 					throw new global::java.lang.IllegalArgumentException("signing requires a BLSPrivateKeyParameters");
 				}
-				privateKey = (BLSPrivateKeyParameters)cp;
+				privateKey = (BLSPrivateKeyParameters)parameters;
 				publicKey = null;
 			}
 			else
 			{
-				if (!(cp is BLSPublicKeyParameters))
+				if (!(parameters is BLSPublicKeyParameters))
 				{
 					throw new global::java.lang.IllegalArgumentException("verification requires a BLSPublicKeyParameters");
 				}
 				privateKey = null;
-				publicKey = (BLSPublicKeyParameters)cp;
+				publicKey = (BLSPublicKeyParameters)parameters;
 			}
 			// Any input buffered before init is discarded.
 			reset();
@@ -177,19 +177,19 @@ namespace org.bouncycastle.crypto.signers
 		/// Buffer a single raw input byte. The byte is widened to int
 		/// and stored back as its low 8 bits.
 		/// </summary>
-		public virtual void update(byte b)
+		public virtual void update(byte input)
 		{
-			int n = (sbyte)b;
-			buffer.write(unchecked((byte)n));
+			int widened = (sbyte)input;
+			buffer.write(unchecked((byte)widened));
 		}
 
-		public virtual void update(byte[] barr, int i1, int i2)
+		public virtual void update(byte[] input, int offset, int length)
 		{
-			if (barr == null)
+			if (input == null)
 			{
 				throw new global::java.lang.NullPointerException("input must not be null");
 			}
-			buffer.write(barr, i1, i2);
+			buffer.write(input, offset, length);
 		}
 
 		/// <returns>
@@ -205,33 +205,33 @@ namespace org.bouncycastle.crypto.signers
 			}
 			// Hashing works on a copy of exactly count bytes. The copy is zeroed after use, like
 			// the buffer.
-			byte[] array = buffer.snapshot();
-			bool flag = false;
+			byte[] message = buffer.snapshot();
+			bool succeeded = false;
 			byte[] result;
 			try
 			{
 				BLS12_381G2HashToCurve hashToCurve = new BLS12_381G2HashToCurve(dst);
-				BLS12_381G2Point point = hashToCurve.hashToCurve(array);
-				BLS12_381G2Point point2 = point.constantTimeMultiply(privateKey.getSecret());
-				result = BLS12_381Serialization.compressG2(point2);
-				flag = true;
+				BLS12_381G2Point point = hashToCurve.hashToCurve(message);
+				BLS12_381G2Point signaturePoint = point.constantTimeMultiply(privateKey.getSecret());
+				result = BLS12_381Serialization.compressG2(signaturePoint);
+				succeeded = true;
 			}
 			finally
 			{
 				// On an exception the snapshot and buffer are wiped here; on success the same wipe
 				// runs after the try.
-				if (!flag)
+				if (!succeeded)
 				{
-					Arrays.fill(array, (byte)0);
+					Arrays.fill(message, (byte)0);
 					reset();
 				}
 			}
-			Arrays.fill(array, (byte)0);
+			Arrays.fill(message, (byte)0);
 			reset();
 			return result;
 		}
 
-		public virtual bool verifySignature(byte[] barr)
+		public virtual bool verifySignature(byte[] signature)
 		{
 			if (forSigning || publicKey == null)
 			{
@@ -242,7 +242,7 @@ namespace org.bouncycastle.crypto.signers
 				BLS12_381G2Point signaturePoint;
 				try
 				{
-					signaturePoint = BLS12_381Serialization.decompressG2(barr);
+					signaturePoint = BLS12_381Serialization.decompressG2(signature);
 				}
 				catch (global::java.lang.IllegalArgumentException)
 				{
@@ -258,11 +258,11 @@ namespace org.bouncycastle.crypto.signers
 				{
 					return false;
 				}
-				byte[] array = buffer.snapshot();
+				byte[] message = buffer.snapshot();
 				try
 				{
 					BLS12_381G2HashToCurve hashToCurve = new BLS12_381G2HashToCurve(dst);
-					BLS12_381G2Point point = hashToCurve.hashToCurve(array);
+					BLS12_381G2Point point = hashToCurve.hashToCurve(message);
 					ECCurve curve = BLS12_381G1.createCurve();
 					ECPoint g = BLS12_381G1.getGenerator(curve);
 					// Checks e(g, sig) * e(-pk, H(m)) == 1, which is e(g, sig) == e(pk, H(m)). One
@@ -272,7 +272,7 @@ namespace org.bouncycastle.crypto.signers
 				}
 				finally
 				{
-					Arrays.fill(array, (byte)0);
+					Arrays.fill(message, (byte)0);
 				}
 			}
 			finally
