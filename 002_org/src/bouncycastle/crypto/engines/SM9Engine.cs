@@ -46,14 +46,14 @@ namespace org.bouncycastle.crypto.engines {
         private SecureRandom random;
         [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
         [Modifiers(Modifiers.Static | Modifiers.Private)]
-        private static byte[] sm4(bool b, byte[] barr1, byte[] barr2) {
-            int encipher = b ? 1 : 0;
+        private static byte[] sm4(bool encrypting, byte[] key, byte[] data) {
+            int encipher = encrypting ? 1 : 0;
             PaddedBufferedBlockCipher cipher = new PaddedBufferedBlockCipher((BlockCipher)new SM4Engine(
 ), (BlockCipherPadding)new org.bouncycastle.crypto.paddings.PKCS7Padding());
-            cipher.init(encipher != 0, (CipherParameters)new org.bouncycastle.crypto.@params.KeyParameter(barr1
+            cipher.init(encipher != 0, (CipherParameters)new org.bouncycastle.crypto.@params.KeyParameter(key
 ));
-            byte[] res = new byte[cipher.getOutputSize(barr2.Length)];
-            int off = cipher.processBytes(barr2, 0, barr2.Length, res, 0);
+            byte[] res = new byte[cipher.getOutputSize(data.Length)];
+            int off = cipher.processBytes(data, 0, data.Length, res, 0);
             int finalLength = off + cipher.doFinal(res, off);
             // Trims the buffer, because getOutputSize can overestimate once padding has been
             // removed.
@@ -61,18 +61,18 @@ namespace org.bouncycastle.crypto.engines {
         }
         [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
         [Modifiers(Modifiers.Private)]
-        private byte[] decrypt(byte[] barr) {
+        private byte[] decrypt(byte[] ciphertext) {
             // A ciphertext is C1 (64 bytes), then C3 (32-byte tag), then C2. Anything shorter than
             // 96 bytes cannot hold C1 and C3.
-            if (barr.Length < 96) {
+            if (ciphertext.Length < 96) {
                 throw new InvalidCipherTextException("SM9 ciphertext too short");
             }
             // Stream mode refuses to encrypt an empty message, so a 96-byte stream ciphertext can
             // never be produced by encrypt.
-            if (object.ReferenceEquals(mode, Mode.STREAM) && barr.Length == 96) {
+            if (object.ReferenceEquals(mode, Mode.STREAM) && ciphertext.Length == 96) {
                 throw new InvalidCipherTextException("SM9 stream-mode ciphertext has an empty C2");
             }
-            ECPoint c1 = SM9Curve.g1FromBytes(barr, 0);
+            ECPoint c1 = SM9Curve.g1FromBytes(ciphertext, 0);
             // The point at infinity and off-curve points are rejected before the pairing so that
             // they never reach the private-key computation.
             if (c1.isInfinity() || !c1.isValid()) {
@@ -81,8 +81,8 @@ namespace org.bouncycastle.crypto.engines {
             // The KDF hashes the re-encoded point, not the raw input bytes, so it uses the same
             // encoding that encrypt hashed.
             byte[] c1Bytes = SM9Curve.g1ToBytes(c1);
-            byte[] c3 = org.bouncycastle.util.Arrays.copyOfRange(barr, 64, 96);
-            byte[] c2 = org.bouncycastle.util.Arrays.copyOfRange(barr, 96, barr.Length);
+            byte[] c3 = org.bouncycastle.util.Arrays.copyOfRange(ciphertext, 64, 96);
+            byte[] c2 = org.bouncycastle.util.Arrays.copyOfRange(ciphertext, 96, ciphertext.Length);
             // In SM4 mode, K1 is the 16-byte SM4 key. In stream mode, K1 is a keystream exactly as
             // long as C2.
             int keyLen = !object.ReferenceEquals(mode, Mode.SM4) ? c2.Length : 16;
@@ -112,8 +112,8 @@ namespace org.bouncycastle.crypto.engines {
         }
         [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
         [Modifiers(Modifiers.Private)]
-        private byte[] encrypt(byte[] barr) {
-            if (object.ReferenceEquals(mode, Mode.STREAM) && barr.Length == 0) {
+        private byte[] encrypt(byte[] plaintext) {
+            if (object.ReferenceEquals(mode, Mode.STREAM) && plaintext.Length == 0) {
                 throw new InvalidCipherTextException("SM9 stream mode cannot encrypt an empty message");
             }
             SM9EncMasterPublicKeyParameters master = recipient.getMasterPublicKey();
@@ -121,7 +121,7 @@ namespace org.bouncycastle.crypto.engines {
             ECPoint qa = master.recipientPoint(qB, unchecked((byte)recipient.getHid()));
             Fp12 gBase = master.pairingWithP2();
             java.math.BigInteger n = SM9Curve.N;
-            int keyLen = !object.ReferenceEquals(mode, Mode.SM4) ? barr.Length : 16;
+            int keyLen = !object.ReferenceEquals(mode, Mode.SM4) ? plaintext.Length : 16;
             // Same bound as in decrypt, so anything this method can encrypt can also be decrypted
             // here.
             if (keyLen > 268435423) {
@@ -146,57 +146,57 @@ namespace org.bouncycastle.crypto.engines {
                 k1 = org.bouncycastle.util.Arrays.copyOfRange(derived, 0, keyLen);
             } while (org.bouncycastle.util.Arrays.areAllZeroes(k1, 0, keyLen));
             byte[] k2 = org.bouncycastle.util.Arrays.copyOfRange(derived, keyLen, keyLen + 32);
-            byte[] c2 = !object.ReferenceEquals(mode, Mode.SM4) ? xor(barr, k1) : sm4(true
-, k1, barr);
+            byte[] c2 = !object.ReferenceEquals(mode, Mode.SM4) ? xor(plaintext, k1) : sm4(true
+, k1, plaintext);
             byte[] tag = mac(k2, c2);
             // The output layout is C1 || C3 || C2, the same layout that decrypt slices at offsets
             // 64 and 96.
             return org.bouncycastle.util.Arrays.concatenate(org.bouncycastle.util.Arrays.concatenate(c1, tag), c2);
         }
         [Modifiers(Modifiers.Static | Modifiers.Private)]
-        private static byte[] mac(byte[] barr1, byte[] barr2) {
+        private static byte[] mac(byte[] key, byte[] data) {
             SM3Digest digest = new SM3Digest();
-            digest.update(barr2, 0, barr2.Length);
-            digest.update(barr1, 0, barr1.Length);
+            digest.update(data, 0, data.Length);
+            digest.update(key, 0, key.Length);
             byte[] tag = new byte[32];
             digest.doFinal(tag, 0);
             return tag;
         }
         [Modifiers(Modifiers.Static | Modifiers.Private)]
-        private static byte[] xor(byte[] barr1, byte[] barr2) {
-            byte[] output = new byte[barr1.Length];
-            for (int i1 = 0; i1 < barr1.Length; i1++) {
-                output[i1] = (byte)(((int)barr1[i1] ^ (int)barr2[i1]));
+        private static byte[] xor(byte[] data, byte[] keystream) {
+            byte[] output = new byte[data.Length];
+            for (int i = 0; i < data.Length; i++) {
+                output[i] = (byte)(((int)data[i] ^ (int)keystream[i]));
             }
             return output;
         }
         [Modifiers(Modifiers.Public)]
-        public SM9Engine(Mode smem) : base() {
-            if (object.ReferenceEquals(smem, null)) {
+        public SM9Engine(Mode encryptionMode) : base() {
+            if (object.ReferenceEquals(encryptionMode, null)) {
                 throw new IllegalArgumentException("mode cannot be null");
             }
-            this.mode = smem;
+            this.mode = encryptionMode;
         }
         [Modifiers(Modifiers.Public)]
         public SM9Engine()
             : this(SM9Engine.Mode.SM4) {
         }
         [Modifiers(Modifiers.Public)]
-        public virtual void init(bool b, CipherParameters cp) {
-            int forEncryption = b ? 1 : 0;
+        public virtual void init(bool encrypting, CipherParameters parameters) {
+            int forEncryption = encrypting ? 1 : 0;
             this.forEncryption = forEncryption != 0;
             if (forEncryption != 0) {
                 SecureRandom custom = null;
-                CipherParameters kp = cp;
-                if (cp is ParametersWithRandom) {
-                    ParametersWithRandom param = (ParametersWithRandom)cp;
+                CipherParameters keyParameters = parameters;
+                if (parameters is ParametersWithRandom) {
+                    ParametersWithRandom param = (ParametersWithRandom)parameters;
                     custom = param.getRandom();
-                    kp = param.getParameters();
+                    keyParameters = param.getParameters();
                 }
-                if (!(kp is SM9EncPublicKeyParameters)) {
+                if (!(keyParameters is SM9EncPublicKeyParameters)) {
                     throw new IllegalArgumentException("SM9 encryption requires an SM9EncPublicKeyParameters recipient key");
                 }
-                this.recipient = (SM9EncPublicKeyParameters)kp;
+                this.recipient = (SM9EncPublicKeyParameters)keyParameters;
                 // Init clears the key for the other direction, so processBlock's null checks catch
                 // use in the wrong direction.
                 this.userKey = null;
@@ -204,37 +204,37 @@ namespace org.bouncycastle.crypto.engines {
                 // the registrar's default.
                 this.random = CryptoServicesRegistrar.getSecureRandom(custom);
             } else {
-                if (!(cp is SM9EncPrivateKeyParameters)) {
+                if (!(parameters is SM9EncPrivateKeyParameters)) {
                     throw new IllegalArgumentException("SM9 decryption requires an SM9EncPrivateKeyParameters user key");
                 }
-                SM9EncPrivateKeyParameters sk = (SM9EncPrivateKeyParameters)cp;
+                SM9EncPrivateKeyParameters privateKey = (SM9EncPrivateKeyParameters)parameters;
                 // Key-exchange user keys are refused for decryption.
-                if (sk.isExchangeKey()) {
+                if (privateKey.isExchangeKey()) {
                     throw new IllegalArgumentException("SM9 decryption requires an encryption user key, not a key-exchange key");
                 }
-                this.userKey = sk;
+                this.userKey = privateKey;
                 this.recipient = null;
                 this.random = null;
             }
         }
         [Modifiers(Modifiers.Public)]
-        public virtual int getOutputSize(int i) {
+        public virtual int getOutputSize(int inputLength) {
             if (forEncryption) {
                 // SM4 output is the PKCS7-padded length, which is always a whole number of 16-byte
                 // blocks and never shorter than input + 1. For example, 20 bytes give ((20 >> 4) +
                 // 1) << 4 = 32, and exactly 32 bytes give 48. On top of that come 64 bytes of C1
                 // and 32 bytes of C3.
-                return (96 + (!object.ReferenceEquals(mode, Mode.SM4) ? i : ((i >> 4) + 1 << 4)));
+                return (96 + (!object.ReferenceEquals(mode, Mode.SM4) ? inputLength : ((inputLength >> 4) + 1 << 4)));
             }
             // For decryption this is an upper bound. SM4 padding removal can make the real
             // plaintext shorter, and inputs below 96 bytes report 0 instead of a negative size.
-            return ((int)System.Math.Max(0, i - 96));
+            return (System.Math.Max(0, inputLength - 96));
         }
         [Throws(new string[] { "org.bouncycastle.crypto.InvalidCipherTextException" })]
         [Modifiers(Modifiers.Public)]
-        public virtual byte[] processBlock(byte[] barr, int i1, int i2) {
-            byte[] input = new byte[i2];
-            ByteCodeHelper.arraycopy_primitive_1((System.Array)barr, i1, (System.Array)input, 0, i2);
+        public virtual byte[] processBlock(byte[] data, int offset, int length) {
+            byte[] input = new byte[length];
+            ByteCodeHelper.arraycopy_primitive_1((System.Array)data, offset, (System.Array)input, 0, length);
             if (forEncryption) {
                 if (object.ReferenceEquals(recipient, null)) {
                     throw new IllegalStateException("SM9 engine not initialised for encryption");
