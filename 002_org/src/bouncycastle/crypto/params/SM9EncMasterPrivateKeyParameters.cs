@@ -35,19 +35,19 @@ namespace org.bouncycastle.crypto.@params
 
 		// ke must lie in [1, N-1]. The public point is computed once here, so it stays usable
 		// after destroy().
-		public SM9EncMasterPrivateKeyParameters(java.math.BigInteger bi)
+		public SM9EncMasterPrivateKeyParameters(java.math.BigInteger masterSecret)
 			: base(true)
 		{
-			if (bi == null)
+			if (masterSecret == null)
 			{
 				throw new java.lang.NullPointerException("ke cannot be null");
 			}
-			if (bi.signum() <= 0 || bi.compareTo(SM9Curve.N) >= 0)
+			if (masterSecret.signum() <= 0 || masterSecret.compareTo(SM9Curve.N) >= 0)
 			{
 				throw new java.lang.IllegalArgumentException("ke must be in [1, N-1]");
 			}
-			ke = bi;
-			publicParams = new SM9EncMasterPublicKeyParameters(SM9Curve.multiplySecure(SM9Curve.P1, bi).normalize());
+			ke = masterSecret;
+			publicParams = new SM9EncMasterPublicKeyParameters(SM9Curve.multiplySecure(SM9Curve.P1, masterSecret).normalize());
 		}
 
 		public virtual SM9EncMasterPublicKeyParameters getPublicKeyParameters()
@@ -77,9 +77,8 @@ namespace org.bouncycastle.crypto.@params
 
 		public virtual byte[] getEncoded()
 		{
-			java.math.BigInteger bigInteger = checkedKe();
 			// Since ke < N, it fits the fixed 32-byte big-endian width.
-			return BigIntegers.asUnsignedByteArray(32, bigInteger);
+			return BigIntegers.asUnsignedByteArray(32, checkedKe());
 		}
 
 		public virtual SM9EncPrivateKeyParameters generateExchangeKey(byte[] identity, byte hid)
@@ -92,42 +91,42 @@ namespace org.bouncycastle.crypto.@params
 			return generateKey(identity, hid, false);
 		}
 
-		public static SM9EncMasterPrivateKeyParameters fromEncoded(byte[] barr)
+		public static SM9EncMasterPrivateKeyParameters fromEncoded(byte[] encoded)
 		{
 			// The bytes are read as unsigned big-endian. The constructor then rejects 0 and any
 			// value of N or more.
-			return new SM9EncMasterPrivateKeyParameters(new java.math.BigInteger(1, barr));
+			return new SM9EncMasterPrivateKeyParameters(new java.math.BigInteger(1, encoded));
 		}
 
 		private java.math.BigInteger checkedKe()
 		{
 			// ke is read once into a local, so a concurrent destroy() cannot null it between the
 			// check and its use.
-			java.math.BigInteger bigInteger = ke;
+			java.math.BigInteger key = ke;
 			Thread.MemoryBarrier();
-			if (destroyed || bigInteger == null)
+			if (destroyed || key == null)
 			{
 				throw new java.lang.IllegalStateException("key destroyed");
 			}
-			return bigInteger;
+			return key;
 		}
 
 		private SM9EncPrivateKeyParameters generateKey(byte[] identity, byte hid, bool exchange)
 		{
 			checkHid(hid);
-			java.math.BigInteger bigInteger = checkedKe();
-			java.math.BigInteger bi2 = SM9Curve.N;
-			java.math.BigInteger mod = BigIntegers.modAdd(bi2, SM9Sm3.h1(Arrays.append(identity, hid), bi2), bigInteger);
+			java.math.BigInteger key = checkedKe();
+			java.math.BigInteger n = SM9Curve.N;
+			java.math.BigInteger t1 = BigIntegers.modAdd(n, SM9Sm3.h1(Arrays.append(identity, hid), n), key);
 			// t1 = h1(identity || hid) + ke mod N. A zero t1 has no inverse, so no key exists for
 			// this identity under this ke.
-			if (mod.signum() == 0)
+			if (t1.signum() == 0)
 			{
 				throw new java.lang.IllegalStateException("SM9 encryption master key must be regenerated for this identity");
 			}
 			// t2 = ke·t1⁻¹ mod N, and de = t2·P2. The identity is copied because the new key
 			// clears its array on destroy().
-			java.math.BigInteger bi3 = BigIntegers.modMult(bi2, bigInteger, BigIntegers.modOddInverse(bi2, mod));
-			return new SM9EncPrivateKeyParameters(SM9Curve.P2.multiply(bi3), publicParams, Arrays.clone(identity), hid, exchange);
+			java.math.BigInteger t2 = BigIntegers.modMult(n, key, BigIntegers.modOddInverse(n, t1));
+			return new SM9EncPrivateKeyParameters(SM9Curve.P2.multiply(t2), publicParams, Arrays.clone(identity), hid, exchange);
 		}
 
 		public virtual SM9EncPrivateKeyParameters generateExchangeKey(byte[] identity)

@@ -27,8 +27,8 @@ namespace org.bouncycastle.crypto.@params
 		/// </summary>
 		public virtual ECPoint recipientPoint(byte[] identity, byte hid)
 		{
-			java.math.BigInteger bi2 = SM9Sm3.h1(Arrays.append(identity, hid), SM9Curve.N);
-			return SM9Curve.P1.multiply(bi2).add(pPube).normalize();
+			java.math.BigInteger hash = SM9Sm3.h1(Arrays.append(identity, hid), SM9Curve.N);
+			return SM9Curve.P1.multiply(hash).add(pPube).normalize();
 		}
 
 		/// <summary>
@@ -39,10 +39,10 @@ namespace org.bouncycastle.crypto.@params
 			return SM9Pairing.pairing(pPube, SM9Curve.P2);
 		}
 
-		internal SM9EncMasterPublicKeyParameters(ECPoint ecp)
+		internal SM9EncMasterPublicKeyParameters(ECPoint publicPoint)
 			: base(false)
 		{
-			pPube = ecp;
+			pPube = publicPoint;
 		}
 
 		public virtual SM9EncPublicKeyParameters getUserPublicKey(byte[] identity)
@@ -64,9 +64,9 @@ namespace org.bouncycastle.crypto.@params
 			return recipientPoint(identity, SM9EncMasterPrivateKeyParameters.HID);
 		}
 
-		public static SM9EncMasterPublicKeyParameters fromEncoded(byte[] barr)
+		public static SM9EncMasterPublicKeyParameters fromEncoded(byte[] encoded)
 		{
-			return new SM9EncMasterPublicKeyParameters(SM9Curve.G1.decodePoint(barr));
+			return new SM9EncMasterPublicKeyParameters(SM9Curve.G1.decodePoint(encoded));
 		}
 	}
 }

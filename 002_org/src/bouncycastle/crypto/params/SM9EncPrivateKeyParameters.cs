@@ -60,53 +60,52 @@ namespace org.bouncycastle.crypto.@params
 			return checkedDe();
 		}
 
-		public static SM9EncPrivateKeyParameters fromEncoded(byte[] barr, SM9EncMasterPublicKeyParameters smempkp, byte[] barr2, byte hid)
+		public static SM9EncPrivateKeyParameters fromEncoded(byte[] encoded, SM9EncMasterPublicKeyParameters master, byte[] userIdentity, byte hid)
 		{
 			SM9EncMasterPrivateKeyParameters.checkHid(hid);
-			return new SM9EncPrivateKeyParameters(SM9G2Point.decode(barr), smempkp, Arrays.clone(barr2), hid, false);
+			return new SM9EncPrivateKeyParameters(SM9G2Point.decode(encoded), master, Arrays.clone(userIdentity), hid, false);
 		}
 
-		public static SM9EncPrivateKeyParameters fromEncodedExchangeKey(byte[] barr, SM9EncMasterPublicKeyParameters smempkp, byte[] barr2, byte hid)
+		public static SM9EncPrivateKeyParameters fromEncodedExchangeKey(byte[] encoded, SM9EncMasterPublicKeyParameters master, byte[] userIdentity, byte hid)
 		{
 			SM9EncMasterPrivateKeyParameters.checkHid(hid);
-			return new SM9EncPrivateKeyParameters(SM9G2Point.decode(barr), smempkp, Arrays.clone(barr2), hid, true);
+			return new SM9EncPrivateKeyParameters(SM9G2Point.decode(encoded), master, Arrays.clone(userIdentity), hid, true);
 		}
 
 		private SM9G2Point checkedDe()
 		{
 			// de is read once into a local, so a concurrent destroy() cannot null it after the
 			// check.
-			SM9G2Point bi = de;
+			SM9G2Point point = de;
 			Thread.MemoryBarrier();
-			if (destroyed || bi == null)
+			if (destroyed || point == null)
 			{
 				throw new java.lang.IllegalStateException("key destroyed");
 			}
-			return bi;
+			return point;
 		}
 
 		// identity is stored without copying. Every caller shown passes a clone, so the array that
 		// destroy() clears belongs to this object.
-		internal SM9EncPrivateKeyParameters(SM9G2Point smgp, SM9EncMasterPublicKeyParameters smempkp, byte[] barr, byte hid, bool exchange)
+		internal SM9EncPrivateKeyParameters(SM9G2Point privatePoint, SM9EncMasterPublicKeyParameters master, byte[] userIdentity, byte hid, bool exchange)
 			: base(true)
 		{
-			de = smgp;
-			masterPublicKey = smempkp;
-			identity = barr;
+			de = privatePoint;
+			masterPublicKey = master;
+			identity = userIdentity;
 			this.hid = hid;
 			exchangeKey = exchange;
 		}
 
 		public virtual byte[] getEncoded()
 		{
-			SM9G2Point sM9G2Point = checkedDe();
-			return sM9G2Point.getEncoded();
+			return checkedDe().getEncoded();
 		}
 
-		public static SM9EncPrivateKeyParameters fromEncodedExchangeKey(byte[] barr, SM9EncMasterPublicKeyParameters smempkp, byte[] barr2)
+		public static SM9EncPrivateKeyParameters fromEncodedExchangeKey(byte[] encoded, SM9EncMasterPublicKeyParameters master, byte[] userIdentity)
 		{
 			// Defaults to HID_EXCHANGE (2).
-			return fromEncodedExchangeKey(barr, smempkp, barr2, SM9EncMasterPrivateKeyParameters.HID_EXCHANGE);
+			return fromEncodedExchangeKey(encoded, master, userIdentity, SM9EncMasterPrivateKeyParameters.HID_EXCHANGE);
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]

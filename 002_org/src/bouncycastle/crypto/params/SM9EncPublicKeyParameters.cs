@@ -17,23 +17,23 @@ namespace org.bouncycastle.crypto.@params
 		/// identity is cloned in and out, so the caller's array never changes this key. hid is
 		/// stored as given; getUserPublicKey(identity, hid) checks it before calling.
 		/// </summary>
-		internal SM9EncPublicKeyParameters(SM9EncMasterPublicKeyParameters smempkp, byte[] barr, byte hid)
+		internal SM9EncPublicKeyParameters(SM9EncMasterPublicKeyParameters master, byte[] userIdentity, byte hid)
 			: base(false)
 		{
-			if (barr == null)
+			if (userIdentity == null)
 			{
 				throw new java.lang.NullPointerException("identity cannot be null");
 			}
-			masterPublicKey = smempkp;
-			identity = Arrays.clone(barr);
+			masterPublicKey = master;
+			identity = Arrays.clone(userIdentity);
 			this.hid = hid;
 		}
 
 		/// <summary>
 		/// Defaults to HID (3).
 		/// </summary>
-		internal SM9EncPublicKeyParameters(SM9EncMasterPublicKeyParameters smempkp, byte[] barr)
-			: this(smempkp, barr, SM9EncMasterPrivateKeyParameters.HID)
+		internal SM9EncPublicKeyParameters(SM9EncMasterPublicKeyParameters master, byte[] userIdentity)
+			: this(master, userIdentity, SM9EncMasterPrivateKeyParameters.HID)
 		{
 		}
 

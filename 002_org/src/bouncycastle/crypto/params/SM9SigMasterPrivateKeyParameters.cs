@@ -22,9 +22,9 @@ namespace org.bouncycastle.crypto.@params
 
 		private readonly SM9SigMasterPublicKeyParameters publicParams;
 
-		public static SM9SigMasterPrivateKeyParameters fromEncoded(byte[] barr)
+		public static SM9SigMasterPrivateKeyParameters fromEncoded(byte[] encoded)
 		{
-			return new SM9SigMasterPrivateKeyParameters(new java.math.BigInteger(1, barr));
+			return new SM9SigMasterPrivateKeyParameters(new java.math.BigInteger(1, encoded));
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
@@ -49,8 +49,7 @@ namespace org.bouncycastle.crypto.@params
 
 		public virtual byte[] getEncoded()
 		{
-			java.math.BigInteger bigInteger = checkedKs();
-			return BigIntegers.asUnsignedByteArray(32, bigInteger);
+			return BigIntegers.asUnsignedByteArray(32, checkedKs());
 		}
 
 		public virtual SM9SigMasterPublicKeyParameters getPublicKeyParameters()
@@ -58,51 +57,50 @@ namespace org.bouncycastle.crypto.@params
 			return publicParams;
 		}
 
-		public virtual SM9SigPrivateKeyParameters generateUserKey(byte[] barr)
+		public virtual SM9SigPrivateKeyParameters generateUserKey(byte[] identity)
 		{
-			java.math.BigInteger bigInteger = checkedKs();
+			java.math.BigInteger key = checkedKs();
 			java.math.BigInteger n = SM9Curve.N;
 			// t1 = h1(identity || 1, N) + ks mod N. A zero t1 has no inverse, so no key exists for
 			// this identity under this ks.
-			byte[] barr2 = Arrays.append(barr, (byte)1);
-			java.math.BigInteger d = SM9Sm3.h1(barr2, n);
-			java.math.BigInteger mod = BigIntegers.modAdd(n, d, bigInteger);
-			if (mod.signum() == 0)
+			java.math.BigInteger hash = SM9Sm3.h1(Arrays.append(identity, (byte)1), n);
+			java.math.BigInteger t1 = BigIntegers.modAdd(n, hash, key);
+			if (t1.signum() == 0)
 			{
 				throw new java.lang.IllegalStateException("SM9 signature master key must be regenerated for this identity");
 			}
 			// t2 = ks·t1⁻¹ mod N, and ds = t2·P1, normalized.
-			java.math.BigInteger k = BigIntegers.modMult(n, bigInteger, BigIntegers.modOddInverse(n, mod));
-			ECPoint privatePoint = SM9Curve.multiplySecure(SM9Curve.P1, k).normalize();
-			return new SM9SigPrivateKeyParameters(privatePoint, publicParams, barr);
+			java.math.BigInteger t2 = BigIntegers.modMult(n, key, BigIntegers.modOddInverse(n, t1));
+			ECPoint privatePoint = SM9Curve.multiplySecure(SM9Curve.P1, t2).normalize();
+			return new SM9SigPrivateKeyParameters(privatePoint, publicParams, identity);
 		}
 
 		private java.math.BigInteger checkedKs()
 		{
-			java.math.BigInteger bigInteger = ks;
+			java.math.BigInteger key = ks;
 			Thread.MemoryBarrier();
-			if (destroyed || bigInteger == null)
+			if (destroyed || key == null)
 			{
 				throw new java.lang.IllegalStateException("key destroyed");
 			}
-			return bigInteger;
+			return key;
 		}
 
 		// ks must lie in [1, N-1]. The public point ks·P2 is computed here and stays usable after
 		// destroy().
-		public SM9SigMasterPrivateKeyParameters(java.math.BigInteger bi)
+		public SM9SigMasterPrivateKeyParameters(java.math.BigInteger masterSecret)
 			: base(true)
 		{
-			if (bi == null)
+			if (masterSecret == null)
 			{
 				throw new java.lang.NullPointerException("ks cannot be null");
 			}
-			if (bi.signum() <= 0 || bi.compareTo(SM9Curve.N) >= 0)
+			if (masterSecret.signum() <= 0 || masterSecret.compareTo(SM9Curve.N) >= 0)
 			{
 				throw new java.lang.IllegalArgumentException("ks must be in [1, N-1]");
 			}
-			ks = bi;
-			publicParams = new SM9SigMasterPublicKeyParameters(SM9Curve.P2.multiply(bi));
+			ks = masterSecret;
+			publicParams = new SM9SigMasterPublicKeyParameters(SM9Curve.P2.multiply(masterSecret));
 		}
 	}
 }

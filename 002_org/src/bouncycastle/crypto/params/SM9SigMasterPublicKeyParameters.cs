@@ -24,15 +24,15 @@ namespace org.bouncycastle.crypto.@params
 			return pPub;
 		}
 
-		public static SM9SigMasterPublicKeyParameters fromEncoded(byte[] barr)
+		public static SM9SigMasterPublicKeyParameters fromEncoded(byte[] encoded)
 		{
-			return new SM9SigMasterPublicKeyParameters(SM9G2Point.decode(barr));
+			return new SM9SigMasterPublicKeyParameters(SM9G2Point.decode(encoded));
 		}
 
-		internal SM9SigMasterPublicKeyParameters(SM9G2Point smgp)
+		internal SM9SigMasterPublicKeyParameters(SM9G2Point publicPoint)
 			: base(false)
 		{
-			pPub = smgp;
+			pPub = publicPoint;
 		}
 	}
 }

@@ -46,36 +46,35 @@ namespace org.bouncycastle.crypto.@params
 			return result;
 		}
 
-		public static SM9SigPrivateKeyParameters fromEncoded(byte[] barr, SM9SigMasterPublicKeyParameters smsmpkp, byte[] barr2)
+		public static SM9SigPrivateKeyParameters fromEncoded(byte[] encoded, SM9SigMasterPublicKeyParameters master, byte[] userIdentity)
 		{
 			// The point must decode on G1. The constructor clones the identity.
-			return new SM9SigPrivateKeyParameters(SM9Curve.G1.decodePoint(barr), smsmpkp, barr2);
+			return new SM9SigPrivateKeyParameters(SM9Curve.G1.decodePoint(encoded), master, userIdentity);
 		}
 
-		internal SM9SigPrivateKeyParameters(ECPoint ecp, SM9SigMasterPublicKeyParameters smsmpkp, byte[] barr)
+		internal SM9SigPrivateKeyParameters(ECPoint privatePoint, SM9SigMasterPublicKeyParameters master, byte[] userIdentity)
 			: base(true)
 		{
-			ds = ecp;
-			masterPublicKey = smsmpkp;
+			ds = privatePoint;
+			masterPublicKey = master;
 			// Kept as its own copy because destroy() clears this array in place.
-			identity = Arrays.clone(barr);
+			identity = Arrays.clone(userIdentity);
 		}
 
 		private ECPoint checkedDs()
 		{
-			ECPoint eCPoint = ds;
+			ECPoint point = ds;
 			Thread.MemoryBarrier();
-			if (destroyed || eCPoint == null)
+			if (destroyed || point == null)
 			{
 				throw new java.lang.IllegalStateException("key destroyed");
 			}
-			return eCPoint;
+			return point;
 		}
 
 		public virtual byte[] getEncoded()
 		{
-			ECPoint eCPoint = checkedDs();
-			return eCPoint.getEncoded(false);
+			return checkedDs().getEncoded(false);
 		}
 
 		[MethodImpl(MethodImplOptions.Synchronized)]
