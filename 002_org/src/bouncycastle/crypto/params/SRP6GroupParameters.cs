@@ -24,10 +24,10 @@ namespace org.bouncycastle.crypto.@params
 			return N;
 		}
 
-		public SRP6GroupParameters(java.math.BigInteger bi1, java.math.BigInteger bi2)
+		public SRP6GroupParameters(java.math.BigInteger modulus, java.math.BigInteger generator)
 		{
-			N = bi1;
-			g = bi2;
+			N = modulus;
+			g = generator;
 		}
 	}
 }
