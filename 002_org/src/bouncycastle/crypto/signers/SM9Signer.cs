@@ -26,11 +26,11 @@ namespace org.bouncycastle.crypto.signers
 
         private Fp12 g;
 
-        private static byte[] encodeSignature(BigInteger bi, ECPoint ecp)
+        private static byte[] encodeSignature(BigInteger h, ECPoint s)
         {
             // The signature is h as exactly 32 unsigned big-endian bytes, followed by S in
             // uncompressed form; verification splits it at byte 32.
-            return Arrays.concatenate(BigIntegers.asUnsignedByteArray(32, bi), ecp.getEncoded(false));
+            return Arrays.concatenate(BigIntegers.asUnsignedByteArray(32, h), s.getEncoded(false));
         }
 
         public SM9Signer()
@@ -40,33 +40,32 @@ namespace org.bouncycastle.crypto.signers
             buffer = new global::java.io.ByteArrayOutputStream();
         }
 
-        public virtual void init(bool b, CipherParameters cp)
+        public virtual void init(bool signing, CipherParameters parameters)
         {
-            bool flag = b;
-            forSigning = flag;
+            forSigning = signing;
             identity = null;
-            CipherParameters cipherParameters = cp;
-            if (cipherParameters is ParametersWithID)
+            CipherParameters keyParameters = parameters;
+            if (keyParameters is ParametersWithID)
             {
-                identity = ((ParametersWithID)cipherParameters).getID();
-                cipherParameters = ((ParametersWithID)cipherParameters).getParameters();
+                identity = ((ParametersWithID)keyParameters).getID();
+                keyParameters = ((ParametersWithID)keyParameters).getParameters();
             }
-            if (flag)
+            if (signing)
             {
                 global::java.security.SecureRandom secureRandom = null;
-                if (cipherParameters is ParametersWithRandom)
+                if (keyParameters is ParametersWithRandom)
                 {
-                    secureRandom = ((ParametersWithRandom)cipherParameters).getRandom();
-                    cipherParameters = ((ParametersWithRandom)cipherParameters).getParameters();
+                    secureRandom = ((ParametersWithRandom)keyParameters).getRandom();
+                    keyParameters = ((ParametersWithRandom)keyParameters).getParameters();
                 }
-                signKey = (SM9SigPrivateKeyParameters)cipherParameters;
+                signKey = (SM9SigPrivateKeyParameters)keyParameters;
                 verifyKey = signKey.getMasterPublicKey();
                 // A null random falls back to the registrar's default source.
                 kCalculator.init(SM9Curve.N, CryptoServicesRegistrar.getSecureRandom(secureRandom));
             }
             else
             {
-                verifyKey = (SM9SigMasterPublicKeyParameters)cipherParameters;
+                verifyKey = (SM9SigMasterPublicKeyParameters)keyParameters;
                 // Signing never reads the identity, but verification cannot proceed without it.
                 if (identity == null)
                 {
@@ -79,15 +78,14 @@ namespace org.bouncycastle.crypto.signers
             buffer.reset();
         }
 
-        public virtual void update(byte b)
+        public virtual void update(byte input)
         {
-            sbyte b2 = (sbyte)b;
-            buffer.write(b2);
+            buffer.write((sbyte)input);
         }
 
-        public virtual void update(byte[] barr, int i1, int i2)
+        public virtual void update(byte[] input, int offset, int length)
         {
-            buffer.write(barr, i1, i2);
+            buffer.write(input, offset, length);
         }
 
         [global::IKVM.Attributes.Throws(new string[] { "org.bouncycastle.crypto.CryptoException" })]
@@ -99,7 +97,7 @@ namespace org.bouncycastle.crypto.signers
             }
             // The buffer is cleared before any signing work, so the next message starts empty even
             // if signing throws.
-            byte[] array = buffer.toByteArray();
+            byte[] message = buffer.toByteArray();
             buffer.reset();
             BigInteger n = SM9Curve.N;
             BigInteger r;
@@ -112,57 +110,56 @@ namespace org.bouncycastle.crypto.signers
                 w = g.powSecure(r);
                 // The hash covers the buffered message followed by the encoding of w, and is
                 // reduced modulo N, so h lies in [0, N-1].
-                h = SM9Sm3.h2(Arrays.concatenate(array, SM9Pairing.toBytes(w)), n);
+                h = SM9Sm3.h2(Arrays.concatenate(message, SM9Pairing.toBytes(w)), n);
                 l = r.subtract(h).mod(n);
             } while (l.signum() == 0);
             // S = l times the private point, normalized so that its affine coordinates are the
             // ones encoded.
-            ECPoint eCPoint = SM9Curve.multiplySecure(signKey.getPrivatePoint(), l).normalize();
-            return encodeSignature(h, eCPoint);
+            ECPoint s = SM9Curve.multiplySecure(signKey.getPrivatePoint(), l).normalize();
+            return encodeSignature(h, s);
         }
 
-        public virtual bool verifySignature(byte[] barr)
+        public virtual bool verifySignature(byte[] signature)
         {
             if (forSigning)
             {
                 throw new global::java.lang.IllegalStateException("SM9Signer not initialised for verification");
             }
-            byte[] array = buffer.toByteArray();
+            byte[] message = buffer.toByteArray();
             buffer.reset();
             try
             {
                 BigInteger n = SM9Curve.N;
-                BigInteger other = new BigInteger(1, Arrays.copyOfRange(barr, 0, 32));
+                BigInteger h = new BigInteger(1, Arrays.copyOfRange(signature, 0, 32));
                 // h is accepted only in [1, N-1]; anything else fails without any pairing work.
-                if (other.compareTo(global::org.bouncycastle.math.ec.ECConstants.ONE) < 0 || other.compareTo(n.subtract(global::org.bouncycastle.math.ec.ECConstants.ONE)) > 0)
+                if (h.compareTo(global::org.bouncycastle.math.ec.ECConstants.ONE) < 0 || h.compareTo(n.subtract(global::org.bouncycastle.math.ec.ECConstants.ONE)) > 0)
                 {
                     return false;
                 }
-                ECPoint eCPoint = SM9Curve.G1.decodePoint(Arrays.copyOfRange(barr, 32, barr.Length));
+                ECPoint s = SM9Curve.G1.decodePoint(Arrays.copyOfRange(signature, 32, signature.Length));
                 // The point at infinity and points not valid on G1 are rejected before the
                 // pairing.
-                if (eCPoint.isInfinity() || !eCPoint.isValid())
+                if (s.isInfinity() || !s.isValid())
                 {
                     return false;
                 }
-                Fp12 fp = g.pow(other);
+                Fp12 t = g.pow(h);
                 // The signer's identity, with the byte 1 appended, is hashed to an integer used to
                 // derive the signer's G2 point.
-                BigInteger bigInteger = SM9Sm3.h1(Arrays.append(identity, (byte)1), n);
-                SM9G2Point pointG = SM9Curve.P2.multiply(bigInteger).add(verifyKey.getPointG2());
-                Fp12 fp2 = SM9Pairing.pairing(eCPoint, pointG);
+                BigInteger h1 = SM9Sm3.h1(Arrays.append(identity, (byte)1), n);
+                SM9G2Point pointG = SM9Curve.P2.multiply(h1).add(verifyKey.getPointG2());
+                Fp12 u = SM9Pairing.pairing(s, pointG);
                 // For a genuine signature this product equals the signer's w, so rehashing it with
                 // the message must reproduce h.
-                Fp12 other2 = fp2.multiply(fp);
-                BigInteger other3 = SM9Sm3.h2(Arrays.concatenate(array, SM9Pairing.toBytes(other2)), n);
-                return other3.equals(other);
+                Fp12 w = u.multiply(t);
+                BigInteger h2 = SM9Sm3.h2(Arrays.concatenate(message, SM9Pairing.toBytes(w)), n);
+                return h2.equals(h);
             }
             catch (global::System.Exception ex)
             {
                 // Exceptions that map to a Java exception, such as a malformed encoding, make
                 // verification return false; others are rethrown.
-                global::java.lang.Exception ex2 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, (global::IKVM.Runtime.ByteCodeHelper.MapFlags)0);
-                if (ex2 == null)
+                if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex, (global::IKVM.Runtime.ByteCodeHelper.MapFlags)0) == null)
                 {
                     throw;
                 }
