@@ -56,9 +56,9 @@ namespace org.bouncycastle.math.ec.custom.gm
 		}
 
 		[LineNumberTable(24)]
-		public override ECFieldElement fromBigInteger(java.math.BigInteger bi)
+		public override ECFieldElement fromBigInteger(java.math.BigInteger x)
 		{
-			return new SM9P256V1FieldElement(bi);
+			return new SM9P256V1FieldElement(x);
 		}
 
 		[LineNumberTable(29)]
@@ -68,9 +68,9 @@ namespace org.bouncycastle.math.ec.custom.gm
 		}
 
 		[LineNumberTable(new byte[] { 159, 244, 242, 127, 0, 132 })]
-		public override bool supportsCoordinateSystem(int i)
+		public override bool supportsCoordinateSystem(int coordinateSystem)
 		{
-			if (i != 2)
+			if (coordinateSystem != 2)
 			{
 				return false;
 			}
@@ -90,15 +90,15 @@ namespace org.bouncycastle.math.ec.custom.gm
 		}
 
 		[LineNumberTable(46)]
-		protected internal override ECPoint createRawPoint(ECFieldElement ecfe1, ECFieldElement ecfe2)
+		protected internal override ECPoint createRawPoint(ECFieldElement x, ECFieldElement y)
 		{
-			return new SM9P256V1Point(this, ecfe1, ecfe2);
+			return new SM9P256V1Point(this, x, y);
 		}
 
 		[LineNumberTable(51)]
-		protected internal override ECPoint createRawPoint(ECFieldElement ecfe1, ECFieldElement ecfe2, ECFieldElement[] ecfearr)
+		protected internal override ECPoint createRawPoint(ECFieldElement x, ECFieldElement y, ECFieldElement[] zs)
 		{
-			return new SM9P256V1Point(this, ecfe1, ecfe2, ecfearr);
+			return new SM9P256V1Point(this, x, y, zs);
 		}
 
 		[LineNumberTable(56)]
@@ -108,31 +108,31 @@ namespace org.bouncycastle.math.ec.custom.gm
 		}
 
 		[LineNumberTable(61)]
-		public override ECLookupTable createCacheSafeLookupTable(ECPoint[] ecparr, int i1, int i2)
+		public override ECLookupTable createCacheSafeLookupTable(ECPoint[] points, int offset, int length)
 		{
 			// Each point takes 16 ints, 8 for X and then 8 for Y, laid out one after another. The
 			// points must already be normalized, because only the raw X and Y are copied and Z is
 			// dropped.
-			int[] array = new int[i2 * 2 * 8];
-			int num = 0;
-			int num2 = 0;
+			int[] table = new int[length * 2 * 8];
+			int pos = 0;
+			int i = 0;
 			while (true)
 			{
-				if (num2 >= i2)
+				if (i >= length)
 				{
 					break;
 				}
-				object rawXCoord = ecparr[i1 + num2].getRawXCoord();
+				object rawXCoord = points[offset + i].getRawXCoord();
 				// This copies the Montgomery-form words as they are, so lookups rebuild the
 				// elements without converting them back.
-				Nat256.copy(((SM9P256V1FieldElement)rawXCoord).x, 0, array, num);
-				num += 8;
-				object rawYCoord = ecparr[i1 + num2].getRawYCoord();
-				Nat256.copy(((SM9P256V1FieldElement)rawYCoord).x, 0, array, num);
-				num += 8;
-				num2++;
+				Nat256.copy(((SM9P256V1FieldElement)rawXCoord).x, 0, table, pos);
+				pos += 8;
+				object rawYCoord = points[offset + i].getRawYCoord();
+				Nat256.copy(((SM9P256V1FieldElement)rawYCoord).x, 0, table, pos);
+				pos += 8;
+				i++;
 			}
-			return new SM9P256V1Curve.CacheSafeLookupTable(this, i2, array);
+			return new SM9P256V1Curve.CacheSafeLookupTable(this, length, table);
 		}
 
 		[LineNumberTable(84)]
@@ -155,11 +155,11 @@ namespace org.bouncycastle.math.ec.custom.gm
 				159, 247, 39, 164, 164, 164, 164, 164,
 				104
 			})]
-			internal CacheSafeLookupTable(SM9P256V1Curve c, int d, int[] e)
+			internal CacheSafeLookupTable(SM9P256V1Curve ownerCurve, int tableSize, int[] tableData)
 			{
-				size = d;
-				table = e;
-				curve = c;
+				size = tableSize;
+				table = tableData;
+				curve = ownerCurve;
 			}
 
 			[LineNumberTable(new byte[]
@@ -167,9 +167,9 @@ namespace org.bouncycastle.math.ec.custom.gm
 				159, 247, 56, 130, 101, 111, 167, 38,
 				165, 66, 127
 			})]
-			private ECPoint createPoint(int[] iarr1, int[] iarr2)
+			private ECPoint createPoint(int[] x, int[] y)
 			{
-				return curve.createRawPoint(new SM9P256V1FieldElement(iarr1), new SM9P256V1FieldElement(iarr2), SM9P256V1Curve.getAffineZs());
+				return curve.createRawPoint(new SM9P256V1FieldElement(x), new SM9P256V1FieldElement(y), SM9P256V1Curve.getAffineZs());
 			}
 
 			[LineNumberTable(78)]
@@ -185,35 +185,35 @@ namespace org.bouncycastle.math.ec.custom.gm
 				2, 176, 66, 218, 66, 218, 66, 123,
 				114, 130, 130, 75
 			})]
-			public override ECPoint lookup(int i)
+			public override ECPoint lookup(int index)
 			{
-				int[] array = Nat256.create();
-				int[] array2 = Nat256.create();
-				int num = 0;
-				int num2 = 0;
+				int[] x = Nat256.create();
+				int[] y = Nat256.create();
+				int pos = 0;
+				int row = 0;
 				while (true)
 				{
-					if (num2 >= size)
+					if (row >= size)
 					{
 						break;
 					}
-					// num3 is zero only when num2 equals i. Subtracting 1 then gives -1, and the
+					// diff is zero only when row equals index. Subtracting 1 then gives -1, and the
 					// arithmetic shift by 31 turns that into an all-ones mask. Every other row
 					// gives a mask of 0.
-					int num3 = num2 ^ i;
-					int num4 = num3 - 1 >> 31;
+					int diff = row ^ index;
+					int mask = diff - 1 >> 31;
 					for (int j = 0; j < 8; j++)
 					{
 						// Every row is read and XORed under its mask, so the memory touched does
-						// not depend on i. An i outside 0..size-1 matches no row and yields the
+						// not depend on index. An index outside 0..size-1 matches no row and yields the
 						// point (0, 0).
-						array[j] ^= table[num + j] & num4;
-						array2[j] ^= table[num + 8 + j] & num4;
+						x[j] ^= table[pos + j] & mask;
+						y[j] ^= table[pos + 8 + j] & mask;
 					}
-					num += 16;
-					num2++;
+					pos += 16;
+					row++;
 				}
-				return createPoint(array, array2);
+				return createPoint(x, y);
 			}
 
 			[LineNumberTable(new byte[]
@@ -222,19 +222,19 @@ namespace org.bouncycastle.math.ec.custom.gm
 				72, 174, 71, 72, 170, 99, 134, 99,
 				198
 			})]
-			public override ECPoint lookupVar(int i)
+			public override ECPoint lookupVar(int index)
 			{
-				int[] array = Nat256.create();
-				int[] array2 = Nat256.create();
-				// This is a direct index and is not constant time. For i = 2 the X words start at
+				int[] x = Nat256.create();
+				int[] y = Nat256.create();
+				// This is a direct index and is not constant time. For index = 2 the X words start at
 				// offset 32 and the Y words at offset 40.
-				int num = i * 8 * 2;
+				int pos = index * 8 * 2;
 				for (int j = 0; j < 8; j++)
 				{
-					array[j] = table[num + j];
-					array2[j] = table[num + 8 + j];
+					x[j] = table[pos + j];
+					y[j] = table[pos + 8 + j];
 				}
-				return createPoint(array, array2);
+				return createPoint(x, y);
 			}
 		}
 	}

@@ -37,17 +37,17 @@ namespace org.bouncycastle.math.ec.custom.gm
 			// ONE is R mod Q, which is 1 in Montgomery form and the starting value for
 			// square-and-multiply.
 			Array.Copy(SM9P256V1Field.ONE, 0, y, 0, 8);
-			int[] b = Nat256.create();
-			Array.Copy(x, 0, b, 0, 8);
-			int num = exponent.bitLength() - 1;
-			while (num >= 0)
+			int[] baseValue = Nat256.create();
+			Array.Copy(x, 0, baseValue, 0, 8);
+			int bit = exponent.bitLength() - 1;
+			while (bit >= 0)
 			{
 				SM9P256V1Field.square(y, y);
-				if (exponent.testBit(num))
+				if (exponent.testBit(bit))
 				{
-					SM9P256V1Field.multiply(y, b, y);
+					SM9P256V1Field.multiply(y, baseValue, y);
 				}
-				num += -1;
+				bit += -1;
 			}
 			Array.Copy(y, 0, z, 0, 8);
 		}
@@ -76,9 +76,9 @@ namespace org.bouncycastle.math.ec.custom.gm
 		{
 			// There are 18 words: 16 for the product, plus the carry word x[16] that montReduce
 			// writes, plus one spare.
-			int[] array = new int[18];
-			Nat256.square(x, array);
-			SM9P256V1Field.montReduce(array, z);
+			int[] product = new int[18];
+			Nat256.square(x, product);
+			SM9P256V1Field.montReduce(product, z);
 		}
 
 		[LineNumberTable(new byte[]
@@ -88,10 +88,10 @@ namespace org.bouncycastle.math.ec.custom.gm
 		})]
 		public static void add(int[] x, int[] y, int[] z)
 		{
-			int num = (int)Nat256.add(x, y, z);
+			int carry = Nat256.add(x, y, z);
 			// If the add carried out of 256 bits or the sum is at least Q, one subtraction of Q
 			// brings it back into [0, Q). This assumes both inputs are below Q.
-			if (num != 0 || Nat256.gte(z, SM9P256V1Field.P))
+			if (carry != 0 || Nat256.gte(z, SM9P256V1Field.P))
 			{
 				Nat256.subFrom(SM9P256V1Field.P, z);
 			}
@@ -103,9 +103,9 @@ namespace org.bouncycastle.math.ec.custom.gm
 		})]
 		public static void multiply(int[] x, int[] y, int[] z)
 		{
-			int[] array = new int[18];
-			Nat256.mul(x, y, array);
-			SM9P256V1Field.montReduce(array, z);
+			int[] product = new int[18];
+			Nat256.mul(x, y, product);
+			SM9P256V1Field.montReduce(product, z);
 		}
 
 		[LineNumberTable(new byte[]
@@ -115,8 +115,8 @@ namespace org.bouncycastle.math.ec.custom.gm
 		})]
 		public static void subtract(int[] x, int[] y, int[] z)
 		{
-			int num = (int)Nat256.sub(x, y, z);
-			if (num != 0)
+			int borrow = Nat256.sub(x, y, z);
+			if (borrow != 0)
 			{
 				// A borrow means x < y, so adding Q back gives the result modulo Q.
 				Nat.addTo(8, SM9P256V1Field.P, z);
@@ -124,13 +124,13 @@ namespace org.bouncycastle.math.ec.custom.gm
 		}
 
 		[LineNumberTable(66)]
-		public static int[] fromBigInteger(BigInteger bi)
+		public static int[] fromBigInteger(BigInteger x)
 		{
-			int[] array = Nat256.create();
-			// Multiplying by R^2 = 2^512 mod Q and reducing once gives bi times R mod Q, which is
+			int[] z = Nat256.create();
+			// Multiplying by R^2 = 2^512 mod Q and reducing once gives x times R mod Q, which is
 			// the Montgomery form.
-			SM9P256V1Field.multiply(Nat256.fromBigInteger(bi), SM9P256V1Field.R2, array);
-			return array;
+			SM9P256V1Field.multiply(Nat256.fromBigInteger(x), SM9P256V1Field.R2, z);
+			return z;
 		}
 
 		[LineNumberTable(71)]
@@ -138,10 +138,10 @@ namespace org.bouncycastle.math.ec.custom.gm
 		{
 			// Reducing a value padded with zeros divides by R, which converts it out of Montgomery
 			// form.
-			int[] array = new int[18];
-			Array.Copy(x, 0, array, 0, 8);
+			int[] padded = new int[18];
+			Array.Copy(x, 0, padded, 0, 8);
 			int[] z = Nat256.create();
-			SM9P256V1Field.montReduce(array, z);
+			SM9P256V1Field.montReduce(padded, z);
 			return Nat256.toBigInteger(z);
 		}
 
@@ -173,23 +173,23 @@ namespace org.bouncycastle.math.ec.custom.gm
 			// mP)/2^256, which is below 2Q.
 			for (int i = 0; i < 8; i++)
 			{
-				long num = (int)x[i] & 0xFFFFFFFFu;
-				long num2 = (int)SM9P256V1Field.N0 & 0xFFFFFFFFu;
-				long num3 = num * num2 & 0xFFFFFFFFu;
-				long num4 = 0L;
+				long xi = x[i] & 0xFFFFFFFFu;
+				long n0 = SM9P256V1Field.N0 & 0xFFFFFFFFu;
+				long m = xi * n0 & 0xFFFFFFFFu;
+				long carry = 0L;
 				for (int j = 0; j < 8; j++)
 				{
-					long num5 = ((int)x[i + j] & 0xFFFFFFFFu) + num3 * ((int)SM9P256V1Field.P[j] & 0xFFFFFFFFu) + num4;
-					x[i + j] = (int)num5;
-					num4 = (long)((ulong)num5 >> 32);
+					long sum = (x[i + j] & 0xFFFFFFFFu) + m * (SM9P256V1Field.P[j] & 0xFFFFFFFFu) + carry;
+					x[i + j] = (int)sum;
+					carry = (long)((ulong)sum >> 32);
 				}
 				// The carry is pushed up to word 16. The product inputs leave x[16] at 0
 				// beforehand, so it holds the overflow bit.
 				for (int k = i + 8; k <= 16; k++)
 				{
-					long num6 = ((int)x[k] & 0xFFFFFFFFu) + num4;
-					x[k] = (int)num6;
-					num4 = (long)((ulong)num6 >> 32);
+					long sum = (x[k] & 0xFFFFFFFFu) + carry;
+					x[k] = (int)sum;
+					carry = (long)((ulong)sum >> 32);
 				}
 			}
 			Array.Copy(x, 8, z, 0, 8);

@@ -27,14 +27,14 @@ namespace org.bouncycastle.math.ec.custom.gm
 			160, 16, 157, 103, 103, 104, 111, 104,
 			104
 		})]
-		public SM9P256V1FieldElement(BigInteger bi)
+		public SM9P256V1FieldElement(BigInteger value)
 		{
 			// This rejects a null, negative or out-of-range value instead of reducing it.
-			if (bi == null || bi.signum() < 0 || bi.compareTo(SM9P256V1FieldElement.Q) >= 0)
+			if (value == null || value.signum() < 0 || value.compareTo(SM9P256V1FieldElement.Q) >= 0)
 			{
 				throw new java.lang.IllegalArgumentException("x value invalid for SM9P256V1FieldElement");
 			}
-			x = SM9P256V1Field.fromBigInteger(bi);
+			x = SM9P256V1Field.fromBigInteger(value);
 		}
 
 		/// <summary>
@@ -98,10 +98,10 @@ namespace org.bouncycastle.math.ec.custom.gm
 		}
 
 		[LineNumberTable(64)]
-		public override ECFieldElement add(ECFieldElement ecfe)
+		public override ECFieldElement add(ECFieldElement other)
 		{
 			int[] z = Nat256.create();
-			SM9P256V1Field.add(x, ((SM9P256V1FieldElement)ecfe).x, z);
+			SM9P256V1Field.add(x, ((SM9P256V1FieldElement)other).x, z);
 			return new SM9P256V1FieldElement(z);
 		}
 
@@ -118,10 +118,10 @@ namespace org.bouncycastle.math.ec.custom.gm
 			30, 114, 103, 99, 104, 104, 104, 104, 
 			104, 104
 		})]
-		public override ECFieldElement subtract(ECFieldElement ecfe)
+		public override ECFieldElement subtract(ECFieldElement other)
 		{
 			int[] z = Nat256.create();
-			SM9P256V1Field.subtract(x, ((SM9P256V1FieldElement)ecfe).x, z);
+			SM9P256V1Field.subtract(x, ((SM9P256V1FieldElement)other).x, z);
 			return new SM9P256V1FieldElement(z);
 		}
 
@@ -130,10 +130,10 @@ namespace org.bouncycastle.math.ec.custom.gm
 			30, 117, 103, 99, 104, 104, 104, 104, 
 			104
 		})]
-		public override ECFieldElement multiply(ECFieldElement ecfe)
+		public override ECFieldElement multiply(ECFieldElement other)
 		{
 			int[] z = Nat256.create();
-			SM9P256V1Field.multiply(x, ((SM9P256V1FieldElement)ecfe).x, z);
+			SM9P256V1Field.multiply(x, ((SM9P256V1FieldElement)other).x, z);
 			return new SM9P256V1FieldElement(z);
 		}
 
@@ -142,14 +142,14 @@ namespace org.bouncycastle.math.ec.custom.gm
 			30, 124, 103, 102, 100, 140, 105, 104, 
 			104, 104
 		})]
-		public override ECFieldElement divide(ECFieldElement ecfe)
+		public override ECFieldElement divide(ECFieldElement other)
 		{
-			int[] array = Nat256.create();
+			int[] z = Nat256.create();
 			// inv writes its result through a copy, and multiply can take an output that is also
 			// an input.
-			SM9P256V1Field.inv(((SM9P256V1FieldElement)ecfe).x, array);
-			SM9P256V1Field.multiply(array, x, array);
-			return new SM9P256V1FieldElement(array);
+			SM9P256V1Field.inv(((SM9P256V1FieldElement)other).x, z);
+			SM9P256V1Field.multiply(z, x, z);
+			return new SM9P256V1FieldElement(z);
 		}
 
 		[LineNumberTable(new byte[]
@@ -208,10 +208,10 @@ namespace org.bouncycastle.math.ec.custom.gm
 			{
 				return false;
 			}
-			SM9P256V1FieldElement sM9P256V1FieldElement = (SM9P256V1FieldElement)obj;
+			SM9P256V1FieldElement other = (SM9P256V1FieldElement)obj;
 			// This compares Montgomery words. Since each value has exactly one such form in [0,
 			// Q), this is value equality.
-			return Nat256.eq(this.x, sM9P256V1FieldElement.x);
+			return Nat256.eq(this.x, other.x);
 		}
 
 		[LineNumberTable(278)]
