@@ -13,79 +13,79 @@ namespace org.bouncycastle.math.ec.sm9
 
 		internal readonly org.bouncycastle.math.ec.sm9.Fp4 c;
 
-		public virtual org.bouncycastle.math.ec.sm9.Fp12 powSecure(java.math.BigInteger bi)
+		public virtual org.bouncycastle.math.ec.sm9.Fp12 powSecure(java.math.BigInteger exponent)
 		{
-			// Montgomery ladder: after each step fp2 equals fp times this, so both branches do one
+			// Montgomery ladder: after each step r1 equals r0 times this, so both branches do one
 			// multiply and one squaring whatever the bit.
-			org.bouncycastle.math.ec.sm9.Fp12 fp = ONE;
-			org.bouncycastle.math.ec.sm9.Fp12 fp2 = this;
+			org.bouncycastle.math.ec.sm9.Fp12 r0 = ONE;
+			org.bouncycastle.math.ec.sm9.Fp12 r1 = this;
 			// The loop runs N.bitLength() times for every exponent, and bits of bi at or above
 			// that position are never read.
-			int num = global::org.bouncycastle.math.ec.sm9.SM9Curve.N.bitLength() - 1;
+			int bit = global::org.bouncycastle.math.ec.sm9.SM9Curve.N.bitLength() - 1;
 			while (true)
 			{
-				if (num < 0)
+				if (bit < 0)
 				{
 					break;
 				}
-				// A set bit moves fp up to fp2 and doubles the exponent of fp2; a clear bit moves
-				// fp2 down to fp·fp2 and squares fp.
-				if (bi.testBit(num))
+				// A set bit moves r0 up to r1 and doubles the exponent of r1; a clear bit moves
+				// r1 down to r0·r1 and squares r0.
+				if (exponent.testBit(bit))
 				{
-					fp = fp.multiply(fp2);
-					fp2 = fp2.multiply(fp2);
+					r0 = r0.multiply(r1);
+					r1 = r1.multiply(r1);
 				}
 				else
 				{
-					fp2 = fp.multiply(fp2);
-					fp = fp.multiply(fp);
+					r1 = r0.multiply(r1);
+					r0 = r0.multiply(r0);
 				}
-				num += -1;
+				bit += -1;
 			}
-			return fp;
+			return r0;
 		}
 
 		/// <summary>
 		/// Right-to-left square-and-multiply whose step count follows bi.bitLength(). A zero
 		/// exponent returns ONE.
 		/// </summary>
-		public virtual org.bouncycastle.math.ec.sm9.Fp12 pow(java.math.BigInteger bi)
+		public virtual org.bouncycastle.math.ec.sm9.Fp12 pow(java.math.BigInteger exponent)
 		{
-			org.bouncycastle.math.ec.sm9.Fp12 fp = ONE;
-			org.bouncycastle.math.ec.sm9.Fp12 fp2 = this;
-			int num = bi.bitLength();
-			for (int i = 0; i < num; i++)
+			org.bouncycastle.math.ec.sm9.Fp12 result = ONE;
+			org.bouncycastle.math.ec.sm9.Fp12 power = this;
+			int bits = exponent.bitLength();
+			for (int i = 0; i < bits; i++)
 			{
-				// fp2 holds this raised to 2^i when bit i is tested.
-				if (bi.testBit(i))
+				// power holds this raised to 2^i when bit i is tested.
+				if (exponent.testBit(i))
 				{
-					fp = fp.multiply(fp2);
+					result = result.multiply(power);
 				}
-				fp2 = fp2.square();
+				power = power.square();
 			}
-			return fp;
+			return result;
 		}
 
 		/// <summary>
 		/// Elements are a + b·w + c·w² over Fp4 with w³ = v. Schoolbook product; the w³ and w⁴
 		/// terms fold back as v and v·w.
 		/// </summary>
-		public virtual org.bouncycastle.math.ec.sm9.Fp12 multiply(org.bouncycastle.math.ec.sm9.Fp12 fp12)
+		public virtual org.bouncycastle.math.ec.sm9.Fp12 multiply(org.bouncycastle.math.ec.sm9.Fp12 other)
 		{
-			org.bouncycastle.math.ec.sm9.Fp4 fp = a;
-			org.bouncycastle.math.ec.sm9.Fp4 fp2 = b;
-			org.bouncycastle.math.ec.sm9.Fp4 fp3 = c;
-			org.bouncycastle.math.ec.sm9.Fp4 obj = fp12.a;
-			org.bouncycastle.math.ec.sm9.Fp4 obj2 = fp12.b;
-			org.bouncycastle.math.ec.sm9.Fp4 obj3 = fp12.c;
-			org.bouncycastle.math.ec.sm9.Fp4 obj4 = fp.multiply(obj);
-			org.bouncycastle.math.ec.sm9.Fp4 obj5 = fp.multiply(obj2).add(fp2.multiply(obj));
-			org.bouncycastle.math.ec.sm9.Fp4 obj6 = fp.multiply(obj3).add(fp2.multiply(obj2)).add(fp3.multiply(obj));
-			org.bouncycastle.math.ec.sm9.Fp4 obj7 = fp2.multiply(obj3).add(fp3.multiply(obj2));
-			org.bouncycastle.math.ec.sm9.Fp4 fp4 = fp3.multiply(obj3);
-			// obj7 is the w³ coefficient and joins the constant term; fp4 is the w⁴ coefficient
+			org.bouncycastle.math.ec.sm9.Fp4 a0 = a;
+			org.bouncycastle.math.ec.sm9.Fp4 a1 = b;
+			org.bouncycastle.math.ec.sm9.Fp4 a2 = c;
+			org.bouncycastle.math.ec.sm9.Fp4 b0 = other.a;
+			org.bouncycastle.math.ec.sm9.Fp4 b1 = other.b;
+			org.bouncycastle.math.ec.sm9.Fp4 b2 = other.c;
+			org.bouncycastle.math.ec.sm9.Fp4 c0 = a0.multiply(b0);
+			org.bouncycastle.math.ec.sm9.Fp4 c1 = a0.multiply(b1).add(a1.multiply(b0));
+			org.bouncycastle.math.ec.sm9.Fp4 c2 = a0.multiply(b2).add(a1.multiply(b1)).add(a2.multiply(b0));
+			org.bouncycastle.math.ec.sm9.Fp4 c3 = a1.multiply(b2).add(a2.multiply(b1));
+			org.bouncycastle.math.ec.sm9.Fp4 c4 = a2.multiply(b2);
+			// c3 is the w³ coefficient and joins the constant term; c4 is the w⁴ coefficient
 			// and joins the w term.
-			return new org.bouncycastle.math.ec.sm9.Fp12(obj4.add(obj7.mulV()), obj5.add(fp4.mulV()), obj6);
+			return new org.bouncycastle.math.ec.sm9.Fp12(c0.add(c3.mulV()), c1.add(c4.mulV()), c2);
 		}
 
 		internal virtual org.bouncycastle.math.ec.sm9.Fp12 negate()
@@ -94,17 +94,17 @@ namespace org.bouncycastle.math.ec.sm9
 		}
 
 		/// <summary>
-		/// Adjugate inverse for a cubic extension: obj, obj2 and obj3 are the cofactors and obj4 is
-		/// the norm in Fp4. A zero element makes obj4 zero, so the Fp4 inversion below fails.
+		/// Adjugate inverse for a cubic extension: t0, t1 and t2 are the cofactors and norm is
+		/// the norm in Fp4. A zero element makes norm zero, so the Fp4 inversion below fails.
 		/// </summary>
 		internal virtual org.bouncycastle.math.ec.sm9.Fp12 invert()
 		{
-			org.bouncycastle.math.ec.sm9.Fp4 obj = a.square().subtract(b.multiply(c).mulV());
-			org.bouncycastle.math.ec.sm9.Fp4 obj2 = c.square().mulV().subtract(a.multiply(b));
-			org.bouncycastle.math.ec.sm9.Fp4 obj3 = b.square().subtract(a.multiply(c));
-			org.bouncycastle.math.ec.sm9.Fp4 obj4 = a.multiply(obj).add(b.multiply(obj3).add(c.multiply(obj2)).mulV());
-			org.bouncycastle.math.ec.sm9.Fp4 fp = obj4.invert();
-			return new org.bouncycastle.math.ec.sm9.Fp12(obj.multiply(fp), obj2.multiply(fp), obj3.multiply(fp));
+			org.bouncycastle.math.ec.sm9.Fp4 t0 = a.square().subtract(b.multiply(c).mulV());
+			org.bouncycastle.math.ec.sm9.Fp4 t1 = c.square().mulV().subtract(a.multiply(b));
+			org.bouncycastle.math.ec.sm9.Fp4 t2 = b.square().subtract(a.multiply(c));
+			org.bouncycastle.math.ec.sm9.Fp4 norm = a.multiply(t0).add(b.multiply(t2).add(c.multiply(t1)).mulV());
+			org.bouncycastle.math.ec.sm9.Fp4 normInverse = norm.invert();
+			return new org.bouncycastle.math.ec.sm9.Fp12(t0.multiply(normInverse), t1.multiply(normInverse), t2.multiply(normInverse));
 		}
 
 		internal virtual org.bouncycastle.math.ec.sm9.Fp12 square()
@@ -112,21 +112,21 @@ namespace org.bouncycastle.math.ec.sm9
 			return multiply(this);
 		}
 
-		internal virtual org.bouncycastle.math.ec.sm9.Fp12 add(org.bouncycastle.math.ec.sm9.Fp12 fp12)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp12 add(org.bouncycastle.math.ec.sm9.Fp12 other)
 		{
-			return new org.bouncycastle.math.ec.sm9.Fp12(a.add(fp12.a), b.add(fp12.b), c.add(fp12.c));
+			return new org.bouncycastle.math.ec.sm9.Fp12(a.add(other.a), b.add(other.b), c.add(other.c));
 		}
 
-		internal virtual org.bouncycastle.math.ec.sm9.Fp12 subtract(org.bouncycastle.math.ec.sm9.Fp12 fp12)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp12 subtract(org.bouncycastle.math.ec.sm9.Fp12 other)
 		{
-			return new org.bouncycastle.math.ec.sm9.Fp12(a.subtract(fp12.a), b.subtract(fp12.b), c.subtract(fp12.c));
+			return new org.bouncycastle.math.ec.sm9.Fp12(a.subtract(other.a), b.subtract(other.b), c.subtract(other.c));
 		}
 
-		internal Fp12(org.bouncycastle.math.ec.sm9.Fp4 fp, org.bouncycastle.math.ec.sm9.Fp4 fp2, org.bouncycastle.math.ec.sm9.Fp4 fp3)
+		internal Fp12(org.bouncycastle.math.ec.sm9.Fp4 a0, org.bouncycastle.math.ec.sm9.Fp4 a1, org.bouncycastle.math.ec.sm9.Fp4 a2)
 		{
-			a = fp;
-			b = fp2;
-			c = fp3;
+			a = a0;
+			b = a1;
+			c = a2;
 		}
 
 		public override bool equals(object value)
@@ -139,14 +139,12 @@ namespace org.bouncycastle.math.ec.sm9
 			{
 				return false;
 			}
-			org.bouncycastle.math.ec.sm9.Fp12 obj = (org.bouncycastle.math.ec.sm9.Fp12)value;
-			if (a.equals(obj.a))
+			org.bouncycastle.math.ec.sm9.Fp12 other = (org.bouncycastle.math.ec.sm9.Fp12)value;
+			if (a.equals(other.a))
 			{
-				global::org.bouncycastle.math.ec.sm9.Fp4 obj2 = obj.b;
-				if (b.equals(obj2))
+				if (b.equals(other.b))
 				{
-					global::org.bouncycastle.math.ec.sm9.Fp4 obj3 = obj.c;
-					return c.equals(obj3);
+					return c.equals(other.c);
 				}
 			}
 			return false;

@@ -20,10 +20,10 @@ namespace org.bouncycastle.math.ec.sm9
 		/// Both parts are reduced with mod, so negative or oversized inputs end up in [0, Q) and
 		/// equals can compare plain values.
 		/// </summary>
-		internal Fp2(global::java.math.BigInteger bi, global::java.math.BigInteger bi2)
+		internal Fp2(global::java.math.BigInteger real, global::java.math.BigInteger imaginary)
 		{
-			a = bi.mod(Q);
-			b = bi2.mod(Q);
+			a = real.mod(Q);
+			b = imaginary.mod(Q);
 		}
 
 		public override int hashCode()
@@ -54,11 +54,10 @@ namespace org.bouncycastle.math.ec.sm9
 			{
 				return false;
 			}
-			org.bouncycastle.math.ec.sm9.Fp2 obj = (org.bouncycastle.math.ec.sm9.Fp2)value;
-			if (a.equals(obj.a))
+			org.bouncycastle.math.ec.sm9.Fp2 other = (org.bouncycastle.math.ec.sm9.Fp2)value;
+			if (a.equals(other.a))
 			{
-				global::java.math.BigInteger obj2 = obj.b;
-				return b.equals(obj2);
+				return b.equals(other.b);
 			}
 			return false;
 		}
@@ -67,10 +66,10 @@ namespace org.bouncycastle.math.ec.sm9
 		{
 			// Norm a² + 2b², because u² = −2. modInverse throws when the norm is zero, so zero has
 			// no inverse here.
-			java.math.BigInteger val = a.multiply(a).add(b.multiply(b).shiftLeft(1)).mod(Q);
-			java.math.BigInteger val2 = val.modInverse(Q);
+			java.math.BigInteger norm = a.multiply(a).add(b.multiply(b).shiftLeft(1)).mod(Q);
+			java.math.BigInteger normInverse = norm.modInverse(Q);
 			// The conjugate a − b·u divided by the norm.
-			return new org.bouncycastle.math.ec.sm9.Fp2(a.multiply(val2), b.negate().multiply(val2));
+			return new org.bouncycastle.math.ec.sm9.Fp2(a.multiply(normInverse), b.negate().multiply(normInverse));
 		}
 
 		internal virtual org.bouncycastle.math.ec.sm9.Fp2 square()
@@ -78,27 +77,27 @@ namespace org.bouncycastle.math.ec.sm9
 			return multiply(this);
 		}
 
-		internal virtual org.bouncycastle.math.ec.sm9.Fp2 add(org.bouncycastle.math.ec.sm9.Fp2 fp)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp2 add(org.bouncycastle.math.ec.sm9.Fp2 other)
 		{
-			return new org.bouncycastle.math.ec.sm9.Fp2(a.add(fp.a), b.add(fp.b));
+			return new org.bouncycastle.math.ec.sm9.Fp2(a.add(other.a), b.add(other.b));
 		}
 
 		/// <summary>
 		/// Karatsuba-style: three big-integer products, with the cross term taken from (a+b)(c+d) −
 		/// ac − bd.
 		/// </summary>
-		internal virtual org.bouncycastle.math.ec.sm9.Fp2 multiply(org.bouncycastle.math.ec.sm9.Fp2 fp)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp2 multiply(org.bouncycastle.math.ec.sm9.Fp2 other)
 		{
-			java.math.BigInteger bigInteger = a.multiply(fp.a);
-			java.math.BigInteger bigInteger2 = b.multiply(fp.b);
-			java.math.BigInteger val = a.add(b).multiply(fp.a.add(fp.b)).subtract(bigInteger).subtract(bigInteger2);
+			java.math.BigInteger ac = a.multiply(other.a);
+			java.math.BigInteger bd = b.multiply(other.b);
+			java.math.BigInteger cross = a.add(b).multiply(other.a.add(other.b)).subtract(ac).subtract(bd);
 			// The b·d term is doubled and subtracted because u² = −2.
-			return new org.bouncycastle.math.ec.sm9.Fp2(bigInteger.subtract(bigInteger2.shiftLeft(1)), val);
+			return new org.bouncycastle.math.ec.sm9.Fp2(ac.subtract(bd.shiftLeft(1)), cross);
 		}
 
-		internal virtual org.bouncycastle.math.ec.sm9.Fp2 subtract(org.bouncycastle.math.ec.sm9.Fp2 fp)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp2 subtract(org.bouncycastle.math.ec.sm9.Fp2 other)
 		{
-			return new org.bouncycastle.math.ec.sm9.Fp2(a.subtract(fp.a), b.subtract(fp.b));
+			return new org.bouncycastle.math.ec.sm9.Fp2(a.subtract(other.a), b.subtract(other.b));
 		}
 
 		/// <summary>

@@ -14,32 +14,32 @@ namespace org.bouncycastle.math.ec.sm9
 
 		internal readonly global::org.bouncycastle.math.ec.sm9.Fp2 b;
 
-		internal Fp4(org.bouncycastle.math.ec.sm9.Fp2 fp, org.bouncycastle.math.ec.sm9.Fp2 fp2)
+		internal Fp4(org.bouncycastle.math.ec.sm9.Fp2 a0, org.bouncycastle.math.ec.sm9.Fp2 a1)
 		{
-			a = fp;
-			b = fp2;
+			a = a0;
+			b = a1;
 		}
 
 		/// <summary>
 		/// Same three-product trick as Fp2, one level up; the b·d term is multiplied by u since v²
 		/// = u.
 		/// </summary>
-		internal virtual org.bouncycastle.math.ec.sm9.Fp4 multiply(org.bouncycastle.math.ec.sm9.Fp4 fp)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp4 multiply(org.bouncycastle.math.ec.sm9.Fp4 other)
 		{
-			org.bouncycastle.math.ec.sm9.Fp2 fp2 = a.multiply(fp.a);
-			org.bouncycastle.math.ec.sm9.Fp2 fp3 = b.multiply(fp.b);
-			org.bouncycastle.math.ec.sm9.Fp2 obj = a.add(b).multiply(fp.a.add(fp.b)).subtract(fp2).subtract(fp3);
-			return new org.bouncycastle.math.ec.sm9.Fp4(fp2.add(fp3.mulU()), obj);
+			org.bouncycastle.math.ec.sm9.Fp2 ac = a.multiply(other.a);
+			org.bouncycastle.math.ec.sm9.Fp2 bd = b.multiply(other.b);
+			org.bouncycastle.math.ec.sm9.Fp2 cross = a.add(b).multiply(other.a.add(other.b)).subtract(ac).subtract(bd);
+			return new org.bouncycastle.math.ec.sm9.Fp4(ac.add(bd.mulU()), cross);
 		}
 
-		internal virtual org.bouncycastle.math.ec.sm9.Fp4 add(org.bouncycastle.math.ec.sm9.Fp4 fp)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp4 add(org.bouncycastle.math.ec.sm9.Fp4 other)
 		{
-			return new org.bouncycastle.math.ec.sm9.Fp4(a.add(fp.a), b.add(fp.b));
+			return new org.bouncycastle.math.ec.sm9.Fp4(a.add(other.a), b.add(other.b));
 		}
 
-		internal virtual org.bouncycastle.math.ec.sm9.Fp4 subtract(org.bouncycastle.math.ec.sm9.Fp4 fp)
+		internal virtual org.bouncycastle.math.ec.sm9.Fp4 subtract(org.bouncycastle.math.ec.sm9.Fp4 other)
 		{
-			return new org.bouncycastle.math.ec.sm9.Fp4(a.subtract(fp.a), b.subtract(fp.b));
+			return new org.bouncycastle.math.ec.sm9.Fp4(a.subtract(other.a), b.subtract(other.b));
 		}
 
 		internal virtual org.bouncycastle.math.ec.sm9.Fp4 negate()
@@ -65,10 +65,10 @@ namespace org.bouncycastle.math.ec.sm9
 		/// </summary>
 		internal virtual org.bouncycastle.math.ec.sm9.Fp4 invert()
 		{
-			org.bouncycastle.math.ec.sm9.Fp2 obj = a.square().subtract(b.square().mulU());
-			org.bouncycastle.math.ec.sm9.Fp2 obj2 = obj.invert();
+			org.bouncycastle.math.ec.sm9.Fp2 norm = a.square().subtract(b.square().mulU());
+			org.bouncycastle.math.ec.sm9.Fp2 normInverse = norm.invert();
 			// The conjugate a − b·v divided by the norm.
-			return new org.bouncycastle.math.ec.sm9.Fp4(a.multiply(obj2), b.negate().multiply(obj2));
+			return new org.bouncycastle.math.ec.sm9.Fp4(a.multiply(normInverse), b.negate().multiply(normInverse));
 		}
 
 		public override bool equals(object value)
@@ -81,11 +81,10 @@ namespace org.bouncycastle.math.ec.sm9
 			{
 				return false;
 			}
-			org.bouncycastle.math.ec.sm9.Fp4 obj = (org.bouncycastle.math.ec.sm9.Fp4)value;
-			if (a.equals(obj.a))
+			org.bouncycastle.math.ec.sm9.Fp4 other = (org.bouncycastle.math.ec.sm9.Fp4)value;
+			if (a.equals(other.a))
 			{
-				global::org.bouncycastle.math.ec.sm9.Fp2 obj2 = obj.b;
-				return b.equals(obj2);
+				return b.equals(other.b);
 			}
 			return false;
 		}

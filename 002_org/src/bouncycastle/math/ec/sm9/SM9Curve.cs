@@ -27,30 +27,30 @@ namespace org.bouncycastle.math.ec.sm9
 		/// Each affine coordinate is left-padded to exactly 32 bytes, giving 64 bytes in total with
 		/// x first.
 		/// </summary>
-		public static byte[] g1ToBytes(global::org.bouncycastle.math.ec.ECPoint ecp)
+		public static byte[] g1ToBytes(global::org.bouncycastle.math.ec.ECPoint point)
 		{
 			// Normalize so the affine coordinates are read from a point with Z = 1.
-			global::org.bouncycastle.math.ec.ECPoint eCPoint = ecp.normalize();
-			return Arrays.concatenate(BigIntegers.asUnsignedByteArray(32, eCPoint.getAffineXCoord().toBigInteger()), BigIntegers.asUnsignedByteArray(32, eCPoint.getAffineYCoord().toBigInteger()));
+			global::org.bouncycastle.math.ec.ECPoint normalized = point.normalize();
+			return Arrays.concatenate(BigIntegers.asUnsignedByteArray(32, normalized.getAffineXCoord().toBigInteger()), BigIntegers.asUnsignedByteArray(32, normalized.getAffineYCoord().toBigInteger()));
 		}
 
 		/// <summary>
-		/// Reads 64 bytes from offset i, x then y, as unsigned big-endian values. The array must
-		/// hold at least i + 64 bytes.
+		/// Reads 64 bytes from the given offset, x then y, as unsigned big-endian values. The array must
+		/// hold at least offset + 64 bytes.
 		/// </summary>
-		public static global::org.bouncycastle.math.ec.ECPoint g1FromBytes(byte[] barr, int i)
+		public static global::org.bouncycastle.math.ec.ECPoint g1FromBytes(byte[] encoded, int offset)
 		{
-			java.math.BigInteger bigInteger = new java.math.BigInteger(1, Arrays.copyOfRange(barr, i, i + 32));
-			java.math.BigInteger bigInteger2 = new java.math.BigInteger(1, Arrays.copyOfRange(barr, i + 32, i + 64));
-			return G1.createPoint(bigInteger, bigInteger2);
+			java.math.BigInteger x = new java.math.BigInteger(1, Arrays.copyOfRange(encoded, offset, offset + 32));
+			java.math.BigInteger y = new java.math.BigInteger(1, Arrays.copyOfRange(encoded, offset + 32, offset + 64));
+			return G1.createPoint(x, y);
 		}
 
 		/// <summary>
-		/// Always uses the shared comb multiplier instance, whatever ecp is passed.
+		/// Always uses the shared comb multiplier instance, whatever point is passed.
 		/// </summary>
-		public static global::org.bouncycastle.math.ec.ECPoint multiplySecure(global::org.bouncycastle.math.ec.ECPoint ecp, java.math.BigInteger bi)
+		public static global::org.bouncycastle.math.ec.ECPoint multiplySecure(global::org.bouncycastle.math.ec.ECPoint point, java.math.BigInteger scalar)
 		{
-			return G1_SECURE_MULTIPLIER.multiply(ecp, bi);
+			return G1_SECURE_MULTIPLIER.multiply(point, scalar);
 		}
 
 		private SM9Curve()
@@ -59,8 +59,7 @@ namespace org.bouncycastle.math.ec.sm9
 
 		static SM9Curve()
 		{
-			global::org.bouncycastle.math.ec.sm9.Fp2 fp = new org.bouncycastle.math.ec.sm9.Fp2(new java.math.BigInteger("3722755292130B08D2AAB97FD34EC120EE265948D19C17ABF9B7213BAF82D65B", 16), new java.math.BigInteger("85AEF3D078640C98597B6027B441A01FF1DD2C190F5E93C454806C11D8806141", 16));
-			P2 = new org.bouncycastle.math.ec.sm9.SM9G2Point(fp, new org.bouncycastle.math.ec.sm9.Fp2(new java.math.BigInteger("A7CF28D519BE3DA65F3170153D278FF247EFBA98A71A08116215BBA5C999A7C7", 16), new java.math.BigInteger("17509B092E845C1266BA0D262CBEE6ED0736A96FA347C8BD856DC76B84EBEB96", 16)));
+			P2 = new org.bouncycastle.math.ec.sm9.SM9G2Point(new org.bouncycastle.math.ec.sm9.Fp2(new java.math.BigInteger("3722755292130B08D2AAB97FD34EC120EE265948D19C17ABF9B7213BAF82D65B", 16), new java.math.BigInteger("85AEF3D078640C98597B6027B441A01FF1DD2C190F5E93C454806C11D8806141", 16)), new org.bouncycastle.math.ec.sm9.Fp2(new java.math.BigInteger("A7CF28D519BE3DA65F3170153D278FF247EFBA98A71A08116215BBA5C999A7C7", 16), new java.math.BigInteger("17509B092E845C1266BA0D262CBEE6ED0736A96FA347C8BD856DC76B84EBEB96", 16)));
 			G1_SECURE_MULTIPLIER = new org.bouncycastle.math.ec.FixedPointCombMultiplier();
 		}
 	}

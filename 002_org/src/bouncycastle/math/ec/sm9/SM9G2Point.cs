@@ -15,76 +15,76 @@ namespace org.bouncycastle.math.ec.sm9
 
 		private static readonly global::org.bouncycastle.math.ec.sm9.Fp2 B_TWIST;
 
-		internal SM9G2Point(org.bouncycastle.math.ec.sm9.Fp2 fp, org.bouncycastle.math.ec.sm9.Fp2 fp2)
+		internal SM9G2Point(org.bouncycastle.math.ec.sm9.Fp2 xCoord, org.bouncycastle.math.ec.sm9.Fp2 yCoord)
 		{
-			x = fp;
-			y = fp2;
+			x = xCoord;
+			y = yCoord;
 			infinity = false;
 		}
 
 		/// <summary>
-		/// Montgomery ladder over N.bitLength() bits. sM9G2Point2 stays sM9G2Point plus this after
-		/// every step, and bits of bi above that width are ignored.
+		/// Montgomery ladder over N.bitLength() bits. r1 stays r0 plus this after
+		/// every step, and bits of scalar above that width are ignored.
 		/// </summary>
-		public virtual org.bouncycastle.math.ec.sm9.SM9G2Point multiply(java.math.BigInteger bi)
+		public virtual org.bouncycastle.math.ec.sm9.SM9G2Point multiply(java.math.BigInteger scalar)
 		{
 			// Infinity or a zero scalar returns INFINITY before the ladder runs.
-			if (infinity || bi.signum() == 0)
+			if (infinity || scalar.signum() == 0)
 			{
 				return INFINITY;
 			}
-			org.bouncycastle.math.ec.sm9.SM9G2Point sM9G2Point = INFINITY;
-			org.bouncycastle.math.ec.sm9.SM9G2Point sM9G2Point2 = this;
-			int num = global::org.bouncycastle.math.ec.sm9.SM9Curve.N.bitLength() - 1;
+			org.bouncycastle.math.ec.sm9.SM9G2Point r0 = INFINITY;
+			org.bouncycastle.math.ec.sm9.SM9G2Point r1 = this;
+			int bit = global::org.bouncycastle.math.ec.sm9.SM9Curve.N.bitLength() - 1;
 			while (true)
 			{
-				if (num < 0)
+				if (bit < 0)
 				{
 					break;
 				}
-				if (bi.testBit(num))
+				if (scalar.testBit(bit))
 				{
-					sM9G2Point = sM9G2Point.add(sM9G2Point2);
-					sM9G2Point2 = sM9G2Point2.twice();
+					r0 = r0.add(r1);
+					r1 = r1.twice();
 				}
 				else
 				{
-					sM9G2Point2 = sM9G2Point.add(sM9G2Point2);
-					sM9G2Point = sM9G2Point.twice();
+					r1 = r0.add(r1);
+					r0 = r0.twice();
 				}
-				num += -1;
+				bit += -1;
 			}
-			return sM9G2Point;
+			return r0;
 		}
 
 		/// <summary>
 		/// Affine chord addition on the twist y² = x³ + b with curve coefficient a = 0.
 		/// </summary>
-		public virtual org.bouncycastle.math.ec.sm9.SM9G2Point add(org.bouncycastle.math.ec.sm9.SM9G2Point smgp)
+		public virtual org.bouncycastle.math.ec.sm9.SM9G2Point add(org.bouncycastle.math.ec.sm9.SM9G2Point other)
 		{
 			if (infinity)
 			{
-				return smgp;
+				return other;
 			}
-			if (smgp.infinity)
+			if (other.infinity)
 			{
 				return this;
 			}
 			// With equal x the points are either negatives of each other, which sum to infinity,
 			// or the same point, which needs the tangent formula instead of a division by zero.
-			if (x.equals(smgp.x))
+			if (x.equals(other.x))
 			{
-				if (y.add(smgp.y).isZero())
+				if (y.add(other.y).isZero())
 				{
 					return INFINITY;
 				}
 				return twice();
 			}
 			// Slope λ = (y2 − y1)/(x2 − x1); x3 = λ² − x1 − x2; y3 = λ(x1 − x3) − y1.
-			org.bouncycastle.math.ec.sm9.Fp2 obj = smgp.y.subtract(y).multiply(smgp.x.subtract(x).invert());
-			org.bouncycastle.math.ec.sm9.Fp2 obj2 = obj.square().subtract(x).subtract(smgp.x);
-			org.bouncycastle.math.ec.sm9.Fp2 obj3 = obj.multiply(x.subtract(obj2)).subtract(y);
-			return new org.bouncycastle.math.ec.sm9.SM9G2Point(obj2, obj3);
+			org.bouncycastle.math.ec.sm9.Fp2 lambda = other.y.subtract(y).multiply(other.x.subtract(x).invert());
+			org.bouncycastle.math.ec.sm9.Fp2 x3 = lambda.square().subtract(x).subtract(other.x);
+			org.bouncycastle.math.ec.sm9.Fp2 y3 = lambda.multiply(x.subtract(x3)).subtract(y);
+			return new org.bouncycastle.math.ec.sm9.SM9G2Point(x3, y3);
 		}
 
 		private SM9G2Point()
@@ -95,34 +95,34 @@ namespace org.bouncycastle.math.ec.sm9
 		}
 
 		/// <summary>
-		/// Checks y² = x³ + fp. The point at infinity always passes.
+		/// Checks y² = x³ + b. The point at infinity always passes.
 		/// </summary>
-		internal virtual bool isOnCurve(org.bouncycastle.math.ec.sm9.Fp2 fp)
+		internal virtual bool isOnCurve(org.bouncycastle.math.ec.sm9.Fp2 b)
 		{
 			if (infinity)
 			{
 				return true;
 			}
-			return y.square().equals(x.square().multiply(x).add(fp));
+			return y.square().equals(x.square().multiply(x).add(b));
 		}
 
 		/// <summary>
 		/// Each Fp2 is written as 32 bytes of b followed by 32 bytes of a, so the u coefficient
 		/// comes first.
 		/// </summary>
-		private static byte[] fp2Bytes(org.bouncycastle.math.ec.sm9.Fp2 fp)
+		private static byte[] fp2Bytes(org.bouncycastle.math.ec.sm9.Fp2 element)
 		{
-			byte[] sourceArray = BigIntegers.asUnsignedByteArray(32, fp.b);
-			byte[] sourceArray2 = BigIntegers.asUnsignedByteArray(32, fp.a);
-			return Arrays.concatenate(sourceArray, sourceArray2);
+			byte[] bBytes = BigIntegers.asUnsignedByteArray(32, element.b);
+			byte[] aBytes = BigIntegers.asUnsignedByteArray(32, element.a);
+			return Arrays.concatenate(bBytes, aBytes);
 		}
 
-		private static org.bouncycastle.math.ec.sm9.Fp2 fp2FromBytes(byte[] barr, int i)
+		private static org.bouncycastle.math.ec.sm9.Fp2 fp2FromBytes(byte[] encoded, int offset)
 		{
-			java.math.BigInteger bigInteger = new java.math.BigInteger(1, Arrays.copyOfRange(barr, i, i + 32));
-			java.math.BigInteger bigInteger2 = new java.math.BigInteger(1, Arrays.copyOfRange(barr, i + 32, i + 64));
+			java.math.BigInteger bPart = new java.math.BigInteger(1, Arrays.copyOfRange(encoded, offset, offset + 32));
+			java.math.BigInteger aPart = new java.math.BigInteger(1, Arrays.copyOfRange(encoded, offset + 32, offset + 64));
 			// Swapped to match fp2Bytes: the first 32 bytes are b and the next 32 are a.
-			return new org.bouncycastle.math.ec.sm9.Fp2(bigInteger2, bigInteger);
+			return new org.bouncycastle.math.ec.sm9.Fp2(aPart, bPart);
 		}
 
 		internal virtual org.bouncycastle.math.ec.sm9.SM9G2Point twice()
@@ -132,14 +132,14 @@ namespace org.bouncycastle.math.ec.sm9
 			{
 				return INFINITY;
 			}
-			org.bouncycastle.math.ec.sm9.Fp2 obj = x.square();
+			org.bouncycastle.math.ec.sm9.Fp2 xSquared = x.square();
 			// Tangent slope λ = 3x²/(2y); there is no a-term because the curve coefficient a is 0.
-			org.bouncycastle.math.ec.sm9.Fp2 obj2 = obj.add(obj).add(obj);
-			org.bouncycastle.math.ec.sm9.Fp2 obj3 = y.add(y);
-			org.bouncycastle.math.ec.sm9.Fp2 obj4 = obj2.multiply(obj3.invert());
-			org.bouncycastle.math.ec.sm9.Fp2 obj5 = obj4.square().subtract(x).subtract(x);
-			org.bouncycastle.math.ec.sm9.Fp2 obj6 = obj4.multiply(x.subtract(obj5)).subtract(y);
-			return new org.bouncycastle.math.ec.sm9.SM9G2Point(obj5, obj6);
+			org.bouncycastle.math.ec.sm9.Fp2 threeXSquared = xSquared.add(xSquared).add(xSquared);
+			org.bouncycastle.math.ec.sm9.Fp2 twoY = y.add(y);
+			org.bouncycastle.math.ec.sm9.Fp2 lambda = threeXSquared.multiply(twoY.invert());
+			org.bouncycastle.math.ec.sm9.Fp2 x3 = lambda.square().subtract(x).subtract(x);
+			org.bouncycastle.math.ec.sm9.Fp2 y3 = lambda.multiply(x.subtract(x3)).subtract(y);
+			return new org.bouncycastle.math.ec.sm9.SM9G2Point(x3, y3);
 		}
 
 		public virtual bool isInfinity()
@@ -150,29 +150,29 @@ namespace org.bouncycastle.math.ec.sm9
 		public virtual byte[] getEncoded()
 		{
 			// Layout: 0x04 marker, then x as 64 bytes and y as 64 bytes, so 1 + 2·64 = 129 bytes.
-			byte[] array = new byte[129];
-			array[0] = 4;
-			byte[] sourceArray = global::org.bouncycastle.math.ec.sm9.SM9G2Point.fp2Bytes(x);
-			byte[] sourceArray2 = global::org.bouncycastle.math.ec.sm9.SM9G2Point.fp2Bytes(y);
-			global::System.Array.Copy(sourceArray, 0, array, 1, 64);
-			global::System.Array.Copy(sourceArray2, 0, array, 65, 64);
-			return array;
+			byte[] encoded = new byte[129];
+			encoded[0] = 4;
+			byte[] xBytes = global::org.bouncycastle.math.ec.sm9.SM9G2Point.fp2Bytes(x);
+			byte[] yBytes = global::org.bouncycastle.math.ec.sm9.SM9G2Point.fp2Bytes(y);
+			global::System.Array.Copy(xBytes, 0, encoded, 1, 64);
+			global::System.Array.Copy(yBytes, 0, encoded, 65, 64);
+			return encoded;
 		}
 
-		public static global::org.bouncycastle.math.ec.sm9.SM9G2Point decode(byte[] barr)
+		public static global::org.bouncycastle.math.ec.sm9.SM9G2Point decode(byte[] encoded)
 		{
 			// Only the 129-byte form that starts with 0x04 is accepted.
-			if (barr.Length != 129 || (barr[0] & 0xFF) != 4)
+			if (encoded.Length != 129 || (encoded[0] & 0xFF) != 4)
 			{
 				throw new java.lang.IllegalArgumentException("invalid SM9 G2 point encoding");
 			}
-			org.bouncycastle.math.ec.sm9.SM9G2Point sM9G2Point = new org.bouncycastle.math.ec.sm9.SM9G2Point(fp2FromBytes(barr, 1), fp2FromBytes(barr, 65));
+			org.bouncycastle.math.ec.sm9.SM9G2Point point = new org.bouncycastle.math.ec.sm9.SM9G2Point(fp2FromBytes(encoded, 1), fp2FromBytes(encoded, 65));
 			// Rejects coordinates that are not on y² = x³ + B_TWIST.
-			if (!sM9G2Point.isOnCurve(global::org.bouncycastle.math.ec.sm9.SM9G2Point.B_TWIST))
+			if (!point.isOnCurve(global::org.bouncycastle.math.ec.sm9.SM9G2Point.B_TWIST))
 			{
 				throw new java.lang.IllegalArgumentException("SM9 G2 point not on the twist curve");
 			}
-			return sM9G2Point;
+			return point;
 		}
 
 		public override bool equals(object value)
@@ -185,16 +185,15 @@ namespace org.bouncycastle.math.ec.sm9
 			{
 				return false;
 			}
-			org.bouncycastle.math.ec.sm9.SM9G2Point sM9G2Point = (org.bouncycastle.math.ec.sm9.SM9G2Point)value;
+			org.bouncycastle.math.ec.sm9.SM9G2Point other = (org.bouncycastle.math.ec.sm9.SM9G2Point)value;
 			// Infinity equals only infinity; its x and y are null and are never compared.
-			if (infinity || sM9G2Point.infinity)
+			if (infinity || other.infinity)
 			{
-				return infinity == sM9G2Point.infinity;
+				return infinity == other.infinity;
 			}
-			if (x.equals(sM9G2Point.x))
+			if (x.equals(other.x))
 			{
-				global::org.bouncycastle.math.ec.sm9.Fp2 obj = sM9G2Point.y;
-				return y.equals(obj);
+				return y.equals(other.y);
 			}
 			return false;
 		}

@@ -16,15 +16,15 @@ namespace org.bouncycastle.math.ec.sm9
 
 			internal readonly Fp12 y;
 
-			internal Pt(Fp12 f1, Fp12 f2)
+			internal Pt(Fp12 xCoord, Fp12 yCoord)
 			{
-				x = f1;
-				y = f2;
+				x = xCoord;
+				y = yCoord;
 			}
 
-			internal Pt frobenius(java.math.BigInteger bi)
+			internal Pt frobenius(java.math.BigInteger exponent)
 			{
-				return new Pt(x.pow(bi), y.pow(bi));
+				return new Pt(x.pow(exponent), y.pow(exponent));
 			}
 
 			internal Pt negate()
@@ -41,10 +41,10 @@ namespace org.bouncycastle.math.ec.sm9
 
 			internal readonly Fp12 val;
 
-			internal Step(Pt smpp, Fp12 f)
+			internal Step(Pt point, Fp12 lineValue)
 			{
-				t = smpp;
-				val = f;
+				t = point;
+				val = lineValue;
 			}
 		}
 
@@ -67,113 +67,111 @@ namespace org.bouncycastle.math.ec.sm9
 		{
 			// Output is 12 blocks of 32 bytes: the three Fp4 parts in order c, b, a, each written
 			// highest-index coefficient first.
-			byte[] array = new byte[384];
-			int i = 0;
-			int num = putBlock(array, i, f.c);
-			int num2 = putBlock(array, num, f.b);
-			putBlock(array, num2, f.a);
-			return array;
+			byte[] encoded = new byte[384];
+			int afterC = putBlock(encoded, 0, f.c);
+			int afterB = putBlock(encoded, afterC, f.b);
+			putBlock(encoded, afterB, f.a);
+			return encoded;
 		}
 
-		public static Fp12 pairing(ECPoint ecp, SM9G2Point smgp)
+		public static Fp12 pairing(ECPoint g1Point, SM9G2Point g2Point)
 		{
-			ECPoint eCPoint = ecp.normalize();
-			Fp12 f = fpTo12(eCPoint.getAffineXCoord().toBigInteger());
-			Fp12 f2 = fpTo12(eCPoint.getAffineYCoord().toBigInteger());
-			Pt pt = psi(smgp);
-			Fp12 fp = Fp12.ONE;
-			Pt pt2 = pt;
+			ECPoint normalized = g1Point.normalize();
+			Fp12 xP = fpTo12(normalized.getAffineXCoord().toBigInteger());
+			Fp12 yP = fpTo12(normalized.getAffineYCoord().toBigInteger());
+			Pt q = psi(g2Point);
+			Fp12 acc = Fp12.ONE;
+			Pt t = q;
 			java.math.BigInteger loop = SM9Curve.LOOP;
-			// Skips the top bit of LOOP, since starting from pt already accounts for it; each
-			// remaining bit doubles, then adds pt when set.
+			// Skips the top bit of LOOP, since starting from q already accounts for it; each
+			// remaining bit doubles, then adds q when set.
 			for (int i = loop.bitLength() - 2; i >= 0; i--)
 			{
-				Fp12 f3 = fp.square();
-				Step step = lineDouble(pt2, f, f2);
-				pt2 = step.t;
-				fp = f3.multiply(step.val);
+				Fp12 squared = acc.square();
+				Step step = lineDouble(t, xP, yP);
+				t = step.t;
+				acc = squared.multiply(step.val);
 				if (loop.testBit(i))
 				{
-					Step step2 = lineAdd(pt2, pt, f, f2);
-					pt2 = step2.t;
-					fp = fp.multiply(step2.val);
+					Step step2 = lineAdd(t, q, xP, yP);
+					t = step2.t;
+					acc = acc.multiply(step2.val);
 				}
 			}
 			// The two Frobenius images give the final correction steps: add psi^Q, then add the
 			// negation of psi^(Q^2).
-			Pt pt3 = pt.frobenius(Q);
-			Pt pt4 = pt.frobenius(Q2);
-			Step step3 = lineAdd(pt2, pt3, f, f2);
-			Fp12 f4 = fp.multiply(step3.val);
-			Fp12 f5 = f4.multiply(lineAdd(step3.t, pt4.negate(), f, f2).val);
+			Pt q1 = q.frobenius(Q);
+			Pt q2 = q.frobenius(Q2);
+			Step step3 = lineAdd(t, q1, xP, yP);
+			Fp12 withQ1 = acc.multiply(step3.val);
+			Fp12 millerValue = withQ1.multiply(lineAdd(step3.t, q2.negate(), xP, yP).val);
 			// Raising to (Q^12 - 1)/N maps the Miller-loop value to the unique pairing result,
 			// removing factors that depend on the line representation.
-			return f5.pow(FINAL_EXP);
+			return millerValue.pow(FINAL_EXP);
 		}
 
-		private static int putFp(byte[] barr, int i, java.math.BigInteger bi)
+		private static int putFp(byte[] output, int offset, java.math.BigInteger value)
 		{
 			// Reducing mod Q first keeps every value below the field size, so it always fits the
 			// fixed 32-byte slot, padded with leading zeros.
-			byte[] src = org.bouncycastle.util.BigIntegers.asUnsignedByteArray(32, bi.mod(Q));
-			System.Array.Copy(src, 0, barr, i, 32);
-			return i + 32;
+			byte[] src = org.bouncycastle.util.BigIntegers.asUnsignedByteArray(32, value.mod(Q));
+			System.Array.Copy(src, 0, output, offset, 32);
+			return offset + 32;
 		}
 
-		private static int putBlock(byte[] barr, int i, Fp4 f)
+		private static int putBlock(byte[] output, int offset, Fp4 element)
 		{
-			int num = putFp(barr, i, f.b.b);
-			int num2 = putFp(barr, num, f.b.a);
-			int num3 = putFp(barr, num2, f.a.b);
-			int result = putFp(barr, num3, f.a.a);
-			return result;
+			int offset1 = putFp(output, offset, element.b.b);
+			int offset2 = putFp(output, offset1, element.b.a);
+			int offset3 = putFp(output, offset2, element.a.b);
+			return putFp(output, offset3, element.a.a);
 		}
 
-		private static Fp12 fpTo12(java.math.BigInteger bi)
+		private static Fp12 fpTo12(java.math.BigInteger value)
 		{
 			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Fp2).TypeHandle);
-			return fp2To12(new Fp2(bi, java.math.BigInteger.ZERO));
+			return fp2To12(new Fp2(value, java.math.BigInteger.ZERO));
 		}
 
-		private static Fp12 fp2To12(Fp2 f)
+		private static Fp12 fp2To12(Fp2 element)
 		{
 			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Fp12).TypeHandle);
 			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Fp4).TypeHandle);
-			return new Fp12(new Fp4(f, Fp2.ZERO), Fp4.ZERO, Fp4.ZERO);
+			return new Fp12(new Fp4(element, Fp2.ZERO), Fp4.ZERO, Fp4.ZERO);
 		}
 
-		private static Pt psi(SM9G2Point smgp)
+		private static Pt psi(SM9G2Point point)
 		{
 			// Maps the twisted point into Fp12 by scaling x by W^-2 and y by W^-3, so both curves'
 			// points share one field for the line functions.
-			return new Pt(fp2To12(smgp.x).multiply(WM2), fp2To12(smgp.y).multiply(WM3));
+			return new Pt(fp2To12(point.x).multiply(WM2), fp2To12(point.y).multiply(WM3));
 		}
 
-		private static Step lineDouble(Pt smpp, Fp12 f1, Fp12 f2)
+		private static Step lineDouble(Pt t, Fp12 xP, Fp12 yP)
 		{
-			Fp12 x = smpp.x;
-			Fp12 y = smpp.y;
-			Fp12 fp = x.square();
+			Fp12 x = t.x;
+			Fp12 y = t.y;
+			Fp12 xSquared = x.square();
 			// Tangent slope 3x^2/(2y); inverting 2y fails if y is zero.
-			Fp12 fp2 = fp.add(fp).add(fp).multiply(y.add(y).invert());
-			Fp12 f3 = fp2.square().subtract(x).subtract(x);
-			Fp12 f4 = fp2.multiply(x.subtract(f3)).subtract(y);
-			Fp12 f5 = f2.subtract(y).subtract(fp2.multiply(f1.subtract(x)));
-			return new Step(new Pt(f3, f4), f5);
+			Fp12 lambda = xSquared.add(xSquared).add(xSquared).multiply(y.add(y).invert());
+			Fp12 x3 = lambda.square().subtract(x).subtract(x);
+			Fp12 y3 = lambda.multiply(x.subtract(x3)).subtract(y);
+			Fp12 line = yP.subtract(y).subtract(lambda.multiply(xP.subtract(x)));
+			return new Step(new Pt(x3, y3), line);
 		}
 
-		private static Step lineAdd(Pt smpp1, Pt smpp2, Fp12 f1, Fp12 f2)
+		private static Step lineAdd(Pt t, Pt q, Fp12 xP, Fp12 yP)
 		{
-			Fp12 x = smpp1.x;
-			Fp12 y = smpp1.y;
-			Fp12 x2 = smpp2.x;
-			Fp12 y2 = smpp2.y;
+			Fp12 x = t.x;
+			Fp12 y = t.y;
+			Fp12 x2 = q.x;
+			Fp12 y2 = q.y;
 			// Chord slope; x2 must differ from x, or the inverse has no value.
-			Fp12 fp = y2.subtract(y).multiply(x2.subtract(x).invert());
-			Fp12 f3 = fp.square().subtract(x).subtract(x2);
-			Fp12 f4 = fp.multiply(x.subtract(f3)).subtract(y);
-			Fp12 f5 = f2.subtract(y).subtract(fp.multiply(f1.subtract(x)));
-			return new Step(new Pt(f3, f4), f5);
+			Fp12 lambda = y2.subtract(y).multiply(x2.subtract(x).invert());
+			Fp12 x3 = lambda.square().subtract(x).subtract(x2);
+			Fp12 y3 = lambda.multiply(x.subtract(x3)).subtract(y);
+			Fp12 line = yP.subtract(y).subtract(lambda.multiply(xP.subtract(x)));
+			return new Step(new Pt(x3, y3), line);
 		}
 
 		private SM9Pairing()
@@ -182,9 +180,9 @@ namespace org.bouncycastle.math.ec.sm9
 
 		static SM9Pairing()
 		{
-			Fp12 fp = Fp12.W.multiply(Fp12.W);
-			WM2 = fp.invert();
-			WM3 = fp.multiply(Fp12.W).invert();
+			Fp12 wSquared = Fp12.W.multiply(Fp12.W);
+			WM2 = wSquared.invert();
+			WM3 = wSquared.multiply(Fp12.W).invert();
 		}
 	}
 }
