@@ -10,7 +10,7 @@ namespace jnr.ffi.mapper
         /// and a context and returns a J; in C# both erase to object, so callers must cast.
         /// </summary>
         [global::IKVM.Attributes.Signature("(TN;Ljnr/ffi/mapper/FromNativeContext;)TJ;")]
-        object fromNative(object obj, global::jnr.ffi.mapper.FromNativeContext fnc);
+        object fromNative(object nativeValue, global::jnr.ffi.mapper.FromNativeContext context);
         
         /// <summary>
         /// Returns the class of N, the native type this converter reads from.

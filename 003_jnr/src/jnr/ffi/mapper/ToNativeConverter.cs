@@ -10,7 +10,7 @@ namespace jnr.ffi.mapper
         /// to object in C#.
         /// </summary>
         [global::IKVM.Attributes.Signature("(TJ;Ljnr/ffi/mapper/ToNativeContext;)TN;")]
-        object toNative(object obj, global::jnr.ffi.mapper.ToNativeContext tnc);
+        object toNative(object javaValue, global::jnr.ffi.mapper.ToNativeContext context);
         
         /// <summary>
         /// Class of N, the native type that toNative produces.
@@ -117,7 +117,7 @@ namespace jnr.ffi.mapper
             // Receives the original J value, the N value produced for it, and the same kind of
             // context that toNative gets.
             [global::IKVM.Attributes.Signature("(TJ;TN;Ljnr/ffi/mapper/ToNativeContext;)V")]
-            void postInvoke(object obj1, object obj2, global::jnr.ffi.mapper.ToNativeContext tnc);
+            void postInvoke(object javaValue, object nativeValue, global::jnr.ffi.mapper.ToNativeContext context);
         }
         
         /// <summary>
