@@ -95,8 +95,8 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
         string[] authNames = new string[0];
         // The GenericType subclass keeps the File type for the JAX-RS reader, so the response is
         // read as File and the cast below matches it.
-        GetSharedLinkReturnType local = new GetSharedLinkReturnType();
-        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "GET", queryParameters, null, headerParams, formParams, accept, contentType, authNames, local);
+        GetSharedLinkReturnType returnType = new GetSharedLinkReturnType();
+        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "GET", queryParameters, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -112,7 +112,7 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
     {
         // The body is not checked for null, so a PUT with no body is allowed and the server then
         // applies its defaults.
-        object obj = body;
+        object postBody = body;
         if (fields == null)
         {
             throw new ApiException(400, "Missing the required parameter 'fields' when calling putFilesIdAddSharedLink");
@@ -137,10 +137,10 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
             };
         string contentType = apiClient.selectHeaderContentType(contentTypes);
         string[] authNames = new string[0];
-        AddSharedLinkReturnType local = new AddSharedLinkReturnType();
+        AddSharedLinkReturnType returnType = new AddSharedLinkReturnType();
         // Same path as the other shared-link calls. Only the fragment and the body distinguish add
         // from update and remove.
-        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "PUT", queryParameters, obj, headerParams, formParams, accept, contentType, authNames, local);
+        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "PUT", queryParameters, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -154,7 +154,7 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
         "ch.talrinex.core.box.io.swagger.client.ApiException"})]
     public virtual ch.talrinex.core.box.io.swagger.client.model.File putFilesIdRemoveSharedLink(string fields, string fileId, ch.talrinex.core.box.io.swagger.client.model.FilesFileIdremoveSharedLinkBody body)
     {
-        object obj = body;
+        object postBody = body;
         if (fields == null)
         {
             throw new ApiException(400, "Missing the required parameter 'fields' when calling putFilesIdRemoveSharedLink");
@@ -177,8 +177,8 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
             };
         string contentType = apiClient.selectHeaderContentType(contentTypes);
         string[] authNames = new string[0];
-        RemoveSharedLinkReturnType local = new RemoveSharedLinkReturnType();
-        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "PUT", queryParameters, obj, headerParams, formParams, accept, contentType, authNames, local);
+        RemoveSharedLinkReturnType returnType = new RemoveSharedLinkReturnType();
+        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "PUT", queryParameters, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -192,7 +192,7 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
         "ch.talrinex.core.box.io.swagger.client.ApiException"})]
     public virtual ch.talrinex.core.box.io.swagger.client.model.File putFilesIdUpdateSharedLink(string fields, string fileId, ch.talrinex.core.box.io.swagger.client.model.FilesFileIdupdateSharedLinkBody body)
     {
-        object obj = body;
+        object postBody = body;
         if (fields == null)
         {
             throw new ApiException(400, "Missing the required parameter 'fields' when calling putFilesIdUpdateSharedLink");
@@ -215,8 +215,8 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
             };
         string contentType = apiClient.selectHeaderContentType(contentTypes);
         string[] authNames = new string[0];
-        UpdateSharedLinkReturnType local = new UpdateSharedLinkReturnType();
-        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "PUT", queryParameters, obj, headerParams, formParams, accept, contentType, authNames, local);
+        UpdateSharedLinkReturnType returnType = new UpdateSharedLinkReturnType();
+        return (ch.talrinex.core.box.io.swagger.client.model.File)apiClient.invokeAPI(path, "PUT", queryParameters, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>

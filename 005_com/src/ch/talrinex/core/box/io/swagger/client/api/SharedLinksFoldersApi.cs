@@ -93,8 +93,8 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
         string[] authNames = new string[0];
         // This nested type refers to the folder class's own GetSharedLinkReturnType, whose generic
         // signature targets Folder, matching the cast below.
-        GetSharedLinkReturnType local = new GetSharedLinkReturnType();
-        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "GET", queryParameters, null, headerParams, formParams, accept, contentType, authNames, local);
+        GetSharedLinkReturnType returnType = new GetSharedLinkReturnType();
+        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "GET", queryParameters, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -109,7 +109,7 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
     public virtual ch.talrinex.core.box.io.swagger.client.model.Folder putFoldersIdAddSharedLink(string fields, string folderId, ch.talrinex.core.box.io.swagger.client.model.FoldersFolderIdaddSharedLinkBody body)
     {
         // The body may be null; only fields and folderId are required.
-        object obj = body;
+        object postBody = body;
         if (fields == null)
         {
             throw new ApiException(400, "Missing the required parameter 'fields' when calling putFoldersIdAddSharedLink");
@@ -133,10 +133,10 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
             };
         string contentType = apiClient.selectHeaderContentType(contentTypes);
         string[] authNames = new string[0];
-        AddSharedLinkReturnType local = new AddSharedLinkReturnType();
+        AddSharedLinkReturnType returnType = new AddSharedLinkReturnType();
         // The add, remove and update calls share one route and method and differ only by fragment
         // and body.
-        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "PUT", queryParameters, obj, headerParams, formParams, accept, contentType, authNames, local);
+        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "PUT", queryParameters, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
         "ch.talrinex.core.box.io.swagger.client.ApiException"})]
     public virtual ch.talrinex.core.box.io.swagger.client.model.Folder putFoldersIdRemoveSharedLink(string fields, string folderId, ch.talrinex.core.box.io.swagger.client.model.FoldersFolderIdremoveSharedLinkBody body)
     {
-        object obj = body;
+        object postBody = body;
         if (fields == null)
         {
             throw new ApiException(400, "Missing the required parameter 'fields' when calling putFoldersIdRemoveSharedLink");
@@ -173,8 +173,8 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
             };
         string contentType = apiClient.selectHeaderContentType(contentTypes);
         string[] authNames = new string[0];
-        RemoveSharedLinkReturnType local = new RemoveSharedLinkReturnType();
-        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "PUT", queryParameters, obj, headerParams, formParams, accept, contentType, authNames, local);
+        RemoveSharedLinkReturnType returnType = new RemoveSharedLinkReturnType();
+        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "PUT", queryParameters, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -188,7 +188,7 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
         "ch.talrinex.core.box.io.swagger.client.ApiException"})]
     public virtual ch.talrinex.core.box.io.swagger.client.model.Folder putFoldersIdUpdateSharedLink(string fields, string folderId, ch.talrinex.core.box.io.swagger.client.model.FoldersFolderIdupdateSharedLinkBody body)
     {
-        object obj = body;
+        object postBody = body;
         if (fields == null)
         {
             throw new ApiException(400, "Missing the required parameter 'fields' when calling putFoldersIdUpdateSharedLink");
@@ -211,8 +211,8 @@ namespace ch.talrinex.core.box.io.swagger.client.api {
             };
         string contentType = apiClient.selectHeaderContentType(contentTypes);
         string[] authNames = new string[0];
-        UpdateSharedLinkReturnType local = new UpdateSharedLinkReturnType();
-        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "PUT", queryParameters, obj, headerParams, formParams, accept, contentType, authNames, local);
+        UpdateSharedLinkReturnType returnType = new UpdateSharedLinkReturnType();
+        return (ch.talrinex.core.box.io.swagger.client.model.Folder)apiClient.invokeAPI(path, "PUT", queryParameters, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
