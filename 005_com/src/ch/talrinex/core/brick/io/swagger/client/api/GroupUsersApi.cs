@@ -113,9 +113,7 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			// locally with a 400 ApiException and nothing is sent.
 			if (object.ReferenceEquals(id, null))
 			{
-				int num = 400;
-				string @string = "Missing the required parameter \'id\' when calling deleteGroupUsersId";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num, @string);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'id\' when calling deleteGroupUsersId");
 			}
 			if (object.ReferenceEquals(groupId, null))
 			{
@@ -125,26 +123,26 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			{
 				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'userId\' when calling deleteGroupUsersId");
 			}
-			string text = "/group_users/{id}";
+			string path = "/group_users/{id}";
 			// The id is escaped before it goes into the path; replaceAll treats its pattern as a
 			// regular expression, hence the escaped braces.
-			text = java.lang.String.instancehelper_replaceAll(text, "\\{id\\}", this.apiClient.escapeString(id.toString()));
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
+			path = java.lang.String.instancehelper_replaceAll(path, "\\{id\\}", this.apiClient.escapeString(id.toString()));
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
 			// The group and user go in the query string, not the path, even though both are
 			// required here.
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "group_id", groupId));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "user_id", userId));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "group_id", groupId));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "user_id", userId));
 			// An empty accept list leaves the choice of Accept header to the ApiClient; no
 			// response body is read because the type token is null.
-			string[] array = new string[0];
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string[] accepts = new string[0];
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			// No auth names are given, so any credentials must come from the ApiClient itself.
 			string[] authNames = new string[0];
-			this.apiClient.invokeAPI(text, "DELETE", list, null, map, map2, text2, text3, authNames, null);
+			this.apiClient.invokeAPI(path, "DELETE", queryParams, null, headerParams, formParams, accept, contentType, authNames, null);
 		}
 		
 		// List a group&#39;s users.
@@ -166,25 +164,25 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			
 			// No argument is checked, so all four may be null; a null value is passed to
 			// parameterToPairs like any other and left to it.
-			string text = "/group_users";
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
+			string path = "/group_users";
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
 			// Query order follows these calls: user_id, cursor, per_page, group_id.
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "user_id", userId));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "group_id", groupId));
-			string[] array = new string[]
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "user_id", userId));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "group_id", groupId));
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new GroupUsersApi.GroupUserListType(this);
-			return (java.util.List)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, authNames, genericType);
+			return (java.util.List)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 		
 		// Updates the access level a user has been granted for the group. 
@@ -200,36 +198,34 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 		{
 			
 			// The body is sent as the request entity in JSON, per the content type chosen below.
-			object obj = body;
-			if (object.ReferenceEquals(obj, null))
+			object postBody = body;
+			if (object.ReferenceEquals(postBody, null))
 			{
-				int num = 400;
-				string @string = "Missing the required parameter \'body\' when calling patchGroupUsersId";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num, @string);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'body\' when calling patchGroupUsersId");
 			}
 			if (object.ReferenceEquals(id, null))
 			{
 				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'id\' when calling patchGroupUsersId");
 			}
-			string text = "/group_users/{id}";
+			string path = "/group_users/{id}";
 			// Only the id goes in the path; any other change comes from the body.
-			text = java.lang.String.instancehelper_replaceAll(text, "\\{id\\}", this.apiClient.escapeString(id.toString()));
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
-			string[] array = new string[]
+			path = java.lang.String.instancehelper_replaceAll(path, "\\{id\\}", this.apiClient.escapeString(id.toString()));
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[]
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[]
 			{
 				"application/json"
 			};
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new GroupUsersApi.PatchGroupUserType(this);
-			return (ch.talrinex.core.brick.io.swagger.client.model.GroupUserEntity)this.apiClient.invokeAPI(text, "PATCH", list, obj, map, map2, text2, text3, authNames, genericType);
+			return (ch.talrinex.core.brick.io.swagger.client.model.GroupUserEntity)this.apiClient.invokeAPI(path, "PATCH", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 		
 		// Grant access of a group to a user.
@@ -244,30 +240,28 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			
 			// Unlike delete, the new membership is described wholly by the body, with no path or
 			// query values.
-			object obj = body;
-			if (object.ReferenceEquals(obj, null))
+			object postBody = body;
+			if (object.ReferenceEquals(postBody, null))
 			{
-				int num = 400;
-				string @string = "Missing the required parameter \'body\' when calling postGroupUsers";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num, @string);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'body\' when calling postGroupUsers");
 			}
-			string text = "/group_users";
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
-			string[] array = new string[]
+			string path = "/group_users";
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[]
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[]
 			{
 				"application/json"
 			};
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new GroupUsersApi.PostGroupUserType(this);
-			return (ch.talrinex.core.brick.io.swagger.client.model.GroupUserEntity)this.apiClient.invokeAPI(text, "POST", list, obj, map, map2, text2, text3, authNames, genericType);
+			return (ch.talrinex.core.brick.io.swagger.client.model.GroupUserEntity)this.apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 	}
 }
