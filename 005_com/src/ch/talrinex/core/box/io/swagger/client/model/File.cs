@@ -158,10 +158,10 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			}
 			// Uses the value's own toString; for the two enums this is the wire text, for example
 			// "active".
-			string obj = java.lang.Object.instancehelper_toString(o);
+			string rendered = java.lang.Object.instancehelper_toString(o);
 			// Multi-line nested output, such as a Folder dump, gets four extra spaces after each
 			// line break so it nests under its field label; for example "a\nb" becomes "a\n    b".
-			return obj.Replace("\n", "\n    ");
+			return rendered.Replace("\n", "\n    ");
 		}
 
 		[IKVM.Attributes.LineNumberTable(new byte[]
@@ -903,7 +903,7 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			}
 			// Exact runtime type is required, so a subclass instance never equals a File even with
 			// the same fields; this keeps equals symmetric.
-			if (o == null || GetType() != ((object)o).GetType())
+			if (o == null || GetType() != o.GetType())
 			{
 				return false;
 			}
@@ -1004,8 +1004,8 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 				159, 131, 98, 107, 104
 			})]
 			[IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-			private TypeEnum(string text, int ordinal, string value)
-				: base(text, ordinal)
+			private TypeEnum(string name, int ordinal, string value)
+				: base(name, ordinal)
 			{
 				this.value = value;
 			}
@@ -1059,12 +1059,12 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			})]
 			public static global::ch.talrinex.core.box.io.swagger.client.model.File.TypeEnum fromValue(string text)
 			{
-				TypeEnum[] array = values();
+				TypeEnum[] constants = values();
 				int i = 0;
-				int num = array.Length;
-				while (i < num)
+				int count = constants.Length;
+				while (i < count)
 				{
-					TypeEnum typeEnum = array[i];
+					TypeEnum typeEnum = constants[i];
 					// Matching is exact and case-sensitive against the wire value "file", not the
 					// constant name "FILE"; "File" or "FILE" in JSON therefore yields null.
 					if (java.lang.String.instancehelper_equals(java.lang.String.valueOf(typeEnum.value), text))
@@ -1134,8 +1134,8 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 				159, 115, 130, 107, 104
 			})]
 			[IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-			private ItemStatusEnum(string text, int ordinal, string value)
-				: base(text, ordinal)
+			private ItemStatusEnum(string name, int ordinal, string value)
+				: base(name, ordinal)
 			{
 				this.value = value;
 			}
@@ -1192,12 +1192,12 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			})]
 			public static global::ch.talrinex.core.box.io.swagger.client.model.File.ItemStatusEnum fromValue(string text)
 			{
-				ItemStatusEnum[] array = values();
+				ItemStatusEnum[] constants = values();
 				int i = 0;
-				int num = array.Length;
-				while (i < num)
+				int count = constants.Length;
+				while (i < count)
 				{
-					ItemStatusEnum itemStatusEnum = array[i];
+					ItemStatusEnum itemStatusEnum = constants[i];
 					// String.valueOf turns a null value into the text "null", so a null text never
 					// matches here; an unknown or null input falls through to return null rather
 					// than throwing, which lets Jackson leave item_status null instead of failing

@@ -459,11 +459,11 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			}
 
 			[LineNumberTable((ushort)44)]
-			public static FileSharedLink.AccessEnum valueOf(string a)
+			public static FileSharedLink.AccessEnum valueOf(string name)
 			{
 				// Unlike fromValue, this takes the constant name ("OPEN"), not the JSON text
 				// ("open"), and throws for an unknown name instead of returning null.
-				return (FileSharedLink.AccessEnum)j.lang.Enum.valueOf(ClassLiteral<FileSharedLink.AccessEnum>.Value, a);
+				return (FileSharedLink.AccessEnum)j.lang.Enum.valueOf(ClassLiteral<FileSharedLink.AccessEnum>.Value, name);
 			}
 
 			[JsonValueAttribute(new object[] { (byte)64, "Lcom/fasterxml/jackson/annotation/JsonValue;" })]
@@ -568,11 +568,11 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			}
 
 			[LineNumberTable((ushort)79)]
-			public static FileSharedLink.EffectiveAccessEnum valueOf(string a)
+			public static FileSharedLink.EffectiveAccessEnum valueOf(string name)
 			{
 				// Expects the constant name such as "COMPANY"; the JSON form "company" goes
 				// through fromValue instead.
-				return (FileSharedLink.EffectiveAccessEnum)j.lang.Enum.valueOf(ClassLiteral<FileSharedLink.EffectiveAccessEnum>.Value, a);
+				return (FileSharedLink.EffectiveAccessEnum)j.lang.Enum.valueOf(ClassLiteral<FileSharedLink.EffectiveAccessEnum>.Value, name);
 			}
 
 			[LineNumberTable((ushort)91)]
@@ -666,11 +666,11 @@ namespace ch.talrinex.core.box.io.swagger.client.model
 			}
 
 			[LineNumberTable((ushort)114)]
-			public static FileSharedLink.EffectivePermissionEnum valueOf(string a)
+			public static FileSharedLink.EffectivePermissionEnum valueOf(string name)
 			{
 				// Expects "DOWNLOAD" or "PREVIEW"; passing the wire value "can_download" fails
 				// here.
-				return (FileSharedLink.EffectivePermissionEnum)j.lang.Enum.valueOf(ClassLiteral<FileSharedLink.EffectivePermissionEnum>.Value, a);
+				return (FileSharedLink.EffectivePermissionEnum)j.lang.Enum.valueOf(ClassLiteral<FileSharedLink.EffectivePermissionEnum>.Value, name);
 			}
 
 			[LineNumberTable((ushort)125)]
