@@ -62,8 +62,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.model
 			{
 				return "null";
 			}
-			string d = Object.instancehelper_toString(o);
-			return d.Replace("\n", "\n    ");
+			return Object.instancehelper_toString(o).Replace("\n", "\n    ");
 		}
 
 		[LineNumberTable(new byte[]

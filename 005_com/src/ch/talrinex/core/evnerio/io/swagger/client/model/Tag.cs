@@ -59,7 +59,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.model
 				107,
 				104
 			})]
-			private SpecEnum(string text, int ordinal, string value) : base(text, ordinal)
+			private SpecEnum(string name, int ordinal, string value) : base(name, ordinal)
 			{
 				this.value = value;
 				GC.KeepAlive(this);
@@ -128,11 +128,11 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.model
 			})]
 			public static SpecEnum fromValue(string input)
 			{
-				SpecEnum[] array = values();
-				int num = array.Length;
-				for (int i = 0; i < num; i++)
+				SpecEnum[] constants = values();
+				int count = constants.Length;
+				for (int i = 0; i < count; i++)
 				{
-					SpecEnum specEnum = array[i];
+					SpecEnum specEnum = constants[i];
 					if (specEnum.value.Equals(input))
 					{
 						return specEnum;
@@ -205,8 +205,7 @@ namespace ch.talrinex.core.evnerio.io.swagger.client.model
 			}
 			// Multi-line nested values are indented by four extra spaces per line break. A null
 			// value prints as "null".
-			string d = Object.instancehelper_toString(o);
-			return d.Replace("\n", "\n    ");
+			return Object.instancehelper_toString(o).Replace("\n", "\n    ");
 		}
 
 		[LineNumberTable(new byte[]
