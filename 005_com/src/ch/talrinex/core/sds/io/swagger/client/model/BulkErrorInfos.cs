@@ -35,23 +35,21 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 44, 99, 134 })]
-        private string toIndentedString(object a)
+        private string toIndentedString(object o)
         {
             // A null field prints as the text null instead of throwing.
-            if (a == null)
+            if (o == null)
             {
                 return "null";
             }
-            string e = Object.instancehelper_toString(a);
-            return e.Replace("\n", "\n    ");
+            return Object.instancehelper_toString(o).Replace("\n", "\n    ");
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 172, 104 })]
         public BulkErrorInfos()
         {
-            BulkErrorInfos a = this;
-            a._conflictNodes = null;
+            this._conflictNodes = null;
         }
         
         /// <summary>
@@ -72,13 +70,12 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 182, 104, 139, 109 })]
         public virtual BulkErrorInfos addConflictNodesItem(ConflictNode conflictNodesItem)
         {
-            BulkErrorInfos a = this;
-            if (a._conflictNodes == null)
+            if (this._conflictNodes == null)
             {
-                a._conflictNodes = (List) new java.util.ArrayList();
+                this._conflictNodes = (List) new java.util.ArrayList();
             }
-            a._conflictNodes.add(conflictNodesItem);
-            return a;
+            this._conflictNodes.add(conflictNodesItem);
+            return this;
         }
         
         [ApiModelPropertyAttribute(new object[] { (byte)64, "Lio/swagger/annotations/ApiModelProperty;", "value", "" })]
@@ -100,17 +97,16 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 13, 100, 130, 113, 130, 103 })]
         public override bool equals(object o)
         {
-            BulkErrorInfos b = this;
             if ((object) this == o)
             {
                 return true;
             }
-            if (o == null || b.GetType() != o.GetType())
+            if (o == null || this.GetType() != o.GetType())
             {
                 return false;
             }
-            BulkErrorInfos a = (BulkErrorInfos) o;
-            return Objects.equals(this._conflictNodes, (object) a._conflictNodes);
+            BulkErrorInfos other = (BulkErrorInfos) o;
+            return Objects.equals(this._conflictNodes, (object) other._conflictNodes);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

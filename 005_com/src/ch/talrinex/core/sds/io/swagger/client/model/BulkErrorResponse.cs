@@ -47,14 +47,13 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 126, 99, 134 })]
-        private string toIndentedString(object a)
+        private string toIndentedString(object o)
         {
-            if (a == null)
+            if (o == null)
             {
                 return "null";
             }
-            string e = Object.instancehelper_toString(a);
-            return e.Replace("\n", "\n    ");
+            return Object.instancehelper_toString(o).Replace("\n", "\n    ");
         }
         
         /// <summary>
@@ -65,12 +64,11 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 170, 104, 167, 167, 167, 167 })]
         public BulkErrorResponse()
         {
-            BulkErrorResponse a = this;
-            a._code = null;
-            a._message = null;
-            a._debugInfo = null;
-            a._errorCode = null;
-            a._errorInfos = null;
+            this._code = null;
+            this._message = null;
+            this._debugInfo = null;
+            this._errorCode = null;
+            this._errorInfos = null;
         }
         
         /// <summary>
@@ -170,27 +168,25 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 87, 100, 130, 113, 130, 103, 127, 0, 115, 115, 115, 235, 60 })]
         public override bool equals(object o)
         {
-            BulkErrorResponse c = this;
             if ((object) this == o)
             {
                 return true;
             }
-            if (o == null || c.GetType() != o.GetType())
+            if (o == null || this.GetType() != o.GetType())
             {
                 return false;
             }
-            BulkErrorResponse a = (BulkErrorResponse) o;
-            return (Objects.equals(c._code, (object) a._code) && Objects.equals(c._message, (object) a._message) && Objects.equals(c._debugInfo, (object) a._debugInfo) && Objects.equals(c._errorCode, (object) a._errorCode) && Objects.equals(c._errorInfos, (object) a._errorInfos));
+            BulkErrorResponse other = (BulkErrorResponse) o;
+            return (Objects.equals(this._code, (object) other._code) && Objects.equals(this._message, (object) other._message) && Objects.equals(this._debugInfo, (object) other._debugInfo) && Objects.equals(this._errorCode, (object) other._errorCode) && Objects.equals(this._errorInfos, (object) other._errorInfos));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(153)]
         public override int hashCode()
         {
-            BulkErrorResponse a = this;
             // Combines the same five fields that equals uses, in the same order, so equal replies
             // give equal hashes.
-            return Objects.hash(a._code, a._message, a._debugInfo, a._errorCode, a._errorInfos);
+            return Objects.hash(this._code, this._message, this._debugInfo, this._errorCode, this._errorInfos);
         }
         
         /// <summary>
@@ -201,14 +197,13 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 109, 102, 140, 127, 8, 127, 8, 127, 8, 127, 8, 127, 8, 108 })]
         public override string toString()
         {
-            BulkErrorResponse a = this;
             var sb = new global::java.lang.StringBuilder();
             sb.append("class BulkErrorResponse {\n");
-            sb.append("    code: ").append(a.toIndentedString(a._code)).append("\n");
-            sb.append("    message: ").append(a.toIndentedString(a._message)).append("\n");
-            sb.append("    debugInfo: ").append(a.toIndentedString(a._debugInfo)).append("\n");
-            sb.append("    errorCode: ").append(a.toIndentedString(a._errorCode)).append("\n");
-            sb.append("    errorInfos: ").append(a.toIndentedString(a._errorInfos)).append("\n");
+            sb.append("    code: ").append(this.toIndentedString(this._code)).append("\n");
+            sb.append("    message: ").append(this.toIndentedString(this._message)).append("\n");
+            sb.append("    debugInfo: ").append(this.toIndentedString(this._debugInfo)).append("\n");
+            sb.append("    errorCode: ").append(this.toIndentedString(this._errorCode)).append("\n");
+            sb.append("    errorInfos: ").append(this.toIndentedString(this._errorInfos)).append("\n");
             sb.append("}");
             return sb.toString();
         }

@@ -33,14 +33,13 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 57, 99, 134 })]
-        private string toIndentedString(object a)
+        private string toIndentedString(object o)
         {
-            if (a == null)
+            if (o == null)
             {
                 return "null";
             }
-            string e = Object.instancehelper_toString(a);
-            return e.Replace("\n", "\n    ");
+            return Object.instancehelper_toString(o).Replace("\n", "\n    ");
         }
         
         /// <summary>
@@ -51,9 +50,8 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 170, 104, 167 })]
         public GroupRoom()
         {
-            GroupRoom a = this;
-            a._id = null;
-            a._permissions = null;
+            this._id = null;
+            this._permissions = null;
         }
         
         /// <summary>
@@ -104,26 +102,24 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 24, 100, 130, 113, 130, 103, 127, 0, 43 })]
         public override bool equals(object o)
         {
-            GroupRoom c = this;
             if ((object) this == o)
             {
                 return true;
             }
-            if (o == null || c.GetType() != o.GetType())
+            if (o == null || this.GetType() != o.GetType())
             {
                 return false;
             }
-            GroupRoom a = (GroupRoom) o;
-            return (Objects.equals(c._id, (object) a._id) && Objects.equals(c._permissions, (object) a._permissions));
+            GroupRoom other = (GroupRoom) o;
+            return (Objects.equals(this._id, (object) other._id) && Objects.equals(this._permissions, (object) other._permissions));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(87)]
         public override int hashCode()
         {
-            GroupRoom a = this;
             // Hashes the same two fields that equals compares.
-            return Objects.hash(a._id, a._permissions);
+            return Objects.hash(this._id, this._permissions);
         }
         
         /// <summary>
@@ -133,11 +129,10 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 43, 102, 140, 127, 8, 127, 8, 108 })]
         public override string toString()
         {
-            GroupRoom a = this;
             var sb = new global::java.lang.StringBuilder();
             sb.append("class GroupRoom {\n");
-            sb.append("    id: ").append(a.toIndentedString(a._id)).append("\n");
-            sb.append("    permissions: ").append(a.toIndentedString(a._permissions)).append("\n");
+            sb.append("    id: ").append(this.toIndentedString(this._id)).append("\n");
+            sb.append("    permissions: ").append(this.toIndentedString(this._permissions)).append("\n");
             sb.append("}");
             return sb.toString();
         }

@@ -310,10 +310,10 @@ namespace ch.talrinex.core.sds.io.swagger.client.model
                 int i = 0;
                 while (i < len)
                 {
-                    global::ch.talrinex.core.sds.io.swagger.client.model.NotRestoredNode.TypeEnum b = enums[i];
-                    if (global::java.lang.String.instancehelper_equals(global::java.lang.String.valueOf(b.value), (object)text))
+                    global::ch.talrinex.core.sds.io.swagger.client.model.NotRestoredNode.TypeEnum typeEnum = enums[i];
+                    if (global::java.lang.String.instancehelper_equals(global::java.lang.String.valueOf(typeEnum.value), (object)text))
                     {
-                        return b;
+                        return typeEnum;
                     }
                     i++;
                 }

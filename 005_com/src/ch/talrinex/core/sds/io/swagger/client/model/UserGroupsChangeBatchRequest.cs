@@ -28,24 +28,22 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 40, 99, 134 })]
-        private string toIndentedString(object a)
+        private string toIndentedString(object o)
         {
-            if (a == null)
+            if (o == null)
             {
                 return "null";
             }
-            string e = Object.instancehelper_toString(a);
-            return e.Replace("\n", "\n    ");
+            return Object.instancehelper_toString(o).Replace("\n", "\n    ");
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 171, 104 })]
         public UserGroupsChangeBatchRequest()
         {
-            UserGroupsChangeBatchRequest a = this;
             // Unlike the other list models, ids starts as an empty list, so addIdsItem can append
             // without a null check.
-            a._ids = (List) new java.util.ArrayList();
+            this._ids = (List) new java.util.ArrayList();
         }
         
         /// <summary>
@@ -62,10 +60,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 181, 109 })]
         public virtual UserGroupsChangeBatchRequest addIdsItem(global::java.lang.Long idsItem)
         {
-            UserGroupsChangeBatchRequest a = this;
             // Nulls and duplicate ids are appended as given, and order is kept.
-            a._ids.add(idsItem);
-            return a;
+            this._ids.add(idsItem);
+            return this;
         }
         
         [ApiModelPropertyAttribute(new object[] { (byte)64, "Lio/swagger/annotations/ApiModelProperty;", "required", true, "value", "" })]
@@ -87,17 +84,16 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 9, 100, 130, 113, 130, 103 })]
         public override bool equals(object o)
         {
-            UserGroupsChangeBatchRequest b = this;
             if ((object) this == o)
             {
                 return true;
             }
-            if (o == null || b.GetType() != o.GetType())
+            if (o == null || this.GetType() != o.GetType())
             {
                 return false;
             }
-            UserGroupsChangeBatchRequest a = (UserGroupsChangeBatchRequest) o;
-            return Objects.equals(this._ids, (object) a._ids);
+            UserGroupsChangeBatchRequest other = (UserGroupsChangeBatchRequest) o;
+            return Objects.equals(this._ids, (object) other._ids);
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -112,10 +108,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 27, 102, 140, 127, 8, 108 })]
         public override string toString()
         {
-            UserGroupsChangeBatchRequest a = this;
             var sb = new global::java.lang.StringBuilder();
             sb.append("class UserGroupsChangeBatchRequest {\n");
-            sb.append("    ids: ").append(a.toIndentedString(a._ids)).append("\n");
+            sb.append("    ids: ").append(this.toIndentedString(this._ids)).append("\n");
             sb.append("}");
             return sb.toString();
         }

@@ -31,14 +31,13 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 56, 99, 134 })]
-        private string toIndentedString(object a)
+        private string toIndentedString(object o)
         {
-            if (a == null)
+            if (o == null)
             {
                 return "null";
             }
-            string e = Object.instancehelper_toString(a);
-            return e.Replace("\n", "\n    ");
+            return Object.instancehelper_toString(o).Replace("\n", "\n    ");
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -46,9 +45,8 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         public UserKeys()
         {
             // Both keys start null.
-            UserKeys a = this;
-            a._privateKey = null;
-            a._publicKey = null;
+            this._privateKey = null;
+            this._publicKey = null;
         }
         
         /// <summary>
@@ -95,26 +93,24 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 23, 100, 130, 113, 130, 103, 127, 0, 43 })]
         public override bool equals(object o)
         {
-            UserKeys c = this;
             if ((object) this == o)
             {
                 return true;
             }
-            if (o == null || c.GetType() != o.GetType())
+            if (o == null || this.GetType() != o.GetType())
             {
                 return false;
             }
-            UserKeys a = (UserKeys) o;
-            return (Objects.equals(c._privateKey, (object) a._privateKey) && Objects.equals(c._publicKey, (object) a._publicKey));
+            UserKeys other = (UserKeys) o;
+            return (Objects.equals(this._privateKey, (object) other._privateKey) && Objects.equals(this._publicKey, (object) other._publicKey));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(86)]
         public override int hashCode()
         {
-            UserKeys a = this;
             // Hashes the same two strings that equals compares.
-            return Objects.hash(a._privateKey, a._publicKey);
+            return Objects.hash(this._privateKey, this._publicKey);
         }
         
         /// <summary>
@@ -124,11 +120,10 @@ namespace ch.talrinex.core.sds.io.swagger.client.model{
         [IKVM.Attributes.LineNumberTable(new byte[] { 42, 102, 140, 127, 8, 127, 8, 108 })]
         public override string toString()
         {
-            UserKeys a = this;
             var sb = new global::java.lang.StringBuilder();
             sb.append("class UserKeys {\n");
-            sb.append("    privateKey: ").append(a.toIndentedString(a._privateKey)).append("\n");
-            sb.append("    publicKey: ").append(a.toIndentedString(a._publicKey)).append("\n");
+            sb.append("    privateKey: ").append(this.toIndentedString(this._privateKey)).append("\n");
+            sb.append("    publicKey: ").append(this.toIndentedString(this._publicKey)).append("\n");
             sb.append("}");
             return sb.toString();
         }
