@@ -169,10 +169,10 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual DownloadShare createDownloadShare(CreateDownloadShareRequest body, string xSdsDateFormat)
     {
-        CreateDownloadShareRequest body2 = body;
+        CreateDownloadShareRequest postBody = body;
         // A missing body is rejected here with code 400 before any request is built or sent, so
         // the server never sees the call.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling createDownloadShare");
         }
@@ -211,8 +211,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         // Overrides are merged last, so an entry in the override map with the key
         // "X-Sds-Date-Format" replaces the value put from xSdsDateFormat above; a null override
         // map leaves the headers as built.
-        object obj = apiClient.invokeAPI(path, "POST", queryParams, body2, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (DownloadShare)obj;
+        return (DownloadShare)apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -227,9 +226,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual UploadShare createUploadShare(CreateUploadShareRequest body, string xSdsDateFormat)
     {
-        CreateUploadShareRequest body2 = body;
+        CreateUploadShareRequest postBody = body;
         // A missing body fails here with code 400 and no request is sent.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling createUploadShare");
         }
@@ -260,8 +259,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         if (headers != null)
             headerParams.putAll(headers);
         // The response is read as UploadShare through the GenericType above and cast to it.
-        object obj = apiClient.invokeAPI(path, "POST", queryParams, body2, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (UploadShare)obj;
+        return (UploadShare)apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -317,9 +315,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual void deleteDownloadShares(DeleteDownloadSharesRequest body)
     {
-        DeleteDownloadSharesRequest body2 = body;
+        DeleteDownloadSharesRequest postBody = body;
         // The body lists the shares to delete; a null body fails with code 400 before sending.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling deleteDownloadShares");
         }
@@ -346,7 +344,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
             headerParams.putAll(headers);
         // The return type is null, so no response body is read and the method returns nothing on
         // success; failures surface as ApiException from invokeAPI.
-        apiClient.invokeAPI(path, "DELETE", queryParams, body2, headerParams, formParams, accept, contentType, authNames, null);
+        apiClient.invokeAPI(path, "DELETE", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, null);
     }
 
     /// <summary>
@@ -359,9 +357,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual void deleteUploadShares(DeleteUploadSharesRequest body)
     {
-        DeleteUploadSharesRequest body2 = body;
+        DeleteUploadSharesRequest postBody = body;
         // A null body fails with code 400 before sending.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling deleteUploadShares");
         }
@@ -386,7 +384,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         };
         if (headers != null)
             headerParams.putAll(headers);
-        apiClient.invokeAPI(path, "DELETE", queryParams, body2, headerParams, formParams, accept, contentType, authNames, null);
+        apiClient.invokeAPI(path, "DELETE", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, null);
     }
 
     /// <summary>
@@ -510,8 +508,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new RequestDownloadShareType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (DownloadShare)obj;
+        return (DownloadShare)apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -556,8 +553,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new RequestDownloadShareQrType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (DownloadShare)obj;
+        return (DownloadShare)apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -606,8 +602,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new RequestDownloadSharesType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (DownloadShareList)obj;
+        return (DownloadShareList)apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -650,8 +645,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new RequestUploadShareType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (UploadShare)obj;
+        return (UploadShare)apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -695,8 +689,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new RequestUploadShareQrType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (UploadShare)obj;
+        return (UploadShare)apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -741,8 +734,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new RequestUploadSharesType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (UploadShareList)obj;
+        return (UploadShareList)apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -756,9 +748,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual void sendDownloadShareLinkViaEmail(DownloadShareLinkEmail body, Long shareId)
     {
-        DownloadShareLinkEmail body2 = body;
+        DownloadShareLinkEmail postBody = body;
         // A null body fails with code 400 before anything else is checked.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling sendDownloadShareLinkViaEmail");
         }
@@ -793,7 +785,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         if (headers != null)
             headerParams.putAll(headers);
         // POST with no return type: the response body is not read.
-        apiClient.invokeAPI(path, "POST", queryParams, body2, headerParams, formParams, accept, contentType, authNames, null);
+        apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, null);
     }
 
     /// <summary>
@@ -807,9 +799,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual void sendUploadShareLinkViaEmail(UploadShareLinkEmail body, Long shareId)
     {
-        UploadShareLinkEmail body2 = body;
+        UploadShareLinkEmail postBody = body;
         // A null body fails with code 400 before anything else is checked.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling sendUploadShareLinkViaEmail");
         }
@@ -841,7 +833,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         };
         if (headers != null)
             headerParams.putAll(headers);
-        apiClient.invokeAPI(path, "POST", queryParams, body2, headerParams, formParams, accept, contentType, authNames, null);
+        apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, null);
     }
 
     /// <summary>
@@ -857,10 +849,10 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual DownloadShare updateDownloadShare(UpdateDownloadShareRequest body, Long shareId, string xSdsDateFormat)
     {
-        UpdateDownloadShareRequest body2 = body;
+        UpdateDownloadShareRequest postBody = body;
         // Body is checked before shareId; either one null fails with code 400 and no request is
         // sent.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateDownloadShare");
         }
@@ -899,8 +891,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
             headerParams.putAll(headers);
         // The update uses PUT with the JSON body; the returned DownloadShare is read through the
         // GenericType created above.
-        object obj = apiClient.invokeAPI(path, "PUT", queryParams, body2, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (DownloadShare)obj;
+        return (DownloadShare)apiClient.invokeAPI(path, "PUT", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -913,9 +904,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual void updateDownloadShares(UpdateDownloadSharesBulkRequest body)
     {
-        UpdateDownloadSharesBulkRequest body2 = body;
+        UpdateDownloadSharesBulkRequest postBody = body;
         // A null body fails with code 400 before sending.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateDownloadShares");
         }
@@ -943,7 +934,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         if (headers != null)
             headerParams.putAll(headers);
         // No return type is given, so a successful bulk update yields nothing to the caller.
-        apiClient.invokeAPI(path, "PUT", queryParams, body2, headerParams, formParams, accept, contentType, authNames, null);
+        apiClient.invokeAPI(path, "PUT", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, null);
     }
 
     /// <summary>
@@ -959,10 +950,10 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual UploadShare updateUploadShare(UpdateUploadShareRequest body, Long shareId, string xSdsDateFormat)
     {
-        UpdateUploadShareRequest body2 = body;
+        UpdateUploadShareRequest postBody = body;
         // Body is checked before shareId; either one null fails with code 400 and no request is
         // sent.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateUploadShare");
         }
@@ -998,8 +989,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
         GenericType returnType = new UpdateUploadShareType(this);
         if (headers != null)
             headerParams.putAll(headers);
-        object obj = apiClient.invokeAPI(path, "PUT", queryParams, body2, headerParams, formParams, accept, contentType, authNames, returnType);
-        return (UploadShare)obj;
+        return (UploadShare)apiClient.invokeAPI(path, "PUT", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
     }
 
     /// <summary>
@@ -1013,9 +1003,9 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
     })]
     public virtual void updateUploadShares(UpdateUploadSharesBulkRequest body, string xSdsDateFormat)
     {
-        UpdateUploadSharesBulkRequest body2 = body;
+        UpdateUploadSharesBulkRequest postBody = body;
         // A null body fails with code 400 before sending.
-        if (body2 == null)
+        if (postBody == null)
         {
             throw new ch.talrinex.core.sds.io.swagger.client.ApiException(400, "Missing the required parameter 'body' when calling updateUploadShares");
         }
@@ -1047,7 +1037,7 @@ namespace ch.talrinex.core.sds.io.swagger.client.api {
             headerParams.putAll(headers);
         // Bulk update of upload shares by PUT on the collection path; nothing is returned on
         // success.
-        apiClient.invokeAPI(path, "PUT", queryParams, body2, headerParams, formParams, accept, contentType, authNames, null);
+        apiClient.invokeAPI(path, "PUT", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, null);
     }
 }
 }
