@@ -51,21 +51,21 @@ namespace ch.talrinex.core.swagger.client
 					return JsonValue.Create(t.toString());
 				case global::java.util.Map map:
 				{
-					JsonObject o = new JsonObject();
+					JsonObject entries = new JsonObject();
 					foreach (object key in map.keySet().toArray())
 					{
-						o[global::java.lang.String.valueOf(key)] = toJson(map.get(key));
+						entries[global::java.lang.String.valueOf(key)] = toJson(map.get(key));
 					}
-					return o;
+					return entries;
 				}
 				case global::java.util.Collection collection:
 				{
-					JsonArray a = new JsonArray();
+					JsonArray elements = new JsonArray();
 					foreach (object item in collection.toArray())
 					{
-						a.Add(toJson(item));
+						elements.Add(toJson(item));
 					}
-					return a;
+					return elements;
 				}
 			}
 			MethodInfo jsonValue = annotated(value.GetType(), typeof(global::com.fasterxml.jackson.annotation.JsonValueAttribute), false);
@@ -77,16 +77,16 @@ namespace ch.talrinex.core.swagger.client
 			{
 				return JsonValue.Create(e.name());
 			}
-			JsonObject obj = new JsonObject();
+			JsonObject json = new JsonObject();
 			foreach ((string name, FieldInfo field) in properties(value.GetType()))
 			{
 				object fieldValue = field.GetValue(value);
 				if (fieldValue != null || field.GetCustomAttribute<global::com.fasterxml.jackson.annotation.JsonIncludeAttribute>()?.value == "ALWAYS")
 				{
-					obj[name] = toJson(fieldValue);
+					json[name] = toJson(fieldValue);
 				}
 			}
-			return obj;
+			return json;
 		}
 
 		private static object fromJson(JsonNode node, global::javax.ws.rs.core.GenericType type)
@@ -150,10 +150,10 @@ namespace ch.talrinex.core.swagger.client
 				return creator.Invoke(null, new[] { fromJson(node, global::javax.ws.rs.core.GenericType.forType(parameter)) });
 			}
 			object model = global::System.Activator.CreateInstance(raw, true);
-			JsonObject obj = node.AsObject();
+			JsonObject json = node.AsObject();
 			foreach ((string name, FieldInfo field) in properties(raw))
 			{
-				if (obj.TryGetPropertyValue(name, out JsonNode value))
+				if (json.TryGetPropertyValue(name, out JsonNode value))
 				{
 					global::IKVM.Attributes.SignatureAttribute signature = field.GetCustomAttribute<global::IKVM.Attributes.SignatureAttribute>();
 					field.SetValue(model, fromJson(value, signature != null ? global::javax.ws.rs.core.GenericType.forSignature(signature.Signature) : global::javax.ws.rs.core.GenericType.forType(field.FieldType)));
@@ -174,16 +174,16 @@ namespace ch.talrinex.core.swagger.client
 				case JsonArray:
 					return fromJson(node, global::javax.ws.rs.core.GenericType.forType(typeof(global::java.util.ArrayList)));
 			}
-			global::System.Text.Json.JsonElement e = node.GetValue<global::System.Text.Json.JsonElement>();
-			switch (e.ValueKind)
+			global::System.Text.Json.JsonElement element = node.GetValue<global::System.Text.Json.JsonElement>();
+			switch (element.ValueKind)
 			{
 				case global::System.Text.Json.JsonValueKind.String:
-					return e.GetString();
+					return element.GetString();
 				case global::System.Text.Json.JsonValueKind.True:
 				case global::System.Text.Json.JsonValueKind.False:
-					return global::java.lang.Boolean.valueOf(e.GetBoolean());
+					return global::java.lang.Boolean.valueOf(element.GetBoolean());
 				case global::System.Text.Json.JsonValueKind.Number:
-					return e.TryGetInt32(out int i) ? global::java.lang.Integer.valueOf(i) : e.TryGetInt64(out long l) ? global::java.lang.Long.valueOf(l) : (object)global::java.lang.Double.valueOf(e.GetDouble());
+					return element.TryGetInt32(out int intValue) ? global::java.lang.Integer.valueOf(intValue) : element.TryGetInt64(out long longValue) ? global::java.lang.Long.valueOf(longValue) : (object)global::java.lang.Double.valueOf(element.GetDouble());
 			}
 			return null;
 		}
