@@ -95,12 +95,12 @@ namespace com.azure.storage.blob.implementation.util {
          )]
         private static List readFields(Schema schema) {
             int count = schema.fieldsLength();
-            var arrayList = new ArrayList(count);
+            var fields = new ArrayList(count);
             for (int i = 0; i < count; i++) {
-                ((List)arrayList).add(readField(schema.fields(i)));
+                ((List)fields).add(readField(schema.fields(i)));
             }
 
-            return arrayList;
+            return fields;
         }
 
         [Signature(
@@ -178,46 +178,46 @@ namespace com.azure.storage.blob.implementation.util {
                 case 17: {
                     BufferRegion validityBuffer5 = cursor.nextBuffer();
                     BufferRegion offsetsBuffer2 = cursor.nextBuffer();
-                    ArrowField arrowField = (ArrowField)field.children.get(0);
-                    var entries = (StructColumn)buildColumn(arrowField, cursor);
+                    ArrowField entriesField = (ArrowField)field.children.get(0);
+                    var entries = (StructColumn)buildColumn(entriesField, cursor);
                     // Only the first two struct children are used, as the key and the value.
-                    Column column = (Column)entries.children.get(0);
-                    Column column2 = (Column)entries.children.get(1);
-                    if (!(column is StringColumn) || !(column2 is StringColumn)) {
-                        string msg2 =
+                    Column keyColumn = (Column)entries.children.get(0);
+                    Column valueColumn = (Column)entries.children.get(1);
+                    if (!(keyColumn is StringColumn) || !(valueColumn is StringColumn)) {
+                        string msg =
                             new StringBuilder().append("ListBlobs Arrow parse failure: field '")
                                 .append(field.name)
                                 .append("' map entries must be string keys and values.")
                                 .toString();
-                        throw new BlobListArrowParseException(msg2);
+                        throw new BlobListArrowParseException(msg);
                     }
 
-                    return new MapColumn(valueCount, validityBuffer5, offsetsBuffer2, (StringColumn)column,
-                                         (StringColumn)column2, cursor.body, cursor.bodyStart);
+                    return new MapColumn(valueCount, validityBuffer5, offsetsBuffer2, (StringColumn)keyColumn,
+                                         (StringColumn)valueColumn, cursor.body, cursor.bodyStart);
                 }
                 // A struct has only a validity buffer. It is consumed to keep the cursor aligned,
                 // but it is not kept, so struct-level nulls are not visible.
                 case 13: {
                     cursor.nextBuffer();
-                    var arrayList = new ArrayList(field.children.size());
+                    var children = new ArrayList(field.children.size());
                     Iterator iterator = field.children.iterator();
                     while (iterator.hasNext()) {
-                        ArrowField arrowField2 = (ArrowField)iterator.next();
-                        ((List)arrayList).add(buildColumn(arrowField2, cursor));
+                        ArrowField childField = (ArrowField)iterator.next();
+                        ((List)children).add(buildColumn(childField, cursor));
                     }
 
-                    return new StructColumn(arrayList);
+                    return new StructColumn(children);
                 }
                 // Any type without a layout here stops the parse. The cursor could not be
                 // realigned past an unknown buffer count.
                 default: {
-                    string msg3 =
+                    string msg =
                         new StringBuilder().append("ListBlobs Arrow parse failure: field '").append(field.name)
                             .append("' has unsupported Arrow type '")
                             .append(Type.name(field.typeType))
                             .append("'.")
                             .toString();
-                    throw new BlobListArrowParseException(msg3);
+                    throw new BlobListArrowParseException(msg);
                 }
             }
         }
@@ -264,14 +264,14 @@ namespace com.azure.storage.blob.implementation.util {
             }
 
             int childCount = field.childrenLength();
-            var arrayList = new ArrayList(childCount);
+            var children = new ArrayList(childCount);
             // Children are read recursively, so map and struct nesting is kept for buildColumn.
             for (int i = 0; i < childCount; i++) {
-                ((List)arrayList).add(readField(field.children(i)));
+                ((List)children).add(readField(field.children(i)));
             }
 
             // signed is passed as an int flag and turned back into a bool here.
-            return new ArrowField(name, (byte)typeType, bitWidth, signed != 0, arrayList);
+            return new ArrowField(name, (byte)typeType, bitWidth, signed != 0, children);
         }
 
         [LineNumberTable(new byte[] { 159, 130, 162, 105 })]
@@ -336,9 +336,9 @@ namespace com.azure.storage.blob.implementation.util {
                 // exception rather than the parse exception. A negative length is rejected here
                 // too.
                 if (isMessageOutOfBounds(metadataLength, pos, length)) {
-                    string msg2 =
+                    string msg =
                         "ListBlobs Arrow parse failure: message metadata length is out of bounds.";
-                    throw new BlobListArrowParseException(msg2);
+                    throw new BlobListArrowParseException(msg);
                 }
 
                 // The slice makes the FlatBuffer root offsets relative to this message, not to the
@@ -351,9 +351,9 @@ namespace com.azure.storage.blob.implementation.util {
                 // bodyLength comes from the message, so it is range-checked as a long before
                 // narrowing to int. A negative or oversized value never moves pos.
                 if (isMessageOutOfBounds(bodyLength, pos, length)) {
-                    string msg3 =
+                    string msg =
                         "ListBlobs Arrow parse failure: message body length is out of bounds.";
-                    throw new BlobListArrowParseException(msg3);
+                    throw new BlobListArrowParseException(msg);
                 }
 
                 // Buffer offsets in a record batch are relative to the start of its body, so this
@@ -371,9 +371,9 @@ namespace com.azure.storage.blob.implementation.util {
                     // All reads use a little-endian ByteBuffer, so any other schema endianness
                     // would yield wrong numbers.
                     if (schema.endianness() != 0) {
-                        string msg4 =
+                        string msg =
                             "ListBlobs Arrow parse failure: only little-endian streams are supported.";
-                        throw new BlobListArrowParseException(msg4);
+                        throw new BlobListArrowParseException(msg);
                     }
 
                     // A later schema message replaces both the metadata and the fields. Batches
@@ -388,9 +388,9 @@ namespace com.azure.storage.blob.implementation.util {
                 // earlier schema message.
                 if (headerType == 3) {
                     if (fields == null) {
-                        string msg5 =
+                        string msg =
                             "ListBlobs Arrow parse failure: record batch encountered before schema.";
-                        throw new BlobListArrowParseException(msg5);
+                        throw new BlobListArrowParseException(msg);
                     }
 
                     recordBatch = (RecordBatch)requireHeader(
@@ -399,9 +399,9 @@ namespace com.azure.storage.blob.implementation.util {
                     // Buffers are read directly at their offsets, so a compressed body would be
                     // read as garbage.
                     if (recordBatch.compression() != null) {
-                        string msg6 =
+                        string msg =
                             "ListBlobs Arrow parse failure: compressed record batches are not supported.";
-                        throw new BlobListArrowParseException(msg6);
+                        throw new BlobListArrowParseException(msg);
                     }
 
                     ((List)batches).add(buildBatch(fields, recordBatch, buffer, startAbs));
@@ -411,18 +411,18 @@ namespace com.azure.storage.blob.implementation.util {
                 // Type 2 is a dictionary batch. Any other unknown header type is skipped, and its
                 // body has already been passed over.
                 if (headerType == 2) {
-                    string msg7 =
+                    string msg =
                         "ListBlobs Arrow parse failure: dictionary-encoded streams are not supported.";
-                    throw new BlobListArrowParseException(msg7);
+                    throw new BlobListArrowParseException(msg);
                 }
             }
 
             // An empty stream, or one that ends before any schema, is an error. A schema with no
             // batches is valid and gives an empty batch list.
             if (fields == null) {
-                string msg8 =
+                string msg =
                     "ListBlobs Arrow parse failure: stream contained no schema.";
-                throw new BlobListArrowParseException(msg8);
+                throw new BlobListArrowParseException(msg);
             }
 
             // metadata is always set together with fields, so this fallback only guards the null
@@ -497,16 +497,16 @@ namespace com.azure.storage.blob.implementation.util {
                 int start = bodyStart + (int)data.offset;
                 int width = bitWidth;
                 if (width == 8) {
-                    sbyte b = body.get(start + index);
+                    sbyte value = body.get(start + index);
                     // Unsigned values are masked to widen without sign. For example, the byte 0xFF
                     // gives 255 unsigned and -1 signed. An unsigned 64-bit value keeps its raw
                     // bits.
-                    return !signed ? (long)((int)b & 255) : unchecked((long)b);
+                    return !signed ? (long)((int)value & 255) : unchecked((long)value);
                 }
 
                 if (width == 16) {
-                    short s = body.getShort(start + index * 2);
-                    return !signed ? (long)(s & 65535) : unchecked((long)s);
+                    short value = body.getShort(start + index * 2);
+                    return !signed ? (long)(value & 65535) : unchecked((long)value);
                 }
 
                 if (width == 32) {
