@@ -20,8 +20,8 @@ namespace com.branemex.smbfs
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected InvalidShareException(SerializationInfo a, StreamingContext b)
-			: base(a, b)
+		protected InvalidShareException(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

@@ -229,7 +229,7 @@ namespace com.branemex.smbfs
                         targetFile.close();
                     }
                 }
-                catch (global::System.Exception e1)
+                catch (global::System.Exception error)
                 {
                     if (sourceFile != null)
                     {
@@ -237,9 +237,9 @@ namespace com.branemex.smbfs
                         {
                             sourceFile.close();
                         }
-                        catch (global::System.Exception e2)
+                        catch (global::System.Exception closeError)
                         {
-                            java.lang.Throwable.instancehelper_addSuppressed(e1, e2);
+                            java.lang.Throwable.instancehelper_addSuppressed(error, closeError);
                         }
                     }
                     throw;
@@ -306,15 +306,14 @@ namespace com.branemex.smbfs
             }
             catch (com.branemex.mssmb2.SMBApiException e)
             {
-                com.branemex.mssmb2.SMBApiException msg = e;
                 // Both the missing-path status and the missing-name status map to
                 // NoSuchFileException. Any other server status becomes a plain IOException.
-                if (msg.getStatus() == com.branemex.mserref.NtStatus.STATUS_OBJECT_PATH_NOT_FOUND
-                     || msg.getStatus() == com.branemex.mserref.NtStatus.STATUS_OBJECT_NAME_NOT_FOUND)
+                if (e.getStatus() == com.branemex.mserref.NtStatus.STATUS_OBJECT_PATH_NOT_FOUND
+                     || e.getStatus() == com.branemex.mserref.NtStatus.STATUS_OBJECT_NAME_NOT_FOUND)
                 {
                     throw new java.nio.file.NoSuchFileException(path.toString());
                 }
-                throw new java.io.IOException(msg);
+                throw new java.io.IOException(e);
             }
         }
 
@@ -337,8 +336,7 @@ namespace com.branemex.smbfs
             }
             catch (com.branemex.mssmb2.SMBApiException e)
             {
-                com.branemex.mssmb2.SMBApiException msg = e;
-                throw new java.io.IOException(msg);
+                throw new java.io.IOException(e);
             }
         }
 
@@ -350,10 +348,10 @@ namespace com.branemex.smbfs
                 return first;
             }
             java.lang.StringBuilder sb = new java.lang.StringBuilder(first);
-            foreach (string p in more)
+            foreach (string part in more)
             {
                 // Empty extra parts are dropped so they never add a doubled separator.
-                if (p.Length == 0)
+                if (part.Length == 0)
                 {
                     continue;
                 }
@@ -363,7 +361,7 @@ namespace com.branemex.smbfs
                 {
                     sb.append('\\');
                 }
-                sb.append(p);
+                sb.append(part);
             }
             return sb.toString();
         }
