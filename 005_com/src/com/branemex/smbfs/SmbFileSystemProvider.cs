@@ -41,14 +41,14 @@ namespace com.branemex.smbfs
 		[LineNumberTable(new byte[] { 159, 107, 130, 104, 105, 137, 106, 152 })]
 		private string getKey(java.net.URI uri)
 		{
-			string text = userInfo(uri);
-			string str = extractHost(uri);
-			string str2 = extractShareName(uri);
+			string credentials = userInfo(uri);
+			string host = extractHost(uri);
+			string shareName = extractShareName(uri);
 			// Cuts at the first colon (RFC 3986), so "dom;bob:p:w" gives the key "dom;bob@host/share";
 			// with no user info the key starts with "@".
-			int num = java.lang.String.instancehelper_indexOf(text, 58);
-			string arg_3E_0 = (num < 0) ? text : java.lang.String.instancehelper_substring(text, 0, num);
-			return new java.lang.StringBuilder().append(arg_3E_0).append("@").append(str).append("/").append(str2).toString();
+			int colon = java.lang.String.instancehelper_indexOf(credentials, 58);
+			string user = (colon < 0) ? credentials : java.lang.String.instancehelper_substring(credentials, 0, colon);
+			return new java.lang.StringBuilder().append(user).append("@").append(host).append("/").append(shareName).toString();
 		}
 
 		/// <summary>
@@ -61,14 +61,14 @@ namespace com.branemex.smbfs
 		{
 			if (env.containsKey("smbfs.dfsEnabled"))
 			{
-				object obj = env.@get("smbfs.dfsEnabled");
-				if (obj is java.lang.Boolean)
+				object value = env.@get("smbfs.dfsEnabled");
+				if (value is java.lang.Boolean)
 				{
-					return ((java.lang.Boolean)obj).booleanValue();
+					return ((java.lang.Boolean)value).booleanValue();
 				}
-				if (obj is string)
+				if (value is string)
 				{
-					return java.lang.Boolean.parseBoolean((string)obj);
+					return java.lang.Boolean.parseBoolean((string)value);
 				}
 				throw new java.lang.IllegalArgumentException("smbfs.dfsEnabled must be a Boolean or String");
 			}
@@ -83,8 +83,7 @@ namespace com.branemex.smbfs
 		[Signature("(Ljava/net/URI;Ljava/util/Map<Ljava/lang/String;*>;)Lcom/branemex/smbj/auth/AuthenticationContext;")]
 		private AuthenticationContext createAuthenticationContext(java.net.URI uri, java.util.Map env)
 		{
-			string text = userInfo(uri);
-			AuthenticationContext uriAuth = splitUserInfo(text);
+			AuthenticationContext uriAuth = splitUserInfo(userInfo(uri));
 			string domain = extractDomain(uriAuth, env);
 			string user = extractUser(uriAuth, env);
 			char[] password = extractPassword(uriAuth, env);
@@ -115,10 +114,10 @@ namespace com.branemex.smbfs
 			string path = uri.getPath();
 			if (path != null && !java.lang.String.instancehelper_isEmpty(path))
 			{
-				string[] array = java.lang.String.instancehelper_split(path, "/");
-				if (array.Length > 1)
+				string[] segments = java.lang.String.instancehelper_split(path, "/");
+				if (segments.Length > 1)
 				{
-					return array[1];
+					return segments[1];
 				}
 			}
 			throw new InvalidShareException(uri.toString());
@@ -145,18 +144,18 @@ namespace com.branemex.smbfs
 		{
 			// With no colon the password is an empty array, never null.
 			char[] password = new char[0];
-			int num = java.lang.String.instancehelper_indexOf(userInfo, 58);
-			if (num >= 0)
+			int colon = java.lang.String.instancehelper_indexOf(userInfo, 58);
+			if (colon >= 0)
 			{
-				password = java.lang.String.instancehelper_toCharArray(java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(userInfo, num + 1)));
-				userInfo = java.lang.String.instancehelper_substring(userInfo, 0, num);
+				password = java.lang.String.instancehelper_toCharArray(java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(userInfo, colon + 1)));
+				userInfo = java.lang.String.instancehelper_substring(userInfo, 0, colon);
 			}
 			string domain = null;
-			int num2 = java.lang.String.instancehelper_lastIndexOf(userInfo, 59);
-			if (num2 >= 0)
+			int semicolon = java.lang.String.instancehelper_lastIndexOf(userInfo, 59);
+			if (semicolon >= 0)
 			{
-				domain = java.lang.String.instancehelper_substring(userInfo, 0, num2);
-				userInfo = java.lang.String.instancehelper_substring(userInfo, num2 + 1);
+				domain = java.lang.String.instancehelper_substring(userInfo, 0, semicolon);
+				userInfo = java.lang.String.instancehelper_substring(userInfo, semicolon + 1);
 			}
 			return new AuthenticationContext(userInfo, password, domain);
 		}
@@ -202,14 +201,14 @@ namespace com.branemex.smbfs
 			{
 				return uriAuth.getPassword();
 			}
-			object obj = env.@get("smbfs.password");
-			if (obj is char[])
+			object value = env.@get("smbfs.password");
+			if (value is char[])
 			{
-				return (char[])obj;
+				return (char[])value;
 			}
-			if (obj is string)
+			if (value is string)
 			{
-				return java.lang.String.instancehelper_toCharArray((string)obj);
+				return java.lang.String.instancehelper_toCharArray((string)value);
 			}
 			throw new java.lang.IllegalArgumentException("smbfs.password must be a String or char[]");
 		}
@@ -222,8 +221,8 @@ namespace com.branemex.smbfs
 		public virtual SmbFileSystem getFileSystem(java.net.URI uri)
 		{
 			string key = getKey(uri);
-			java.util.Map obj = fileSystems;
-			Monitor.Enter(obj);
+			java.util.Map monitor = fileSystems;
+			Monitor.Enter(monitor);
 			SmbFileSystem result;
 			try
 			{
@@ -232,12 +231,12 @@ namespace com.branemex.smbfs
 					throw new java.nio.file.FileSystemNotFoundException(uri.toString());
 				}
 				SmbFileSystem smbFileSystem = (SmbFileSystem)fileSystems.@get(key);
-				Monitor.Exit(obj);
+				Monitor.Exit(monitor);
 				result = smbFileSystem;
 			}
 			catch (Exception)
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(monitor);
 				throw;
 			}
 			return result;
@@ -252,12 +251,12 @@ namespace com.branemex.smbfs
 		{
 			string path = uri.getPath();
 			SmbFileSystem fileSystem = getFileSystem(uri);
-			string text = java.lang.String.instancehelper_substring(path, java.lang.String.instancehelper_length(fileSystem.share()) + 1);
-			if (java.lang.String.instancehelper_isEmpty(text) || java.lang.String.instancehelper_equals(text, "/"))
+			string subPath = java.lang.String.instancehelper_substring(path, java.lang.String.instancehelper_length(fileSystem.share()) + 1);
+			if (java.lang.String.instancehelper_isEmpty(subPath) || java.lang.String.instancehelper_equals(subPath, "/"))
 			{
 				return fileSystem.root();
 			}
-			return fileSystem.getPath(text, new string[0]);
+			return fileSystem.getPath(subPath, new string[0]);
 		}
 
 		/// <summary>
@@ -270,8 +269,8 @@ namespace com.branemex.smbfs
 		public virtual SmbFileSystem newFileSystem(java.net.URI uri, java.util.Map env)
 		{
 			string key = getKey(uri);
-			java.util.Map obj = fileSystems;
-			Monitor.Enter(obj);
+			java.util.Map monitor = fileSystems;
+			Monitor.Enter(monitor);
 			SmbFileSystem result;
 			try
 			{
@@ -281,21 +280,20 @@ namespace com.branemex.smbfs
 				}
 				AuthenticationContext authenticationContext = createAuthenticationContext(uri, env);
 				// A URI without a port gives -1 and falls back to the SMB port 445.
-				int num = uri.getPort();
-				if (num < 0)
+				int port = uri.getPort();
+				if (port < 0)
 				{
-					num = 445;
+					port = 445;
 				}
-				int num2 = extractDfsEnabled(env) ? 1 : 0;
-				SmbFileSystem smbFileSystem = factory.create(this, extractHost(uri), num, authenticationContext, extractShareName(uri), num2 != 0);
+				int dfsEnabled = extractDfsEnabled(env) ? 1 : 0;
+				SmbFileSystem smbFileSystem = factory.create(this, extractHost(uri), port, authenticationContext, extractShareName(uri), dfsEnabled != 0);
 				fileSystems.put(key, smbFileSystem);
-				SmbFileSystem result2 = smbFileSystem;
-				Monitor.Exit(obj);
-				result = result2;
+				Monitor.Exit(monitor);
+				result = smbFileSystem;
 			}
 			catch (Exception)
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(monitor);
 				throw;
 			}
 			return result;
@@ -319,8 +317,8 @@ namespace com.branemex.smbfs
 		[LineNumberTable(new byte[] { 159, 85, 162, 110, 127, 10, 109, 115, 140, 102, 127, 12 })]
 		internal virtual void removeFileSystem(SmbFileSystem fileSystem)
 		{
-			java.util.Map obj = fileSystems;
-			Monitor.Enter(obj);
+			java.util.Map monitor = fileSystems;
+			Monitor.Enter(monitor);
 			try
 			{
 				java.util.Iterator iterator = fileSystems.entrySet().iterator();
@@ -336,7 +334,7 @@ namespace com.branemex.smbfs
 			}
 			finally
 			{
-				Monitor.Exit(obj);
+				Monitor.Exit(monitor);
 			}
 		}
 
@@ -383,45 +381,45 @@ namespace com.branemex.smbfs
 		[LineNumberTable(new byte[] { 159, 69, 98, 104, 136, 104, 109, 105, 172, 142, 110, 127, 26, 18, 223, 55 })]
 		public override void copy(java.nio.file.Path source, java.nio.file.Path target, params java.nio.file.CopyOption[] options)
 		{
-			SmbPath smbPath = SmbPath.requireSmbPath(source);
-			SmbPath smbPath2 = SmbPath.requireSmbPath(target);
-			SmbFileSystem fileSystem = smbPath.getFileSystem();
+			SmbPath sourcePath = SmbPath.requireSmbPath(source);
+			SmbPath targetPath = SmbPath.requireSmbPath(target);
+			SmbFileSystem fileSystem = sourcePath.getFileSystem();
 			// Both paths on the same file system instance let the server-side copy run; otherwise
 			// the bytes are streamed through this process.
-			if ((object)fileSystem == (object)smbPath2.getFileSystem())
+			if ((object)fileSystem == (object)targetPath.getFileSystem())
 			{
 				if (options.Length > 0)
 				{
 					throw ToBeImplementedException.toBeImplemented();
 				}
-				fileSystem.copy(smbPath, smbPath2);
+				fileSystem.copy(sourcePath, targetPath);
 				return;
 			}
 			// The stream is closed on both paths, and a failure from close is attached to the copy
 			// error as suppressed.
-			java.io.InputStream obj = java.nio.file.Files.newInputStream(source, new java.nio.file.OpenOption[0]);
+			java.io.InputStream input = java.nio.file.Files.newInputStream(source, new java.nio.file.OpenOption[0]);
 			try
 			{
-				java.nio.file.Files.copy(obj, target, options);
+				java.nio.file.Files.copy(input, target, options);
 			}
 			catch (Exception ex)
 			{
-				if (obj != null)
+				if (input != null)
 				{
 					try
 					{
-						obj.close();
+						input.close();
 					}
-					catch (Exception ex2)
+					catch (Exception closeError)
 					{
-						java.lang.Throwable.instancehelper_addSuppressed(ex, ex2);
+						java.lang.Throwable.instancehelper_addSuppressed(ex, closeError);
 					}
 				}
 				throw;
 			}
-			if (obj != null)
+			if (input != null)
 			{
-				obj.close();
+				input.close();
 			}
 		}
 
@@ -433,43 +431,43 @@ namespace com.branemex.smbfs
 		[LineNumberTable(new byte[] { 159, 64, 66, 104, 136, 104, 109, 105, 172, 142, 110, 127, 26, 18, 191, 55, 136 })]
 		public override void move(java.nio.file.Path source, java.nio.file.Path target, params java.nio.file.CopyOption[] options)
 		{
-			SmbPath smbPath = SmbPath.requireSmbPath(source);
-			SmbPath smbPath2 = SmbPath.requireSmbPath(target);
-			SmbFileSystem fileSystem = smbPath.getFileSystem();
-			if ((object)fileSystem == (object)smbPath2.getFileSystem())
+			SmbPath sourcePath = SmbPath.requireSmbPath(source);
+			SmbPath targetPath = SmbPath.requireSmbPath(target);
+			SmbFileSystem fileSystem = sourcePath.getFileSystem();
+			if ((object)fileSystem == (object)targetPath.getFileSystem())
 			{
 				if (options.Length > 0)
 				{
 					throw ToBeImplementedException.toBeImplemented();
 				}
-				fileSystem.move(smbPath, smbPath2);
+				fileSystem.move(sourcePath, targetPath);
 				return;
 			}
-			java.io.InputStream obj = java.nio.file.Files.newInputStream(source, new java.nio.file.OpenOption[0]);
+			java.io.InputStream input = java.nio.file.Files.newInputStream(source, new java.nio.file.OpenOption[0]);
 			try
 			{
-				java.nio.file.Files.copy(obj, target, options);
+				java.nio.file.Files.copy(input, target, options);
 			}
 			catch (Exception ex)
 			{
-				if (obj != null)
+				if (input != null)
 				{
 					try
 					{
-						obj.close();
+						input.close();
 					}
-					catch (Exception ex2)
+					catch (Exception closeError)
 					{
-						java.lang.Throwable.instancehelper_addSuppressed(ex, ex2);
+						java.lang.Throwable.instancehelper_addSuppressed(ex, closeError);
 					}
 				}
 				throw;
 			}
-			if (obj != null)
+			if (input != null)
 			{
-				obj.close();
+				input.close();
 			}
-			fileSystem.delete(smbPath);
+			fileSystem.delete(sourcePath);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
@@ -504,9 +502,8 @@ namespace com.branemex.smbfs
 			[LineNumberTable(new byte[] { 159, 46, 97, 68, 103, 102, 135, 145 })]
 			public virtual SmbFileSystem create(SmbFileSystemProvider provider, string host, int port, AuthenticationContext context, string shareName, bool dfsEnabled)
 			{
-				int num = dfsEnabled ? 1 : 0;
-				SmbConfig global = SmbConfig.builder().withDfsEnabled(num != 0).build();
-				ShareSourceImpl shareSource = new ShareSourceImpl(new SMBClient(global), host, port, context);
+				SmbConfig config = SmbConfig.builder().withDfsEnabled(dfsEnabled).build();
+				ShareSourceImpl shareSource = new ShareSourceImpl(new SMBClient(config), host, port, context);
 				return new SmbFileSystem(provider, shareSource, shareName);
 			}
 		}
