@@ -55,8 +55,8 @@ namespace com.branemex.smbfs
 			Iterator iterator = elements.iterator();
 			while (iterator.hasNext())
 			{
-				string text = (string)iterator.next();
-				if (String.instancehelper_isEmpty(text))
+				string element = (string)iterator.next();
+				if (String.instancehelper_isEmpty(element))
 				{
 					throw new IllegalArgumentException();
 				}
@@ -109,15 +109,15 @@ namespace com.branemex.smbfs
 			{
 				return -1;
 			}
-			int num = Math.min(getNameCount(), other.getNameCount());
-			for (int i = 0; i < num; i++)
+			int limit = Math.min(getNameCount(), other.getNameCount());
+			for (int i = 0; i < limit; i++)
 			{
 				if (!String.instancehelper_equals((string)elements.get(i), other.elements.get(i)))
 				{
 					return i;
 				}
 			}
-			return num;
+			return limit;
 		}
 		public bool startsWith(Path path)
 		{
@@ -141,25 +141,25 @@ namespace com.branemex.smbfs
 			}
 			SmbPath smbPath = requireSmbPath(path);
 			int nameCount = getNameCount();
-			int nameCount2 = smbPath.getNameCount();
-			if (nameCount2 > nameCount)
+			int otherNameCount = smbPath.getNameCount();
+			if (otherNameCount > nameCount)
 			{
 				return false;
 			}
 			// Names are compared from the end backwards, so "a\b\c" ends with "b\c" whatever the
 			// roots are.
-			for (int i = 1; i <= nameCount2; i++)
+			for (int i = 1; i <= otherNameCount; i++)
 			{
-				string text = (string)this.elements.get(nameCount - i);
-				string str = (string)smbPath.elements.get(nameCount2 - i);
-				if (!String.instancehelper_equals(text, str))
+				string name = (string)this.elements.get(nameCount - i);
+				string otherName = (string)smbPath.elements.get(otherNameCount - i);
+				if (!String.instancehelper_equals(name, otherName))
 				{
 					return false;
 				}
 			}
 			// Only when both sides have the same number of names does an absolute argument also
 			// have to share this path's root.
-			if (nameCount2 == nameCount)
+			if (otherNameCount == nameCount)
 			{
 				SmbPath root = smbPath.getRoot();
 				if (root != null)
@@ -190,19 +190,19 @@ namespace com.branemex.smbfs
 			{
 				return smbPath;
 			}
-			List list = new ArrayList();
+			List names = new ArrayList();
 			if (elements != null)
 			{
-				list.addAll(elements);
+				names.addAll(elements);
 			}
 			// A relative suffix always has an element list, since only the root has none and the
 			// root is absolute.
-			list.addAll(smbPath.elements);
+			names.addAll(smbPath.elements);
 			if (isRoot())
 			{
-				return withThisRoot(list);
+				return withThisRoot(names);
 			}
-			return withSameRoot(list);
+			return withSameRoot(names);
 		}
 		/// <summary>
 		/// A single-name path returns its root, or null when it is relative. The root itself also
@@ -256,31 +256,31 @@ namespace com.branemex.smbfs
 			// Paths with different roots cannot be relativized. Each name of this path beyond the
 			// common prefix becomes "..", then the rest of the other path's names follow. From
 			// "a\b\c" to "a\x" this gives "..\..\x".
-			int num = numberOfMatchingElements(smbPath);
-			if (num < 0)
+			int matching = numberOfMatchingElements(smbPath);
+			if (matching < 0)
 			{
 				throw new IllegalArgumentException();
 			}
-			ArrayList arrayList = new ArrayList();
+			ArrayList names = new ArrayList();
 			int i;
-			int nameCount;
-			for (i = getNameCount(); i > num; i--)
+			int index;
+			for (i = getNameCount(); i > matching; i--)
 			{
-				arrayList.add("..");
+				names.add("..");
 			}
-			for (nameCount = i; nameCount < smbPath.getNameCount(); nameCount++)
+			for (index = i; index < smbPath.getNameCount(); index++)
 			{
-				arrayList.add((string)smbPath.elements.get(nameCount));
+				names.add((string)smbPath.elements.get(index));
 			}
-			return withNoRoot(arrayList);
+			return withNoRoot(names);
 		}
 		public SmbPath resolveSibling(string other)
 		{
-			return (SmbPath)resolveSibling(getFileSystem().getPath(other, new string[0]));
+			return resolveSibling(getFileSystem().getPath(other, new string[0]));
 		}
 		public SmbPath resolve(string other)
 		{
-			return (SmbPath)resolve(getFileSystem().getPath(other, new string[0]));
+			return resolve(getFileSystem().getPath(other, new string[0]));
 		}
 		public SmbPath subpath(int beginIndex, int endIndex)
 		{
@@ -406,9 +406,9 @@ namespace com.branemex.smbfs
 		{
 			return of(fileSystem, rootPath, new ArrayList(Arrays.asList(String.instancehelper_split(path, "\\\\"))));
 		}
-		int Comparable.compareTo(object x0)
+		int Comparable.compareTo(object other)
 		{
-			return this.compareTo((Path)x0);
+			return this.compareTo((Path)other);
 		}
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
 		{
@@ -434,9 +434,9 @@ namespace com.branemex.smbfs
 		{
 			return this.getName(index);
 		}
-		Path Path.subpath(int a, int b)
+		Path Path.subpath(int beginIndex, int endIndex)
 		{
-			return this.subpath(a, b);
+			return this.subpath(beginIndex, endIndex);
 		}
 		Path Path.normalize()
 		{
@@ -480,40 +480,40 @@ namespace com.branemex.smbfs
 			{
 				return this;
 			}
-			// The first num entries of arrayList are the names kept so far.
-			ArrayList arrayList = new ArrayList();
-			int num = 0;
+			// The first count entries of result are the names kept so far.
+			ArrayList result = new ArrayList();
+			int count = 0;
 			for (int i = 0; i < elements.size(); i++)
 			{
-				string text = (string)elements.get(i);
-				if (String.instancehelper_equals(text, "."))
+				string name = (string)elements.get(i);
+				if (String.instancehelper_equals(name, "."))
 				{
 					continue;
 				}
-				if (String.instancehelper_equals(text, "..") && num > 0 && !String.instancehelper_equals((string)arrayList.get(num - 1), ".."))
+				if (String.instancehelper_equals(name, "..") && count > 0 && !String.instancehelper_equals((string)result.get(count - 1), ".."))
 				{
-					num--;
+					count--;
 					continue;
 				}
-				if (String.instancehelper_equals(text, "..") && isAbsolute())
+				if (String.instancehelper_equals(name, "..") && isAbsolute())
 				{
 					continue;
 				}
-				if (num < arrayList.size())
+				if (count < result.size())
 				{
-					arrayList.set(num, text);
+					result.set(count, name);
 				}
 				else
 				{
-					arrayList.add(text);
+					result.add(name);
 				}
-				num++;
+				count++;
 			}
-			if (isAbsolute() && num == 0)
+			if (isAbsolute() && count == 0)
 			{
 				return this.rootPath;
 			}
-			return withSameRoot(arrayList.subList(0, num));
+			return withSameRoot(result.subList(0, count));
 		}
 		/// <summary>
 		/// The absolute, normalized path, once the server has confirmed that it exists.
@@ -529,8 +529,8 @@ namespace com.branemex.smbfs
 		/// </summary>
 		public java.net.URI toUri()
 		{
-			string text = String.instancehelper_replace(toAbsolutePath().toString(), '\\', '/');
-			return fileSystem.shareSource().toUri("/" + fileSystem.share() + text);
+			string absolutePath = String.instancehelper_replace(toAbsolutePath().toString(), '\\', '/');
+			return fileSystem.shareSource().toUri("/" + fileSystem.share() + absolutePath);
 		}
 		private sealed class NameFunction : IntFunction
 		{
