@@ -37,28 +37,28 @@ namespace com.branemex.smbj.connection
 		{
 			// The same normalized path always yields the same key until close; a new random key is
 			// created only on first use.
-			return (LeaseKey) (object) byPath.computeIfAbsent((object) normalize(path), LeaseManager.NewLeaseKeyFunction.getInstance());
+			return (LeaseKey) byPath.computeIfAbsent((object) normalize(path), LeaseManager.NewLeaseKeyFunction.getInstance());
 		}
 		
 		public virtual LeaseKey leaseKeyForExistingPath(string path)
 		{
-			return (LeaseKey) (object) ((Map) byPath).get((object) normalize(path));
+			return (LeaseKey) ((Map) byPath).get((object) normalize(path));
 		}
 		
-		private static LeaseKey newLeaseKey(string p)
+		private static LeaseKey newLeaseKey(string path)
 		{
 			return LeaseKey.random();
 		}
 		
 		public virtual LeaseEntry getByPath(string path)
 		{
-			LeaseKey key = (LeaseKey) (object) ((Map) byPath).get((object) normalize(path));
-			return (object) key != null ? (LeaseEntry) (object) ((Map) byKey).get((object) key) : (LeaseEntry) null;
+			LeaseKey key = (LeaseKey) ((Map) byPath).get((object) normalize(path));
+			return (object) key != null ? (LeaseEntry) ((Map) byKey).get((object) key) : (LeaseEntry) null;
 		}
 		
 		public virtual LeaseEntry lookup(LeaseKey key)
 		{
-			return (LeaseEntry) (object) ((Map) byKey).get((object) key);
+			return (LeaseEntry) ((Map) byKey).get((object) key);
 		}
 		
 		public virtual void  register(LeaseEntry entry)
@@ -92,39 +92,39 @@ namespace com.branemex.smbj.connection
 			((Executor) breakExecutor).execute((Runnable) new LeaseManager.LeaseBreakTask(this, notification));
 		}
 		
-		internal virtual void  onBreak(SMB2LeaseBreakNotification n)
+		internal virtual void  onBreak(SMB2LeaseBreakNotification notification)
 		{
-			LeaseEntry entry = (LeaseEntry) (object) ((Map) byKey).get((object) n.getLeaseKey());
+			LeaseEntry entry = (LeaseEntry) ((Map) byKey).get((object) notification.getLeaseKey());
 			if ((object) entry == null)
 			{
 				// break for a lease we no longer hold (race, or a parent lease the consumer drops); nothing local to invalidate
-				logger.debug("Lease break for unknown key {}, ignoring", (object) n.getLeaseKey());
+				logger.debug("Lease break for unknown key {}, ignoring", (object) notification.getLeaseKey());
 				return;
 			}
-			int delta = epochDelta(n.getNewEpoch(), entry.getEpoch());
+			int delta = epochDelta(notification.getNewEpoch(), entry.getEpoch());
 			// A zero new epoch skips the staleness test entirely, so such a break is always
 			// applied and the stored epoch is left unchanged below.
-			if (n.getNewEpoch() != 0 && delta <= 0)
+			if (notification.getNewEpoch() != 0 && delta <= 0)
 			{
 				// MS-SMB2 3.3.5.22.2: if the break's epoch is not strictly newer than the one we stored it is a replayed or out-of-order notification (the stored state is already ahead), so ignore it.
 				// Epoch 0 just means "not advertised"; accept the break normally in that case.
-				logger.debug("Stale lease break (newEpoch {} <= stored {}), ignoring", (object) global::java.lang.Integer.valueOf(n.getNewEpoch()), (object) global::java.lang.Integer.valueOf(entry.getEpoch()));
+				logger.debug("Stale lease break (newEpoch {} <= stored {}), ignoring", (object) global::java.lang.Integer.valueOf(notification.getNewEpoch()), (object) global::java.lang.Integer.valueOf(entry.getEpoch()));
 				return;
 			}
 			// The server has revoked the grant (to its new state); the cached directory run is no longer trusted. Bump the generation FIRST so any listing that was mid-flight when the break arrives sees a changed generation and re-queries instead of committing stale entries.
 			entry.invalidateCache();
-			entry.setGrantedState(n.getNewLeaseState());
-			if (n.getNewEpoch() != 0)
+			entry.setGrantedState(notification.getNewLeaseState());
+			if (notification.getNewEpoch() != 0)
 			{
-				entry.setEpoch(n.getNewEpoch());
+				entry.setEpoch(notification.getNewEpoch());
 			}
 			entry.setBroken(true);
 			// MS-SMB2 3.3.5.22.2: MUST acknowledge only if AckRequired is set. The server holds the remaining oplock/lease until we acknowledge it.
-			if (n.isAckRequired() && (object) entry.getSession() != null)
+			if (notification.isAckRequired() && (object) entry.getSession() != null)
 			{
-				SMB2LeaseBreakAcknowledgment ack = new SMB2LeaseBreakAcknowledgment(entry.getDialect(), entry.getSession().getSessionId(), entry.getTreeId(), n.getLeaseKey(), n.getNewLeaseState());
+				SMB2LeaseBreakAcknowledgment ack = new SMB2LeaseBreakAcknowledgment(entry.getDialect(), entry.getSession().getSessionId(), entry.getTreeId(), notification.getLeaseKey(), notification.getNewLeaseState());
 				entry.getSession().send(ack);
-				logger.debug("Acknowledged lease break for {} -> state {}", (object) n.getLeaseKey(), (object) global::java.lang.Long.valueOf(n.getNewLeaseState()));
+				logger.debug("Acknowledged lease break for {} -> state {}", (object) notification.getLeaseKey(), (object) global::java.lang.Long.valueOf(notification.getNewLeaseState()));
 			}
 			// Counted only when a break was applied, not when it was ignored as unknown or stale.
 			breaksHandled.incrementAndGet();
@@ -138,8 +138,8 @@ namespace com.branemex.smbj.connection
 			global::java.util.Iterator it = ((Map) byKey).values().iterator();
 			while (it.hasNext())
 			{
-				LeaseEntry e = (LeaseEntry) (object) it.next();
-				Directory dir = e.getCacheDirectory();
+				LeaseEntry entry = (LeaseEntry) it.next();
+				Directory dir = entry.getCacheDirectory();
 				if ((object) dir != null)
 				{
 					dir.closeSilently();
@@ -214,8 +214,8 @@ namespace com.branemex.smbj.connection
 				}
 				catch (global::System.Exception e)
 				{
-					global::System.Exception t = global::IKVM.Runtime.ByteCodeHelper.MapException<global::System.Exception>(e, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					LeaseManager.logger.error("Lease-break handling failed for {}", (object) this.notification.getLeaseKey(), (object) t);
+					global::System.Exception error = global::IKVM.Runtime.ByteCodeHelper.MapException<global::System.Exception>(e, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					LeaseManager.logger.error("Lease-break handling failed for {}", (object) this.notification.getLeaseKey(), (object) error);
 				}
 			}
 		}
@@ -230,12 +230,12 @@ namespace com.branemex.smbj.connection
 				this.manager = manager;
 			}
 			
-			public virtual Thread newThread(Runnable r)
+			public virtual Thread newThread(Runnable runnable)
 			{
-				Thread t = new Thread(r, "smbj-lease-break");
+				Thread thread = new Thread(runnable, "smbj-lease-break");
 				// Daemon, so a pending break never keeps the process alive.
-				t.setDaemon(true);
-				return t;
+				thread.setDaemon(true);
+				return thread;
 			}
 		}
 		
@@ -258,9 +258,9 @@ namespace com.branemex.smbj.connection
 			
 			private static LeaseManager.NewLeaseKeyFunction instance;
 			
-			public object apply(object a)
+			public object apply(object path)
 			{
-				return LeaseManager.newLeaseKey((string) a);
+				return LeaseManager.newLeaseKey((string) path);
 			}
 		}
 	}
