@@ -31,23 +31,23 @@ public class AuthAgent : KeyedAuthMethod
 	{
 		// The signed request sets the boolean to true, unlike the probe from buildReq, and the
 		// signature is appended to this same packet.
-		SSHPacket sSHPacket = putPubKey((SSHPacket)base.buildReq().putBoolean(true));
+		SSHPacket requestPacket = putPubKey((SSHPacket)base.buildReq().putBoolean(true));
 		// The agent signs the session ID followed by the whole request packet, so the session ID
 		// must be read from the live transport.
-		byte[] compactData = new Buffer.PlainBuffer().putString(@params.getTransport().getSessionID()).putBuffer(sSHPacket).getCompactData();
-		byte[] array;
+		byte[] signedData = new Buffer.PlainBuffer().putString(@params.getTransport().getSessionID()).putBuffer(requestPacket).getCompactData();
+		byte[] signature;
 		try
 		{
 			// Flags must match the algorithm name put in the request, or the server would see a
 			// signature type that differs from the advertised one.
-			array = agent.sign(identity.getKeyBlob(), compactData, agentSignFlags());
+			signature = agent.sign(identity.getKeyBlob(), signedData, agentSignFlags());
 		}
 		catch (java.io.IOException e)
 		{
 			throw new net.valdato.sshj.userauth.UserAuthException(new java.lang.StringBuilder().append("SSH agent failed to sign for ").append((object)identity).ToString(), (System.Exception)e);
 		}
-		sSHPacket.putString(array);
-		@params.getTransport().write(sSHPacket);
+		requestPacket.putString(signature);
+		@params.getTransport().write(requestPacket);
 	}
 
 	/// <exception cref="net.valdato.sshj.userauth.UserAuthException"/>
@@ -79,14 +79,14 @@ public class AuthAgent : KeyedAuthMethod
 		{
 			com.branemex.sshj.key.KeyAlgorithm publicKeyAlgorithm = getPublicKeyAlgorithm(identityType());
 			// An empty name means no RSA SHA-2 variant, so the flags fall through to 0.
-			string text = ((publicKeyAlgorithm != null) ? publicKeyAlgorithm.getKeyAlgorithm() : "");
+			string algorithmName = ((publicKeyAlgorithm != null) ? publicKeyAlgorithm.getKeyAlgorithm() : "");
 			// Flag 4 asks the agent for rsa-sha2-512 and flag 2 for rsa-sha2-256; any other
 			// algorithm signs with the agent's default.
-			if ("rsa-sha2-512".Equals(text))
+			if ("rsa-sha2-512".Equals(algorithmName))
 			{
 				return 4;
 			}
-			if ("rsa-sha2-256".Equals(text))
+			if ("rsa-sha2-256".Equals(algorithmName))
 			{
 				return 2;
 			}
@@ -108,14 +108,14 @@ public class AuthAgent : KeyedAuthMethod
 	{
 		// Builds one method per agent identity in agent order; an agent with no keys yields an
 		// empty list.
-		java.util.ArrayList arrayList = new java.util.ArrayList();
+		java.util.ArrayList methods = new java.util.ArrayList();
 		java.util.Iterator iterator = agent.getIdentities().iterator();
 		while (iterator.hasNext())
 		{
 			AgentIdentity agentIdentity = (AgentIdentity)iterator.next();
-			arrayList.add(new AuthAgent(agent, agentIdentity));
+			methods.add(new AuthAgent(agent, agentIdentity));
 		}
-		return arrayList;
+		return methods;
 	}
 
 	/// <exception cref="net.valdato.sshj.userauth.UserAuthException"/>
