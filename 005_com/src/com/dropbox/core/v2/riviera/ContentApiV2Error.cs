@@ -36,8 +36,7 @@ namespace com.dropbox.core.v2.riviera
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new global::java.lang.IllegalArgumentException("Value is null");
 			}
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			return contentApiV2Error.withTagAndServerError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.SERVER_ERROR, value);
+			return new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTagAndServerError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.SERVER_ERROR, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 86, 66, 103, 145 })]
@@ -48,8 +47,7 @@ namespace com.dropbox.core.v2.riviera
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new global::java.lang.IllegalArgumentException("Value is null");
 			}
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			return contentApiV2Error.withTagAndUserError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.USER_ERROR, value);
+			return new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTagAndUserError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.USER_ERROR, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 75, 130, 103, 145 })]
@@ -60,8 +58,7 @@ namespace com.dropbox.core.v2.riviera
 				global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 				throw new global::java.lang.IllegalArgumentException("Value is null");
 			}
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			return contentApiV2Error.withTagAndMediaDurationError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.MEDIA_DURATION_ERROR, value);
+			return new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTagAndMediaDurationError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.MEDIA_DURATION_ERROR, value);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -82,10 +79,10 @@ namespace com.dropbox.core.v2.riviera
 			}
 			if (obj is global::com.dropbox.core.v2.riviera.ContentApiV2Error)
 			{
-				global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = (global::com.dropbox.core.v2.riviera.ContentApiV2Error)obj;
+				global::com.dropbox.core.v2.riviera.ContentApiV2Error other = (global::com.dropbox.core.v2.riviera.ContentApiV2Error)obj;
 				// Instances with different tags are never equal, even if the same payload field
 				// happens to be set on both.
-				if (_tag != contentApiV2Error._tag)
+				if (_tag != other._tag)
 				{
 					return false;
 				}
@@ -99,14 +96,14 @@ namespace com.dropbox.core.v2.riviera
 				case 0:
 					// The reference check comes first so that identical or both-null strings match
 					// without calling the string comparison.
-					return ((serverErrorValue == contentApiV2Error.serverErrorValue || global::java.lang.String.instancehelper_equals(serverErrorValue, contentApiV2Error.serverErrorValue)) ? 1 : 0) != 0;
+					return ((serverErrorValue == other.serverErrorValue || global::java.lang.String.instancehelper_equals(serverErrorValue, other.serverErrorValue)) ? 1 : 0) != 0;
 				case 1:
-					return ((userErrorValue == contentApiV2Error.userErrorValue || global::java.lang.String.instancehelper_equals(userErrorValue, contentApiV2Error.userErrorValue)) ? 1 : 0) != 0;
+					return ((userErrorValue == other.userErrorValue || global::java.lang.String.instancehelper_equals(userErrorValue, other.userErrorValue)) ? 1 : 0) != 0;
 				case 2:
 					// The public factory refuses null, so a MEDIA_DURATION_ERROR instance built
 					// through it has a non-null value here. The reference check covers the case
 					// where both instances share the same object.
-					return ((mediaDurationErrorValue == contentApiV2Error.mediaDurationErrorValue || mediaDurationErrorValue.equals(contentApiV2Error.mediaDurationErrorValue)) ? 1 : 0) != 0;
+					return ((mediaDurationErrorValue == other.mediaDurationErrorValue || mediaDurationErrorValue.equals(other.mediaDurationErrorValue)) ? 1 : 0) != 0;
 				// Tags 3 to 7 carry no value, so two instances with the same such tag are always
 				// equal. For example, NO_AUDIO_ERROR equals any other NO_AUDIO_ERROR instance.
 				case 3:
@@ -137,28 +134,28 @@ namespace com.dropbox.core.v2.riviera
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 118, 130, 103, 104, 104 })]
 		private global::com.dropbox.core.v2.riviera.ContentApiV2Error withTagAndServerError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag _tag, global::System.String serverErrorValue)
 		{
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			contentApiV2Error._tag = _tag;
-			contentApiV2Error.serverErrorValue = serverErrorValue;
-			return contentApiV2Error;
+			global::com.dropbox.core.v2.riviera.ContentApiV2Error result = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
+			result._tag = _tag;
+			result.serverErrorValue = serverErrorValue;
+			return result;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 114, 98, 103, 104, 104 })]
 		private global::com.dropbox.core.v2.riviera.ContentApiV2Error withTagAndUserError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag _tag, global::System.String userErrorValue)
 		{
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			contentApiV2Error._tag = _tag;
-			contentApiV2Error.userErrorValue = userErrorValue;
-			return contentApiV2Error;
+			global::com.dropbox.core.v2.riviera.ContentApiV2Error result = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
+			result._tag = _tag;
+			result.userErrorValue = userErrorValue;
+			return result;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 110, 66, 103, 104, 104 })]
 		private global::com.dropbox.core.v2.riviera.ContentApiV2Error withTagAndMediaDurationError(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag _tag, global::com.dropbox.core.v2.riviera.MediaDurationError mediaDurationErrorValue)
 		{
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			contentApiV2Error._tag = _tag;
-			contentApiV2Error.mediaDurationErrorValue = mediaDurationErrorValue;
-			return contentApiV2Error;
+			global::com.dropbox.core.v2.riviera.ContentApiV2Error result = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
+			result._tag = _tag;
+			result.mediaDurationErrorValue = mediaDurationErrorValue;
+			return result;
 		}
 		
 		/// <summary>
@@ -168,9 +165,9 @@ namespace com.dropbox.core.v2.riviera
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 121, 66, 103, 104 })]
 		private global::com.dropbox.core.v2.riviera.ContentApiV2Error withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag _tag)
 		{
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			contentApiV2Error._tag = _tag;
-			return contentApiV2Error;
+			global::com.dropbox.core.v2.riviera.ContentApiV2Error result = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
+			result._tag = _tag;
+			return result;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(160)]
@@ -263,8 +260,7 @@ namespace com.dropbox.core.v2.riviera
 			// All payload fields are hashed together with the tag. A field that does not belong to
 			// the tag stays null, so only the tag and its own value affect the result. This keeps
 			// the hash consistent with equals.
-			int result = global::java.util.Arrays.hashCode(new global::System.Object[] { _tag, serverErrorValue, userErrorValue, mediaDurationErrorValue });
-			return result;
+			return global::java.util.Arrays.hashCode(new global::System.Object[] { _tag, serverErrorValue, userErrorValue, mediaDurationErrorValue });
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(399)]
@@ -288,16 +284,11 @@ namespace com.dropbox.core.v2.riviera
 			// Each tag without a payload gets one shared instance. Callers can use these constants
 			// instead of building new ones, and equals still matches any other instance with the
 			// same tag.
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			NO_AUDIO_ERROR = contentApiV2Error.withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.NO_AUDIO_ERROR);
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error2 = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			LINK_DOWNLOAD_DISABLED_ERROR = contentApiV2Error2.withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.LINK_DOWNLOAD_DISABLED_ERROR);
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error3 = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			SHARED_LINK_PASSWORD_PROTECTED = contentApiV2Error3.withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.SHARED_LINK_PASSWORD_PROTECTED);
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error4 = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			LIMIT_EXCEEDED_ERROR = contentApiV2Error4.withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.LIMIT_EXCEEDED_ERROR);
-			global::com.dropbox.core.v2.riviera.ContentApiV2Error contentApiV2Error5 = new global::com.dropbox.core.v2.riviera.ContentApiV2Error();
-			OTHER = contentApiV2Error5.withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.OTHER);
+			NO_AUDIO_ERROR = new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.NO_AUDIO_ERROR);
+			LINK_DOWNLOAD_DISABLED_ERROR = new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.LINK_DOWNLOAD_DISABLED_ERROR);
+			SHARED_LINK_PASSWORD_PROTECTED = new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.SHARED_LINK_PASSWORD_PROTECTED);
+			LIMIT_EXCEEDED_ERROR = new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.LIMIT_EXCEEDED_ERROR);
+			OTHER = new global::com.dropbox.core.v2.riviera.ContentApiV2Error().withTag(global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag.OTHER);
 		}
 
 		[global::System.Serializable]
@@ -335,8 +326,8 @@ namespace com.dropbox.core.v2.riviera
 
 			[global::IKVM.Attributes.Signature("()V")]
 			[global::IKVM.Attributes.LineNumberTable(35)]
-			private Tag(global::System.String text, int num)
-				: base(text, num)
+			private Tag(global::System.String name, int ordinal)
+				: base(name, ordinal)
 			{
 				global::System.GC.KeepAlive(this);
 			}
@@ -358,9 +349,9 @@ namespace com.dropbox.core.v2.riviera
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(35)]
-			public static global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag valueOf(global::System.String text)
+			public static global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag valueOf(global::System.String name)
 			{
-				return (global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag)(object)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag>.Value, text);
+				return (global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag)(object)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<global::com.dropbox.core.v2.riviera.ContentApiV2Error.Tag>.Value, name);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]

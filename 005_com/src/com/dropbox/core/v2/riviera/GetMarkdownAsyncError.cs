@@ -95,10 +95,10 @@ namespace com.dropbox.core.v2.riviera
             // instance even with matching fields.
             if (java.lang.Object.instancehelper_equals(java.lang.Object.instancehelper_getClass(obj), java.lang.Object.instancehelper_getClass(this)))
             {
-                GetMarkdownAsyncError getMarkdownAsyncError = (GetMarkdownAsyncError)obj;
+                GetMarkdownAsyncError other = (GetMarkdownAsyncError)obj;
                 // The error code is dereferenced without a null check because the constructor
                 // guarantees it is set; details are compared null-safely.
-                return (errorCode == getMarkdownAsyncError.errorCode || errorCode.equals(getMarkdownAsyncError.errorCode)) && (errorDetails == getMarkdownAsyncError.errorDetails || (errorDetails != null && errorDetails.equals(getMarkdownAsyncError.errorDetails)) != false) != false;
+                return (errorCode == other.errorCode || errorCode.equals(other.errorCode)) && (errorDetails == other.errorDetails || (errorDetails != null && errorDetails.equals(other.errorDetails)) != false) != false;
             }
             return false;
         }

@@ -82,9 +82,9 @@ namespace com.dropbox.core.v2.riviera
             // Exact class match is required, so subclasses never compare equal to this type.
             if (java.lang.Object.instancehelper_equals(java.lang.Object.instancehelper_getClass(obj), java.lang.Object.instancehelper_getClass(this)))
             {
-                GetMarkdownResult getMarkdownResult = (GetMarkdownResult)obj;
+                GetMarkdownResult other = (GetMarkdownResult)obj;
                 // The reference check short-cuts identical strings before the content comparison.
-                return (markdown == getMarkdownResult.markdown || java.lang.String.instancehelper_equals(markdown, getMarkdownResult.markdown)) != false;
+                return (markdown == other.markdown || java.lang.String.instancehelper_equals(markdown, other.markdown)) != false;
             }
             return false;
         }

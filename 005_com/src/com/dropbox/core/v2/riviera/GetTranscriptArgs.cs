@@ -155,10 +155,10 @@ namespace com.dropbox.core.v2.riviera
             }
             if (java.lang.Object.instancehelper_equals(java.lang.Object.instancehelper_getClass(obj), java.lang.Object.instancehelper_getClass(this)))
             {
-                GetTranscriptArgs getTranscriptArgs = (GetTranscriptArgs)obj;
+                GetTranscriptArgs other = (GetTranscriptArgs)obj;
                 // The file reference is compared null-safely because it may be null; the other
                 // fields are dereferenced directly since the constructor forbids null for them.
-                return (fileIdOrUrl == getTranscriptArgs.fileIdOrUrl || (fileIdOrUrl != null && fileIdOrUrl.equals(getTranscriptArgs.fileIdOrUrl)) != false) && (timestampLevel == getTranscriptArgs.timestampLevel || timestampLevel.equals(getTranscriptArgs.timestampLevel)) && (includedSpecialWords == getTranscriptArgs.includedSpecialWords || java.lang.String.instancehelper_equals(includedSpecialWords, getTranscriptArgs.includedSpecialWords)) && (audioLanguage == getTranscriptArgs.audioLanguage || java.lang.String.instancehelper_equals(audioLanguage, getTranscriptArgs.audioLanguage)) != false;
+                return (fileIdOrUrl == other.fileIdOrUrl || (fileIdOrUrl != null && fileIdOrUrl.equals(other.fileIdOrUrl)) != false) && (timestampLevel == other.timestampLevel || timestampLevel.equals(other.timestampLevel)) && (includedSpecialWords == other.includedSpecialWords || java.lang.String.instancehelper_equals(includedSpecialWords, other.includedSpecialWords)) && (audioLanguage == other.audioLanguage || java.lang.String.instancehelper_equals(audioLanguage, other.audioLanguage)) != false;
             }
             return false;
         }

@@ -94,35 +94,33 @@ namespace com.dropbox.core.v2.riviera
         /// </summary>
         private GetTranscriptAsyncCheckResult withTagAndComplete(Tag _tag, GetTranscriptResult completeValue)
         {
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
-            getTranscriptAsyncCheckResult._tag = _tag;
-            getTranscriptAsyncCheckResult.completeValue = completeValue;
-            return getTranscriptAsyncCheckResult;
+            GetTranscriptAsyncCheckResult result = new GetTranscriptAsyncCheckResult();
+            result._tag = _tag;
+            result.completeValue = completeValue;
+            return result;
         }
         
         private GetTranscriptAsyncCheckResult withTagAndFailed(Tag _tag, GetTranscriptAsyncError failedValue)
         {
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
-            getTranscriptAsyncCheckResult._tag = _tag;
-            getTranscriptAsyncCheckResult.failedValue = failedValue;
-            return getTranscriptAsyncCheckResult;
+            GetTranscriptAsyncCheckResult result = new GetTranscriptAsyncCheckResult();
+            result._tag = _tag;
+            result.failedValue = failedValue;
+            return result;
         }
         
         private GetTranscriptAsyncCheckResult withTag(Tag _tag)
         {
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
-            getTranscriptAsyncCheckResult._tag = _tag;
-            return getTranscriptAsyncCheckResult;
+            GetTranscriptAsyncCheckResult result = new GetTranscriptAsyncCheckResult();
+            result._tag = _tag;
+            return result;
         }
         
         static GetTranscriptAsyncCheckResult()
         {
             // A throwaway instance is needed only to call the instance helper; the helper returns
             // a new object.
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
-            IN_PROGRESS = getTranscriptAsyncCheckResult.withTag(Tag.IN_PROGRESS);
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult2 = new GetTranscriptAsyncCheckResult();
-            OTHER = getTranscriptAsyncCheckResult2.withTag(Tag.OTHER);
+            IN_PROGRESS = new GetTranscriptAsyncCheckResult().withTag(Tag.IN_PROGRESS);
+            OTHER = new GetTranscriptAsyncCheckResult().withTag(Tag.OTHER);
         }
         
         /// <summary>
@@ -159,8 +157,7 @@ namespace com.dropbox.core.v2.riviera
             {
                 throw new IllegalArgumentException("Value is null");
             }
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
-            return getTranscriptAsyncCheckResult.withTagAndComplete(Tag.COMPLETE, value);
+            return new GetTranscriptAsyncCheckResult().withTagAndComplete(Tag.COMPLETE, value);
         }
         
         /// <returns> the contained value if and only if this instance is COMPLETE.
@@ -193,8 +190,7 @@ namespace com.dropbox.core.v2.riviera
             {
                 throw new IllegalArgumentException("Value is null");
             }
-            GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = new GetTranscriptAsyncCheckResult();
-            return getTranscriptAsyncCheckResult.withTagAndFailed(Tag.FAILED, value);
+            return new GetTranscriptAsyncCheckResult().withTagAndFailed(Tag.FAILED, value);
         }
         
         /// <returns> the contained value if and only if this instance is FAILED.
@@ -243,8 +239,8 @@ namespace com.dropbox.core.v2.riviera
             // same thing.
             if (obj is GetTranscriptAsyncCheckResult)
             {
-                GetTranscriptAsyncCheckResult getTranscriptAsyncCheckResult = (GetTranscriptAsyncCheckResult)obj;
-                if (_tag != getTranscriptAsyncCheckResult._tag)
+                GetTranscriptAsyncCheckResult other = (GetTranscriptAsyncCheckResult)obj;
+                if (_tag != other._tag)
                 {
                     return false;
                 }
@@ -255,9 +251,9 @@ namespace com.dropbox.core.v2.riviera
                     case 0:
                         return true;
                     case 1:
-                        return (completeValue == getTranscriptAsyncCheckResult.completeValue || completeValue.equals(getTranscriptAsyncCheckResult.completeValue)) != false;
+                        return (completeValue == other.completeValue || completeValue.equals(other.completeValue)) != false;
                     case 2:
-                        return (failedValue == getTranscriptAsyncCheckResult.failedValue || failedValue.equals(getTranscriptAsyncCheckResult.failedValue)) != false;
+                        return (failedValue == other.failedValue || failedValue.equals(other.failedValue)) != false;
                     case 3:
                         return true;
                     default:
