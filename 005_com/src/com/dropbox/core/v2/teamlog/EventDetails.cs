@@ -24,11 +24,11 @@ namespace com.dropbox.core.v2.teamlog
 				return base.deserialize(p);
 			}
 
-			public override void serialize(object obj, com.fasterxml.jackson.core.JsonGenerator g)
+			public override void serialize(object value, com.fasterxml.jackson.core.JsonGenerator g)
 			{
 				// Casting lets the typed overload handle writing; passing anything other than
 				// EventDetails throws InvalidCastException.
-				serialize((EventDetails)obj, g);
+				serialize((EventDetails)value, g);
 			}
 
 			static Serializer()

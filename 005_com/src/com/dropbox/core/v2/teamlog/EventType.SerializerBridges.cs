@@ -17,9 +17,9 @@ namespace com.dropbox.core.v2.teamlog
 				"java.io.IOException",
 				"com.fasterxml.jackson.core.JsonParseException"
 			})]
-			public override object deserialize(global::com.fasterxml.jackson.core.JsonParser arg_0)
+			public override object deserialize(global::com.fasterxml.jackson.core.JsonParser p)
 			{
-				return base.deserialize(arg_0);
+				return base.deserialize(p);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(46265)]
@@ -28,11 +28,11 @@ namespace com.dropbox.core.v2.teamlog
 				"java.io.IOException",
 				"com.fasterxml.jackson.core.JsonGenerationException"
 			})]
-			public override void serialize(object arg_0, global::com.fasterxml.jackson.core.JsonGenerator arg_1)
+			public override void serialize(object value, global::com.fasterxml.jackson.core.JsonGenerator g)
 			{
 				// The cast throws InvalidCastException for any non-EventType argument, while null
 				// passes through unchanged to the typed overload.
-				serialize((global::com.dropbox.core.v2.teamlog.EventType)arg_0, arg_1);
+				serialize((global::com.dropbox.core.v2.teamlog.EventType)value, g);
 			}
 
 			[global::IKVM.Attributes.LineNumberTable(46266)]
