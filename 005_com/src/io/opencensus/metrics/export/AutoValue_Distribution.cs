@@ -128,10 +128,10 @@ namespace io.opencensus.metrics.export
 			{
 				return true;
 			}
-			Distribution obj = o as Distribution;
+			Distribution other = o as Distribution;
 			// Doubles compare by their bit patterns, so NaN equals NaN while 0.0 and -0.0 differ,
 			// matching the hash below.
-			return obj != null && count == obj.getCount() && java.lang.Double.doubleToLongBits(sum) == java.lang.Double.doubleToLongBits(obj.getSum()) && java.lang.Double.doubleToLongBits(sumOfSquaredDeviations) == java.lang.Double.doubleToLongBits(obj.getSumOfSquaredDeviations()) && ((bucketOptions != null) ? Object.instancehelper_equals(bucketOptions, obj.getBucketOptions()) : (obj.getBucketOptions() == null)) && buckets.equals(obj.getBuckets());
+			return other != null && count == other.getCount() && java.lang.Double.doubleToLongBits(sum) == java.lang.Double.doubleToLongBits(other.getSum()) && java.lang.Double.doubleToLongBits(sumOfSquaredDeviations) == java.lang.Double.doubleToLongBits(other.getSumOfSquaredDeviations()) && ((bucketOptions != null) ? Object.instancehelper_equals(bucketOptions, other.getBucketOptions()) : (other.getBucketOptions() == null)) && buckets.equals(other.getBuckets());
 		}
 
 		[LineNumberTable(new byte[]
@@ -158,26 +158,21 @@ namespace io.opencensus.metrics.export
 		{
 			// Each step multiplies by 1000003 and xors in the next field; the int product wraps on
 			// overflow by design.
-			int num = 1;
-			num *= 1000003;
-			int num2 = num;
+			int hash = 1;
+			hash *= 1000003;
 			// A long folds to 32 bits by xoring its high half into its low half, e.g. 0x1_00000002
 			// hashes as 3.
-			num = (int)((long)num2 ^ (long)((ulong)count ^ ((ulong)count >> 32)));
-			num *= 1000003;
-			int num3 = num;
-			num = (int)((long)num3 ^ (long)((ulong)java.lang.Double.doubleToLongBits(sum) ^ ((ulong)java.lang.Double.doubleToLongBits(sum) >> 32)));
-			num *= 1000003;
-			int num4 = num;
-			num = (int)((long)num4 ^ (long)((ulong)java.lang.Double.doubleToLongBits(sumOfSquaredDeviations) ^ ((ulong)java.lang.Double.doubleToLongBits(sumOfSquaredDeviations) >> 32)));
-			num *= 1000003;
-			int num5 = num;
+			hash = (int)((long)hash ^ (long)((ulong)count ^ ((ulong)count >> 32)));
+			hash *= 1000003;
+			hash = (int)((long)hash ^ (long)((ulong)java.lang.Double.doubleToLongBits(sum) ^ ((ulong)java.lang.Double.doubleToLongBits(sum) >> 32)));
+			hash *= 1000003;
+			hash = (int)((long)hash ^ (long)((ulong)java.lang.Double.doubleToLongBits(sumOfSquaredDeviations) ^ ((ulong)java.lang.Double.doubleToLongBits(sumOfSquaredDeviations) >> 32)));
+			hash *= 1000003;
 			// A null bucketOptions contributes 0, matching equals where two nulls are equal.
-			int num6 = (bucketOptions != null) ? Object.instancehelper_hashCode(bucketOptions) : 0;
-			num = num5 ^ num6;
-			num *= 1000003;
-			num ^= buckets.hashCode();
-			return num;
+			hash = hash ^ ((bucketOptions != null) ? Object.instancehelper_hashCode(bucketOptions) : 0);
+			hash *= 1000003;
+			hash ^= buckets.hashCode();
+			return hash;
 		}
 	}
 }

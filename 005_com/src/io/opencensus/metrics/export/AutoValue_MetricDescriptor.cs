@@ -139,10 +139,10 @@ namespace io.opencensus.metrics.export
 			{
 				return true;
 			}
-			MetricDescriptor obj = o as MetricDescriptor;
+			MetricDescriptor other = o as MetricDescriptor;
 			// Strings compare by content and case, so a unit differing only in case makes a
 			// different descriptor.
-			return obj != null && java.lang.String.instancehelper_equals(name, obj.getName()) && java.lang.String.instancehelper_equals(description, obj.getDescription()) && java.lang.String.instancehelper_equals(unit, obj.getUnit()) && type.equals(obj.getType()) && labelKeys.equals(obj.getLabelKeys());
+			return other != null && java.lang.String.instancehelper_equals(name, other.getName()) && java.lang.String.instancehelper_equals(description, other.getDescription()) && java.lang.String.instancehelper_equals(unit, other.getUnit()) && type.equals(other.getType()) && labelKeys.equals(other.getLabelKeys());
 		}
 
 		[LineNumberTable(new byte[]
@@ -166,22 +166,18 @@ namespace io.opencensus.metrics.export
 		{
 			// Hash uses the same field order as equals; changing either without the other breaks
 			// hashed lookups.
-			int num = 1;
-			num *= 1000003;
-			int num2 = num;
-			num = (num2 ^ java.lang.String.instancehelper_hashCode(name));
-			num *= 1000003;
-			int num3 = num;
-			num = (num3 ^ java.lang.String.instancehelper_hashCode(description));
-			num *= 1000003;
-			int num4 = num;
-			num = (num4 ^ java.lang.String.instancehelper_hashCode(unit));
-			num *= 1000003;
-			int num5 = num;
-			num = (num5 ^ Object.instancehelper_hashCode(type));
-			num *= 1000003;
-			num ^= labelKeys.hashCode();
-			return num;
+			int hash = 1;
+			hash *= 1000003;
+			hash = (hash ^ java.lang.String.instancehelper_hashCode(name));
+			hash *= 1000003;
+			hash = (hash ^ java.lang.String.instancehelper_hashCode(description));
+			hash *= 1000003;
+			hash = (hash ^ java.lang.String.instancehelper_hashCode(unit));
+			hash *= 1000003;
+			hash = (hash ^ Object.instancehelper_hashCode(type));
+			hash *= 1000003;
+			hash ^= labelKeys.hashCode();
+			return hash;
 		}
 	}
 }

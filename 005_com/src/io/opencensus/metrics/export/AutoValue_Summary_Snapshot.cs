@@ -109,10 +109,10 @@ namespace io.opencensus.metrics.export
 			{
 				return true;
 			}
-			Summary.Snapshot obj = o as Summary.Snapshot;
+			Summary.Snapshot other = o as Summary.Snapshot;
 			// A null count or sum equals only a null on the other side; present values use boxed
 			// equals, so NaN sums match.
-			return obj != null && ((count != null) ? count.equals(obj.getCount()) : (obj.getCount() == null)) && ((sum != null) ? sum.equals(obj.getSum()) : (obj.getSum() == null)) && valueAtPercentiles.equals(obj.getValueAtPercentiles());
+			return other != null && ((count != null) ? count.equals(other.getCount()) : (other.getCount() == null)) && ((sum != null) ? sum.equals(other.getSum()) : (other.getSum() == null)) && valueAtPercentiles.equals(other.getValueAtPercentiles());
 		}
 
 		[LineNumberTable(new byte[]
@@ -134,15 +134,15 @@ namespace io.opencensus.metrics.export
 		{
 			// Fields mix in the order count, sum, list, so two snapshots with swapped values hash
 			// differently.
-			int num = 1;
-			num *= 1000003;
+			int hash = 1;
+			hash *= 1000003;
 			// A null count or sum adds 0, keeping equal snapshots with nulls at the same hash.
-			num ^= (count != null) ? count.hashCode() : 0;
-			num *= 1000003;
-			num ^= (sum != null) ? sum.hashCode() : 0;
-			num *= 1000003;
-			num ^= valueAtPercentiles.hashCode();
-			return num;
+			hash ^= (count != null) ? count.hashCode() : 0;
+			hash *= 1000003;
+			hash ^= (sum != null) ? sum.hashCode() : 0;
+			hash *= 1000003;
+			hash ^= valueAtPercentiles.hashCode();
+			return hash;
 		}
 	}
 }
