@@ -154,30 +154,30 @@ namespace com.azure.storage.blob.implementation.util {
                                             cursor.body, cursor.bodyStart);
                 }
                 case 6: {
-                    BufferRegion validityBuffer2 = cursor.nextBuffer();
-                    BufferRegion dataBuffer2 = cursor.nextBuffer();
-                    return new BoolColumn(valueCount, validityBuffer2, dataBuffer2, cursor.body, cursor.bodyStart);
+                    BufferRegion validityBuffer = cursor.nextBuffer();
+                    BufferRegion dataBuffer = cursor.nextBuffer();
+                    return new BoolColumn(valueCount, validityBuffer, dataBuffer, cursor.body, cursor.bodyStart);
                 }
                 // Int columns carry the bit width and sign from the schema. The width is checked
                 // only when a value is read.
                 case 2: {
-                    BufferRegion validityBuffer3 = cursor.nextBuffer();
-                    BufferRegion dataBuffer3 = cursor.nextBuffer();
-                    return new IntColumn(valueCount, validityBuffer3, dataBuffer3, field.bitWidth, field.signed,
+                    BufferRegion validityBuffer = cursor.nextBuffer();
+                    BufferRegion dataBuffer = cursor.nextBuffer();
+                    return new IntColumn(valueCount, validityBuffer, dataBuffer, field.bitWidth, field.signed,
                                          cursor.body, cursor.bodyStart);
                 }
                 case 10: {
-                    BufferRegion validityBuffer4 = cursor.nextBuffer();
-                    BufferRegion dataBuffer4 = cursor.nextBuffer();
-                    return new TimestampColumn(valueCount, validityBuffer4, dataBuffer4, cursor.body,
+                    BufferRegion validityBuffer = cursor.nextBuffer();
+                    BufferRegion dataBuffer = cursor.nextBuffer();
+                    return new TimestampColumn(valueCount, validityBuffer, dataBuffer, cursor.body,
                                                cursor.bodyStart);
                 }
                 // In Arrow, a map is a list of a struct holding key and value children. The struct
                 // is built first so its key and value columns consume their nodes and buffers in
                 // order.
                 case 17: {
-                    BufferRegion validityBuffer5 = cursor.nextBuffer();
-                    BufferRegion offsetsBuffer2 = cursor.nextBuffer();
+                    BufferRegion validityBuffer = cursor.nextBuffer();
+                    BufferRegion offsetsBuffer = cursor.nextBuffer();
                     ArrowField entriesField = (ArrowField)field.children.get(0);
                     var entries = (StructColumn)buildColumn(entriesField, cursor);
                     // Only the first two struct children are used, as the key and the value.
@@ -192,7 +192,7 @@ namespace com.azure.storage.blob.implementation.util {
                         throw new BlobListArrowParseException(msg);
                     }
 
-                    return new MapColumn(valueCount, validityBuffer5, offsetsBuffer2, (StringColumn)keyColumn,
+                    return new MapColumn(valueCount, validityBuffer, offsetsBuffer, (StringColumn)keyColumn,
                                          (StringColumn)valueColumn, cursor.body, cursor.bodyStart);
                 }
                 // A struct has only a validity buffer. It is consumed to keep the cursor aligned,
