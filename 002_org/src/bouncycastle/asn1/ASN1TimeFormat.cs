@@ -24,26 +24,26 @@ namespace org.bouncycastle.asn1
 		/// Callers must have checked both bytes are digits first; "07" gives 7, and no bounds check
 		/// is made here.
 		/// </summary>
-		private static int twoDigit(byte[] barr, int i)
+		private static int twoDigit(byte[] time, int pos)
 		{
-			return (((sbyte)barr[i] - 48) * 10) + (sbyte)barr[i + 1] - 48;
+			return (((sbyte)time[pos] - 48) * 10) + (sbyte)time[pos + 1] - 48;
 		}
 		
-		private static  bool isZoneOffsetHH(byte[] barr, int i)
+		private static  bool isZoneOffsetHH(byte[] time, int pos)
 		{
 			// The offset must end the input exactly, so trailing bytes after "+HH" fail.
-			if (i + 3 == barr.Length)
+			if (pos + 3 == time.Length)
 			{
-				if (barr[i] != 43 && barr[i] != 45)
+				if (time[pos] != 43 && time[pos] != 45)
 				{
 					return false;
 				}
-				if (!twoDigitsAt(barr, i + 1))
+				if (!twoDigitsAt(time, pos + 1))
 				{
 					return false;
 				}
 				// Zone hours run 00..14; minutes of the offset are checked only in the HHMM form.
-				if (twoDigit(barr, i + 1) > 14)
+				if (twoDigit(time, pos + 1) > 14)
 				{
 					return false;
 				}
@@ -53,19 +53,19 @@ namespace org.bouncycastle.asn1
 			return false;
 		}
 		
-		private static  bool isZoneOffsetHHMM(byte[] barr, int i)
+		private static  bool isZoneOffsetHHMM(byte[] time, int pos)
 		{
-			if (i + 5 == barr.Length)
+			if (pos + 5 == time.Length)
 			{
-				if (barr[i] != 43 && barr[i] != 45)
+				if (time[pos] != 43 && time[pos] != 45)
 				{
 					return false;
 				}
-				if (!isDigits(barr, i + 1, 4))
+				if (!isDigits(time, pos + 1, 4))
 				{
 					return false;
 				}
-				if (twoDigit(barr, i + 1) > 14 || twoDigit(barr, i + 3) > 59)
+				if (twoDigit(time, pos + 1) > 14 || twoDigit(time, pos + 3) > 59)
 				{
 					return false;
 				}
@@ -75,9 +75,9 @@ namespace org.bouncycastle.asn1
 			return false;
 		}
 		
-		private static  bool twoDigitsAt(byte[] barr, int i)
+		private static  bool twoDigitsAt(byte[] time, int pos)
 		{
-			if (i + 2 <= barr.Length && isDigit(barr[i]) && isDigit(barr[i + 1]))
+			if (pos + 2 <= time.Length && isDigit(time[pos]) && isDigit(time[pos + 1]))
 			{
 				return true;
 			}
@@ -88,11 +88,11 @@ namespace org.bouncycastle.asn1
 		/// Expects six digits already verified; day is only limited to 01..31, with no per-month
 		/// check.
 		/// </summary>
-		private static  bool validMonthDayHour(byte[] barr, int i)
+		private static  bool validMonthDayHour(byte[] time, int pos)
 		{
-			int month = twoDigit(barr, i);
-			int day = twoDigit(barr, i + 2);
-			int hour = twoDigit(barr, i + 4);
+			int month = twoDigit(time, pos);
+			int day = twoDigit(time, pos + 2);
+			int hour = twoDigit(time, pos + 4);
 			if (month < 1 || month > 12)
 			{
 				return false;
@@ -108,9 +108,9 @@ namespace org.bouncycastle.asn1
 			return true;
 		}
 		
-		private static  bool validSeconds(byte[] barr, int i)
+		private static  bool validSeconds(byte[] time, int pos)
 		{
-			if (!twoDigitsAt(barr, i) || twoDigit(barr, i) > 59)
+			if (!twoDigitsAt(time, pos) || twoDigit(time, pos) > 59)
 			{
 				return false;
 			}
@@ -122,15 +122,15 @@ namespace org.bouncycastle.asn1
 		{
 		}
 		
-		private static  bool isDigits(byte[] barr, int i1, int i2)
+		private static  bool isDigits(byte[] time, int start, int count)
 		{
-			if (i1 + i2 > barr.Length)
+			if (start + count > time.Length)
 			{
 				return false;
 			}
-			for (int offset = 0; offset < i2; offset++)
+			for (int offset = 0; offset < count; offset++)
 			{
-				if (!isDigit(barr[i1 + offset]))
+				if (!isDigit(time[start + offset]))
 				{
 					return false;
 				}
@@ -142,79 +142,79 @@ namespace org.bouncycastle.asn1
 		/// Accepted lengths: 11 is YYMMDDhhmmZ, 13 adds seconds, 15 and 17 replace Z with a +hhmm
 		/// or -hhmm offset.
 		/// </summary>
-		internal static  bool isValidUTCTime(byte[] barr)
+		internal static  bool isValidUTCTime(byte[] time)
 		{
-			int length = barr.Length;
+			int length = time.Length;
 			switch (length)
 			{
 				
 				case 11: 
-					if (!isDigits(barr, 0, 10))
+					if (!isDigits(time, 0, 10))
 					{
 						return false;
 					}
-					if (!validMonthDayHour(barr, 2))
+					if (!validMonthDayHour(time, 2))
 					{
 						return false;
 					}
-					if (twoDigit(barr, 8) > 59)
+					if (twoDigit(time, 8) > 59)
 					{
 						return false;
 					}
-					return barr[10] == 90;
+					return time[10] == 90;
 				
 				case 13: 
-					if (!isDigits(barr, 0, 10))
+					if (!isDigits(time, 0, 10))
 					{
 						return false;
 					}
-					if (!validMonthDayHour(barr, 2))
+					if (!validMonthDayHour(time, 2))
 					{
 						return false;
 					}
-					if (twoDigit(barr, 8) > 59)
+					if (twoDigit(time, 8) > 59)
 					{
 						return false;
 					}
-					if (!validSeconds(barr, 10))
+					if (!validSeconds(time, 10))
 					{
 						return false;
 					}
-					return barr[12] == 90;
+					return time[12] == 90;
 				
 				case 15: 
-					if (!isDigits(barr, 0, 10))
+					if (!isDigits(time, 0, 10))
 					{
 						return false;
 					}
-					if (!validMonthDayHour(barr, 2))
+					if (!validMonthDayHour(time, 2))
 					{
 						return false;
 					}
-					if (twoDigit(barr, 8) > 59)
+					if (twoDigit(time, 8) > 59)
 					{
 						return false;
 					}
-					return isZoneOffsetHHMM(barr, 10);
+					return isZoneOffsetHHMM(time, 10);
 				
 				case 17: 
-					if (!isDigits(barr, 0, 10))
+					if (!isDigits(time, 0, 10))
 					{
 						return false;
 					}
-					if (!validMonthDayHour(barr, 2))
+					if (!validMonthDayHour(time, 2))
 					{
 						return false;
 					}
-					if (twoDigit(barr, 8) > 59)
+					if (twoDigit(time, 8) > 59)
 					{
 						return false;
 					}
-					if (!validSeconds(barr, 10))
+					if (!validSeconds(time, 10))
 					{
 						return false;
 					}
-					return isZoneOffsetHHMM(barr, 12);
+					return isZoneOffsetHHMM(time, 12);
 				
 				default: 
 					
@@ -226,60 +226,60 @@ namespace org.bouncycastle.asn1
 		/// <summary>
 		/// Exactly twelve digits, YYMMDDhhmmss, with no zone marker at all.
 		/// </summary>
-		internal static  bool isZoneLessUTCTime(byte[] barr)
+		internal static  bool isZoneLessUTCTime(byte[] time)
 		{
-			if (barr.Length != 12)
+			if (time.Length != 12)
 			{
 				return false;
 			}
-			if (!isDigits(barr, 0, 10))
+			if (!isDigits(time, 0, 10))
 			{
 				return false;
 			}
-			if (!validMonthDayHour(barr, 2))
+			if (!validMonthDayHour(time, 2))
 			{
 				return false;
 			}
-			if (twoDigit(barr, 8) > 59)
+			if (twoDigit(time, 8) > 59)
 			{
 				return false;
 			}
-			if (!validSeconds(barr, 10))
+			if (!validSeconds(time, 10))
 			{
 				return false;
 			}
 			return true;
 		}
 		
-		internal static  bool isValidGeneralizedTime(byte[] barr)
+		internal static  bool isValidGeneralizedTime(byte[] time)
 		{
-			int length = barr.Length;
+			int length = time.Length;
 			if (length < 10)
 			{
 				return false;
 			}
 			// The first ten bytes are YYYYMMDDhh, so month, day and hour start at offset 4.
-			if (!isDigits(barr, 0, 10))
+			if (!isDigits(time, 0, 10))
 			{
 				return false;
 			}
-			if (!validMonthDayHour(barr, 4))
+			if (!validMonthDayHour(time, 4))
 			{
 				return false;
 			}
 			int pos = 10;
 			// Seconds are only looked for after minutes, so "2024010112" and "202401011230" are
 			// both accepted.
-			if (twoDigitsAt(barr, pos))
+			if (twoDigitsAt(time, pos))
 			{
-				if (twoDigit(barr, pos) > 59)
+				if (twoDigit(time, pos) > 59)
 				{
 					return false;
 				}
 				pos += 2;
-				if (twoDigitsAt(barr, pos))
+				if (twoDigitsAt(time, pos))
 				{
-					if (twoDigit(barr, pos) > 59)
+					if (twoDigit(time, pos) > 59)
 					{
 						return false;
 					}
@@ -290,10 +290,10 @@ namespace org.bouncycastle.asn1
 			{
 				// A fraction may follow hour, minutes or seconds, introduced by '.' or ','; at
 				// least one digit must follow it.
-				if (barr[pos] == 46 || barr[pos] == 44)
+				if (time[pos] == 46 || time[pos] == 44)
 				{
 					int start = ++pos;
-					while (pos < length && isDigit(barr[pos]))
+					while (pos < length && isDigit(time[pos]))
 					{
 						pos++;
 					}
@@ -308,12 +308,12 @@ namespace org.bouncycastle.asn1
 				return true;
 			}
 			// A 'Z' must be the last byte.
-			if (barr[pos] == 90)
+			if (time[pos] == 90)
 			{
 				return ++pos == length;
 			}
 			// Otherwise only +hhmm, -hhmm, +hh or -hh may end the input.
-			return isZoneOffsetHHMM(barr, pos) || isZoneOffsetHH(barr, pos);
+			return isZoneOffsetHHMM(time, pos) || isZoneOffsetHH(time, pos);
 		}
 	}
 }
