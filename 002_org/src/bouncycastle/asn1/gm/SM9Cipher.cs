@@ -16,46 +16,45 @@ namespace org.bouncycastle.asn1.gm {
         /// Rejects a BIT STRING whose length is not a whole number of bytes, so C1 never carries
         /// padding bits.
         /// </summary>
-        private static byte[] octets(ASN1BitString asnbs) {
-            if (asnbs.getPadBits() != 0) {
+        private static byte[] octets(ASN1BitString bitString) {
+            if (bitString.getPadBits() != 0) {
                 throw new IllegalArgumentException("SM9 ciphertext C1 must be an octet-aligned BIT STRING");
             }
 
-            return asnbs.getOctets();
+            return bitString.getOctets();
         }
 
-        private SM9Cipher(ASN1Sequence asns) {
-            int size = asns.size();
+        private SM9Cipher(ASN1Sequence seq) {
+            int size = seq.size();
             if (size != 4) {
-                string message = "Bad sequence size: " + size;
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Bad sequence size: " + size);
             }
 
-            ASN1Integer asN1Integer = ASN1Integer.getInstance(asns.getObjectAt(0));
+            ASN1Integer typeNumber = ASN1Integer.getInstance(seq.getObjectAt(0));
             // Only types 0 and 1 are accepted. Any other value fails the parse.
-            if (asN1Integer.hasValue(0)) {
+            if (typeNumber.hasValue(0)) {
                 enType = EN_TYPE_STREAM;
-            } else if (asN1Integer.hasValue(1)) {
+            } else if (typeNumber.hasValue(1)) {
                 enType = EN_TYPE_SM4;
             } else {
                 throw new IllegalArgumentException("unsupported SM9 encryption type (only stream and SM4-ECB are supported)");
             }
 
-            c1 = octets(ASN1BitString.getInstance(asns.getObjectAt(1)));
+            c1 = octets(ASN1BitString.getInstance(seq.getObjectAt(1)));
             // Index 2 is C3 and index 3 is C2. toASN1Primitive must write them in the same order.
-            c3 = ASN1OctetString.getInstance(asns.getObjectAt(2)).getOctets();
-            c2 = ASN1OctetString.getInstance(asns.getObjectAt(3)).getOctets();
+            c3 = ASN1OctetString.getInstance(seq.getObjectAt(2)).getOctets();
+            c2 = ASN1OctetString.getInstance(seq.getObjectAt(3)).getOctets();
         }
 
         /// <summary>
         /// The type is not checked here, but anything other than 0 or 1 fails when parsed back. The
         /// arrays are copied, so later changes by the caller don't reach this object.
         /// </summary>
-        public SM9Cipher(int i, byte[] barr1, byte[] barr2, byte[] barr3) {
-            enType = i;
-            c1 = Arrays.clone(barr1);
-            c3 = Arrays.clone(barr2);
-            c2 = Arrays.clone(barr3);
+        public SM9Cipher(int type, byte[] c1Octets, byte[] c3Octets, byte[] c2Octets) {
+            enType = type;
+            c1 = Arrays.clone(c1Octets);
+            c3 = Arrays.clone(c3Octets);
+            c2 = Arrays.clone(c2Octets);
         }
 
         public static SM9Cipher getInstance(object obj) {
@@ -87,12 +86,12 @@ namespace org.bouncycastle.asn1.gm {
         }
 
         public override ASN1Primitive toASN1Primitive() {
-            ASN1EncodableVector asN1EncodableVector;
-            (asN1EncodableVector = new ASN1EncodableVector(4)).add(new ASN1Integer(enType));
-            asN1EncodableVector.add(new DERBitString(c1));
-            asN1EncodableVector.add(new DEROctetString(c3));
-            asN1EncodableVector.add(new DEROctetString(c2));
-            return new DERSequence(asN1EncodableVector);
+            ASN1EncodableVector elements;
+            (elements = new ASN1EncodableVector(4)).add(new ASN1Integer(enType));
+            elements.add(new DERBitString(c1));
+            elements.add(new DEROctetString(c3));
+            elements.add(new DEROctetString(c2));
+            return new DERSequence(elements);
         }
     }
 }

@@ -11,28 +11,27 @@ namespace org.bouncycastle.asn1.gm {
         /// <summary>
         /// S must be a whole number of bytes. A BIT STRING with padding bits is rejected.
         /// </summary>
-        private static byte[] octets(ASN1BitString asnbs) {
-            if (asnbs.getPadBits() != 0) {
+        private static byte[] octets(ASN1BitString bitString) {
+            if (bitString.getPadBits() != 0) {
                 throw new IllegalArgumentException("SM9 signature S must be an octet-aligned BIT STRING");
             }
 
-            return asnbs.getOctets();
+            return bitString.getOctets();
         }
 
-        private SM9Signature(ASN1Sequence asns) {
-            int size = asns.size();
+        private SM9Signature(ASN1Sequence seq) {
+            int size = seq.size();
             if (size != 2) {
-                string message = "Bad sequence size: " + size;
-                throw new IllegalArgumentException(message);
+                throw new IllegalArgumentException("Bad sequence size: " + size);
             }
 
-            h = ASN1OctetString.getInstance(asns.getObjectAt(0)).getOctets();
-            s = octets(ASN1BitString.getInstance(asns.getObjectAt(1)));
+            h = ASN1OctetString.getInstance(seq.getObjectAt(0)).getOctets();
+            s = octets(ASN1BitString.getInstance(seq.getObjectAt(1)));
         }
 
-        public SM9Signature(byte[] barr1, byte[] barr2) {
-            h = Arrays.clone(barr1);
-            s = Arrays.clone(barr2);
+        public SM9Signature(byte[] hOctets, byte[] sOctets) {
+            h = Arrays.clone(hOctets);
+            s = Arrays.clone(sOctets);
         }
 
         /// <summary>
@@ -60,10 +59,10 @@ namespace org.bouncycastle.asn1.gm {
         }
 
         public override ASN1Primitive toASN1Primitive() {
-            ASN1EncodableVector asN1EncodableVector;
-            (asN1EncodableVector = new ASN1EncodableVector(2)).add(new DEROctetString(h));
-            asN1EncodableVector.add(new DERBitString(s));
-            return new DERSequence(asN1EncodableVector);
+            ASN1EncodableVector elements;
+            (elements = new ASN1EncodableVector(2)).add(new DEROctetString(h));
+            elements.add(new DERBitString(s));
+            return new DERSequence(elements);
         }
     }
 }
