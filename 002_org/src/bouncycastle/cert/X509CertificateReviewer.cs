@@ -7,11 +7,11 @@ namespace org.bouncycastle.cert
         /// Only ERROR findings make the result invalid; WARNING entries do not. An empty list
         /// counts as valid.
         /// </summary>
-        private static bool isValid(global::java.util.List l)
+        private static bool isValid(global::java.util.List findings)
         {
-            for (int i = 0; i != l.size(); i++)
+            for (int i = 0; i != findings.size(); i++)
             {
-                if (((global::org.bouncycastle.cert.X509CertificateReviewer.Finding)l.get(i)).getSeverity() == global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR)
+                if (((global::org.bouncycastle.cert.X509CertificateReviewer.Finding)findings.get(i)).getSeverity() == global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR)
                 {
                     return false;
                 }
@@ -27,7 +27,7 @@ namespace org.bouncycastle.cert
             return msg == null ? global::java.lang.Object.instancehelper_getClass(t).getName() : msg;
         }
         
-        private static void addTbsFinding(global::java.util.List l, global::System.Exception cause)
+        private static void addTbsFinding(global::java.util.List findings, global::System.Exception cause)
         {
             // An aggregate holds several extension failures. Each one becomes its own finding
             // under "tbsCertificate.extensions", so three bad extensions give three ERROR entries.
@@ -37,21 +37,21 @@ namespace org.bouncycastle.cert
                 for (int i = 0; i != errors.size(); i++)
                 {
                     global::System.Exception ext = (global::System.Exception)errors.get(i);
-                    l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "tbsCertificate.extensions", messageOf(ext), ext));
+                    findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "tbsCertificate.extensions", messageOf(ext), ext));
                 }
             }
             else
             {
                 // Anything that is not an aggregate is reported against the body as a whole.
-                l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "tbsCertificate", messageOf(cause), cause));
+                findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "tbsCertificate", messageOf(cause), cause));
             }
         }
         
-        private static global::java.util.List collectTbsProblems(global::org.bouncycastle.asn1.ASN1Encodable asne)
+        private static global::java.util.List collectTbsProblems(global::org.bouncycastle.asn1.ASN1Encodable tbs)
         {
             try
             {
-                return global::org.bouncycastle.asn1.x509.TBSCertificate.reviewStructure(global::org.bouncycastle.asn1.ASN1Sequence.getInstance(asne));
+                return global::org.bouncycastle.asn1.x509.TBSCertificate.reviewStructure(global::org.bouncycastle.asn1.ASN1Sequence.getInstance(tbs));
             }
             catch (global::java.lang.RuntimeException)
             {
@@ -62,14 +62,14 @@ namespace org.bouncycastle.cert
             return global::java.util.Collections.EMPTY_LIST;
         }
         
-        private static global::org.bouncycastle.cert.X509CertificateReviewer.Review reviewSequence(global::org.bouncycastle.asn1.ASN1Sequence asns, global::java.util.List l)
+        private static global::org.bouncycastle.cert.X509CertificateReviewer.Review reviewSequence(global::org.bouncycastle.asn1.ASN1Sequence seq, global::java.util.List findings)
         {
             // A certificate is a SEQUENCE of exactly three elements: body, signature algorithm and
             // signature bits. Any other count returns at once without looking at the elements. For
             // example, a 2-element sequence gives a single "certificate" ERROR and no certificate.
-            if (asns.size() != 3)
+            if (seq.size() != 3)
             {
-                return error(l, "certificate", "sequence wrong size for a certificate: expected 3 elements, got " + asns.size(), null);
+                return error(findings, "certificate", "sequence wrong size for a certificate: expected 3 elements, got " + seq.size(), null);
             }
             
             // The same pattern repeats for each element: catch the runtime exception, then record
@@ -77,7 +77,7 @@ namespace org.bouncycastle.cert
             global::java.lang.RuntimeException e1 = null;
             try
             {
-                global::org.bouncycastle.asn1.x509.TBSCertificate.getInstance(asns.getObjectAt(0));
+                global::org.bouncycastle.asn1.x509.TBSCertificate.getInstance(seq.getObjectAt(0));
             }
             catch (global::java.lang.RuntimeException _ex)
             {
@@ -89,16 +89,16 @@ namespace org.bouncycastle.cert
                 // When TBSCertificate.getInstance rejects the body, a structural walk is tried to
                 // get finer-grained problems. If the walk finds nothing, the original exception is
                 // recorded instead, so a failed body always leaves at least one ERROR.
-                global::java.util.List problems = collectTbsProblems(asns.getObjectAt(0));
+                global::java.util.List problems = collectTbsProblems(seq.getObjectAt(0));
                 if (problems.isEmpty())
                 {
-                    l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "tbsCertificate", messageOf(e1), e1));
+                    findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "tbsCertificate", messageOf(e1), e1));
                 }
                 else
                 {
                     for (int i = 0; i != problems.size(); i++)
                     {
-                        addTbsFinding(l, (global::System.Exception)problems.get(i));
+                        addTbsFinding(findings, (global::System.Exception)problems.get(i));
                     }
                 }
             }
@@ -106,7 +106,7 @@ namespace org.bouncycastle.cert
             global::java.lang.RuntimeException e2 = null;
             try
             {
-                global::org.bouncycastle.asn1.x509.AlgorithmIdentifier.getInstance(asns.getObjectAt(1));
+                global::org.bouncycastle.asn1.x509.AlgorithmIdentifier.getInstance(seq.getObjectAt(1));
             }
             catch (global::java.lang.RuntimeException _ex)
             {
@@ -115,7 +115,7 @@ namespace org.bouncycastle.cert
             
             if (e2 != null)
             {
-                l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "signatureAlgorithm", messageOf(e2), e2));
+                findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "signatureAlgorithm", messageOf(e2), e2));
             }
             
             global::java.lang.RuntimeException e3 = null;
@@ -123,7 +123,7 @@ namespace org.bouncycastle.cert
             {
                 // The third element must be a BIT STRING. Only its type is checked here, not the
                 // signature value.
-                global::org.bouncycastle.asn1.ASN1BitString.getInstance(asns.getObjectAt(2));
+                global::org.bouncycastle.asn1.ASN1BitString.getInstance(seq.getObjectAt(2));
             }
             catch (global::java.lang.RuntimeException _ex)
             {
@@ -132,7 +132,7 @@ namespace org.bouncycastle.cert
             
             if (e3 != null)
             {
-                l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "signature", messageOf(e3), e3));
+                findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "signature", messageOf(e3), e3));
             }
             
             global::org.bouncycastle.cert.X509CertificateHolder holder = null;
@@ -140,12 +140,12 @@ namespace org.bouncycastle.cert
             // reported an ERROR. Those checks run one after another and do not stop at the first
             // failure, so a single pass reports every broken element. Earlier findings in the list
             // also count here, which is why each call gets its own list.
-            if (isValid(l))
+            if (isValid(findings))
             {
                 global::java.lang.RuntimeException e4 = null;
                 try
                 {
-                    holder = new global::org.bouncycastle.cert.X509CertificateHolder(global::org.bouncycastle.asn1.x509.Certificate.getInstance(asns));
+                    holder = new global::org.bouncycastle.cert.X509CertificateHolder(global::org.bouncycastle.asn1.x509.Certificate.getInstance(seq));
                 }
                 catch (global::java.lang.RuntimeException _ex)
                 {
@@ -154,31 +154,31 @@ namespace org.bouncycastle.cert
                 
                 if (e4 != null)
                 {
-                    l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "certificate", messageOf(e4), e4));
+                    findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, "certificate", messageOf(e4), e4));
                 }
             }
             
-            return new global::org.bouncycastle.cert.X509CertificateReviewer.Review(l, holder);
+            return new global::org.bouncycastle.cert.X509CertificateReviewer.Review(findings, holder);
         }
         
         /// <summary>
         /// The returned Review never holds a certificate. It is always invalid, because the finding
         /// added here is an ERROR.
         /// </summary>
-        private static global::org.bouncycastle.cert.X509CertificateReviewer.Review error(global::java.util.List l, string location, string message, global::System.Exception cause)
+        private static global::org.bouncycastle.cert.X509CertificateReviewer.Review error(global::java.util.List findings, string location, string message, global::System.Exception cause)
         {
-            l.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, location, message, cause));
-            return new global::org.bouncycastle.cert.X509CertificateReviewer.Review(l, null);
+            findings.add(new global::org.bouncycastle.cert.X509CertificateReviewer.Finding(global::org.bouncycastle.cert.X509CertificateReviewer.Severity.ERROR, location, message, cause));
+            return new global::org.bouncycastle.cert.X509CertificateReviewer.Review(findings, null);
         }
         
         /// <summary>
         /// Entry point for raw bytes. Findings are appended in the order the checks run: encoding,
         /// then top-level type, then elements, then the full certificate.
         /// </summary>
-        public static global::org.bouncycastle.cert.X509CertificateReviewer.Review reviewStructure(byte[] barr)
+        public static global::org.bouncycastle.cert.X509CertificateReviewer.Review reviewStructure(byte[] encoded)
         {
             // A fresh list per call keeps findings from earlier reviews out of this one.
-            global::java.util.ArrayList l = new global::java.util.ArrayList();
+            global::java.util.ArrayList findings = new global::java.util.ArrayList();
             
             global::org.bouncycastle.asn1.ASN1Primitive enc = null;
             global::java.io.IOException e1 = null;
@@ -188,7 +188,7 @@ namespace org.bouncycastle.cert
                 // Malformed bytes can surface either as an IOException or as a RuntimeException.
                 // Both are reported the same way, with the same "encoding" location and message
                 // prefix.
-                enc = global::org.bouncycastle.asn1.ASN1Primitive.fromByteArray(barr);
+                enc = global::org.bouncycastle.asn1.ASN1Primitive.fromByteArray(encoded);
             }
             catch (global::java.io.IOException ioe)
             {
@@ -201,20 +201,20 @@ namespace org.bouncycastle.cert
             
             if (e1 != null)
             {
-                return error(l, "encoding", "not a valid DER/BER encoding: " + messageOf(e1), e1);
+                return error(findings, "encoding", "not a valid DER/BER encoding: " + messageOf(e1), e1);
             }
             if (e2 != null)
             {
-                return error(l, "encoding", "not a valid DER/BER encoding: " + messageOf(e2), e2);
+                return error(findings, "encoding", "not a valid DER/BER encoding: " + messageOf(e2), e2);
             }
             
-            global::org.bouncycastle.asn1.ASN1Sequence asns = null;
+            global::org.bouncycastle.asn1.ASN1Sequence seq = null;
             global::java.lang.RuntimeException e3 = null;
             try
             {
                 // Input that decodes cleanly but is not a SEQUENCE is rejected here, before any
                 // element is looked at.
-                asns = global::org.bouncycastle.asn1.ASN1Sequence.getInstance(enc);
+                seq = global::org.bouncycastle.asn1.ASN1Sequence.getInstance(enc);
             }
             catch (global::java.lang.RuntimeException rte)
             {
@@ -223,19 +223,19 @@ namespace org.bouncycastle.cert
             
             if (e3 != null)
             {
-                return error(l, "certificate", "top-level structure is not a SEQUENCE: " + messageOf(e3), e3);
+                return error(findings, "certificate", "top-level structure is not a SEQUENCE: " + messageOf(e3), e3);
             }
             
-            return reviewSequence(asns, l);
+            return reviewSequence(seq, findings);
         }
         
         /// <summary>
         /// Entry point for an already-parsed sequence. It skips the encoding and SEQUENCE checks
         /// and starts with the element count.
         /// </summary>
-        public static global::org.bouncycastle.cert.X509CertificateReviewer.Review reviewStructure(global::org.bouncycastle.asn1.ASN1Sequence asns)
+        public static global::org.bouncycastle.cert.X509CertificateReviewer.Review reviewStructure(global::org.bouncycastle.asn1.ASN1Sequence seq)
         {
-            return reviewSequence(asns, new global::java.util.ArrayList());
+            return reviewSequence(seq, new global::java.util.ArrayList());
         }
         
         [global::IKVM.Attributes.SourceFileAttribute(null)]
