@@ -15,32 +15,31 @@ namespace org.bouncycastle.cert.c509 {
 		/// The issuer, serial, validity dates, subject and key are stored as given, with no null or
 		/// ordering checks on the dates.
 		/// </summary>
-		public C509CertificateBuilder(global::org.bouncycastle.asn1.x500.X500Name xn1, global::java.math.BigInteger bi, global::java.util.Date d1, global::java.util.Date d2, global::org.bouncycastle.asn1.x500.X500Name xn2, global::org.bouncycastle.asn1.x509.SubjectPublicKeyInfo spki) : base()
+		public C509CertificateBuilder(global::org.bouncycastle.asn1.x500.X500Name issuer, global::java.math.BigInteger serialNumber, global::java.util.Date notBefore, global::java.util.Date notAfter, global::org.bouncycastle.asn1.x500.X500Name subject, global::org.bouncycastle.asn1.x509.SubjectPublicKeyInfo publicKeyInfo) : base()
 		{
-			this._issuer = xn1;
-			this._serialNumber = bi;
-			this._notBefore = d1;
-			this._notAfter = d2;
-			this._subject = xn2;
-			this._subjectPublicKeyInfo = spki;
+			this._issuer = issuer;
+			this._serialNumber = serialNumber;
+			this._notBefore = notBefore;
+			this._notAfter = notAfter;
+			this._subject = subject;
+			this._subjectPublicKeyInfo = publicKeyInfo;
 		}
 		
 		/// <summary>
 		/// Replaces the DEFAULT options, and applies only to certificates built after this call.
 		/// </summary>
-		public virtual global::org.bouncycastle.cert.c509.C509CertificateBuilder setConversionOptions(global::org.bouncycastle.cbor.c509.C509ConversionOptions cco)
+		public virtual global::org.bouncycastle.cert.c509.C509CertificateBuilder setConversionOptions(global::org.bouncycastle.cbor.c509.C509ConversionOptions options)
 		{
-			this.__options = cco;
+			this.__options = options;
 			return this;
 		}
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"org.bouncycastle.cert.CertIOException"})]
-		public virtual global::org.bouncycastle.cert.c509.C509CertificateBuilder addExtension(global::org.bouncycastle.asn1.ASN1ObjectIdentifier asnoi, bool b, global::org.bouncycastle.asn1.ASN1Encodable asne)
+		public virtual global::org.bouncycastle.cert.c509.C509CertificateBuilder addExtension(global::org.bouncycastle.asn1.ASN1ObjectIdentifier oid, bool isCritical, global::org.bouncycastle.asn1.ASN1Encodable value)
 		{
-			int b1 = b ? 1 : 0;
 			try
 			{
-				this._extGenerator.addExtension(asnoi, b1 != 0, asne);
+				this._extGenerator.addExtension(oid, isCritical, value);
 			}
 			catch (global::java.io.IOException ioe)
 			{
@@ -55,33 +54,32 @@ namespace org.bouncycastle.cert.c509 {
 		/// Takes already encoded extension bytes, so no encoding step happens here and no
 		/// CertIOException is declared.
 		/// </summary>
-		public virtual global::org.bouncycastle.cert.c509.C509CertificateBuilder addExtension(global::org.bouncycastle.asn1.ASN1ObjectIdentifier asnoi, bool b, byte[] barr)
+		public virtual global::org.bouncycastle.cert.c509.C509CertificateBuilder addExtension(global::org.bouncycastle.asn1.ASN1ObjectIdentifier oid, bool isCritical, byte[] encodedValue)
 		{
-			int b1 = b ? 1 : 0;
-			this._extGenerator.addExtension(asnoi, b1 != 0, barr);
+			this._extGenerator.addExtension(oid, isCritical, encodedValue);
 			return this;
 		}
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {@"org.bouncycastle.cert.CertIOException"})]
-		public virtual global::org.bouncycastle.cert.c509.C509CertificateHolder build(global::org.bouncycastle.@operator.ContentSigner cs)
+		public virtual global::org.bouncycastle.cert.c509.C509CertificateHolder build(global::org.bouncycastle.@operator.ContentSigner signer)
 		{
-			byte[] tbsImpl;
+			byte[] tbs;
 			global::java.io.OutputStream tbsForSigning;
 			try
 			{
 				// Type 2 is passed as the certificate type; extensions are passed as null when
 				// none were added, so an empty extensions structure is never encoded.
-				tbsImpl = global::org.bouncycastle.cbor.c509.C509Certificate.createTBSCertificate(2, this._serialNumber, cs.getAlgorithmIdentifier(), this._issuer, this._notBefore, this._notAfter, this._subject, this._subjectPublicKeyInfo, !!this._extGenerator.isEmpty() ? ((global::org.bouncycastle.asn1.x509.Extensions)null) : this._extGenerator.generate(), this.__options);
+				tbs = global::org.bouncycastle.cbor.c509.C509Certificate.createTBSCertificate(2, this._serialNumber, signer.getAlgorithmIdentifier(), this._issuer, this._notBefore, this._notAfter, this._subject, this._subjectPublicKeyInfo, !!this._extGenerator.isEmpty() ? ((global::org.bouncycastle.asn1.x509.Extensions)null) : this._extGenerator.generate(), this.__options);
 				// The signer's algorithm identifier is embedded in the TBS data above, so the same
 				// signer must produce the signature over exactly these bytes.
-				tbsForSigning = cs.getOutputStream();
-				tbsForSigning.write(tbsImpl);
+				tbsForSigning = signer.getOutputStream();
+				tbsForSigning.write(tbs);
 				// The stream is closed before getSignature is called, so the signer has received
 				// all of the TBS bytes.
 				tbsForSigning.close();
 				// The same options are used for the TBS encoding and the final certificate,
 				// keeping both encodings consistent.
-				return new global::org.bouncycastle.cert.c509.C509CertificateHolder(global::org.bouncycastle.cbor.c509.C509Certificate.create(tbsImpl, cs.getSignature(), this.__options));
+				return new global::org.bouncycastle.cert.c509.C509CertificateHolder(global::org.bouncycastle.cbor.c509.C509Certificate.create(tbs, signer.getSignature(), this.__options));
 			}
 			catch (global::java.io.IOException ioe)
 			{

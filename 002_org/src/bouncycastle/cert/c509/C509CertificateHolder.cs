@@ -8,9 +8,9 @@ namespace org.bouncycastle.cert.c509 {
 	{
 		private readonly global::org.bouncycastle.cbor.c509.C509Certificate _certificate;
 
-		public C509CertificateHolder(global::org.bouncycastle.cbor.c509.C509Certificate cc) : base()
+		public C509CertificateHolder(global::org.bouncycastle.cbor.c509.C509Certificate certificate) : base()
 		{
-			this._certificate = cc;
+			this._certificate = certificate;
 		}
 
 		public virtual global::org.bouncycastle.cbor.c509.C509Certificate toC509Certificate()
