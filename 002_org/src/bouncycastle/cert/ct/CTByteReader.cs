@@ -18,18 +18,18 @@ namespace org.bouncycastle.cert.ct
 		/// <summary>
 		/// Reads the whole array; a null array throws here because its Length is read.
 		/// </summary>
-		internal CTByteReader(byte[] barr) : this(barr, 0, barr.Length)
+		internal CTByteReader(byte[] data) : this(data, 0, data.Length)
 		{
 		}
 
 		/// <summary>
-		/// The region is i1 up to i1 + i2; reads never go past it, even when the array is longer.
+		/// The region is offset up to offset + length; reads never go past it, even when the array is longer.
 		/// </summary>
-		internal CTByteReader(byte[] barr, int i1, int i2)
+		internal CTByteReader(byte[] data, int offset, int length)
 		{
-			this.buffer = barr;
-			this.pos = i1;
-			this.end = i1 + i2;
+			this.buffer = data;
+			this.pos = offset;
+			this.end = offset + length;
 		}
 
 		/// <summary>
@@ -47,8 +47,7 @@ namespace org.bouncycastle.cert.ct
 		internal int readU8()
 		{
 			this.ensure(1);
-			int value = this.buffer[this.pos++];
-			return value;
+			return this.buffer[this.pos++];
 		}
 
 		internal int remaining()
@@ -90,34 +89,33 @@ namespace org.bouncycastle.cert.ct
 		/// <summary>
 		/// Returns a copy, so the caller can change it without touching the buffer.
 		/// </summary>
-		internal byte[] readBytes(int i)
+		internal byte[] readBytes(int length)
 		{
-			this.ensure(i);
-			byte[] bytes = global::org.bouncycastle.util.Arrays.copyOfRange(this.buffer, this.pos, this.pos + i);
-			this.pos += i;
+			this.ensure(length);
+			byte[] bytes = global::org.bouncycastle.util.Arrays.copyOfRange(this.buffer, this.pos, this.pos + length);
+			this.pos += length;
 			return bytes;
 		}
 
 		/// <summary>
-		/// The new reader shares the buffer and is limited to the next i bytes, and this reader
+		/// The new reader shares the buffer and is limited to the next length bytes, and this reader
 		/// moves past them.
 		/// </summary>
-		internal global::org.bouncycastle.cert.ct.CTByteReader subReader(int i)
+		internal global::org.bouncycastle.cert.ct.CTByteReader subReader(int length)
 		{
-			this.ensure(i);
-			global::org.bouncycastle.cert.ct.CTByteReader reader = new global::org.bouncycastle.cert.ct.CTByteReader(this.buffer, this.pos, i);
-			this.pos += i;
+			this.ensure(length);
+			global::org.bouncycastle.cert.ct.CTByteReader reader = new global::org.bouncycastle.cert.ct.CTByteReader(this.buffer, this.pos, length);
+			this.pos += length;
 			return reader;
 		}
 
-		private void ensure(int i)
+		private void ensure(int count)
 		{
 			// A negative count is rejected along with reads past the end. The position is left
 			// unchanged on failure.
-			if (i < 0 || this.pos + i > this.end)
+			if (count < 0 || this.pos + count > this.end)
 			{
-				string message = new global::java.lang.StringBuilder().append("truncated CT structure: requested ").append(i).append(" bytes, only ").append(this.remaining()).append(" remain").toString();
-				throw new global::java.lang.IllegalArgumentException(message);
+				throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("truncated CT structure: requested ").append(count).append(" bytes, only ").append(this.remaining()).append(" remain").toString());
 			}
 		}
 	}

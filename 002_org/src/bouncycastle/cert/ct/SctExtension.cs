@@ -12,21 +12,21 @@ namespace org.bouncycastle.cert.ct
 
 		private readonly byte[] extensionData;
 
-		public SctExtension(int i, byte[] barr)
+		public SctExtension(int type, byte[] data)
 		{
 			// The type must be 0..65535 so that it can be written as a uint16.
-			if ((i & -65536) != 0)
+			if ((type & -65536) != 0)
 			{
 				throw new global::java.lang.IllegalArgumentException("extensionType must fit in a uint16");
 			}
-			if (barr == null)
+			if (data == null)
 			{
 				throw new global::java.lang.NullPointerException("'extensionData' cannot be null");
 			}
-			this.extensionType = i;
+			this.extensionType = type;
 			// The data is copied in and copied out by the getter, so the stored bytes cannot be
 			// changed from outside.
-			this.extensionData = global::org.bouncycastle.util.Arrays.clone(barr);
+			this.extensionData = global::org.bouncycastle.util.Arrays.clone(data);
 		}
 
 		public virtual int getExtensionType()
