@@ -50,9 +50,9 @@ namespace org.bouncycastle.cert.ct
 		/// The whole array must be exactly one timestamp. The smallest valid input is 47 bytes: 1 +
 		/// 32 + 8 + 2 + 1 + 1 + 2, with empty extensions and an empty signature.
 		/// </summary>
-		public static global::org.bouncycastle.cert.ct.SignedCertificateTimestamp getInstance(byte[] barr)
+		public static global::org.bouncycastle.cert.ct.SignedCertificateTimestamp getInstance(byte[] encoded)
 		{
-			global::org.bouncycastle.cert.ct.CTByteReader reader = new global::org.bouncycastle.cert.ct.CTByteReader(barr);
+			global::org.bouncycastle.cert.ct.CTByteReader reader = new global::org.bouncycastle.cert.ct.CTByteReader(encoded);
 			global::org.bouncycastle.cert.ct.SignedCertificateTimestamp result = global::org.bouncycastle.cert.ct.SignedCertificateTimestamp.decode(reader);
 			// Bytes left over after a complete structure are rejected rather than ignored.
 			if (reader.remaining() != 0)
@@ -62,46 +62,46 @@ namespace org.bouncycastle.cert.ct
 			return result;
 		}
 
-		public SignedCertificateTimestamp(int i1, byte[] barr1, long l, byte[] barr2, int i2, int i3, byte[] barr3)
+		public SignedCertificateTimestamp(int version, byte[] logId, long time, byte[] extensionBytes, int hash, int signatureAlg, byte[] signatureBytes)
 		{
 			// Any sctVersion from 0 to 255 is accepted here, not only VERSION_V1, so decode does
 			// not reject other versions.
-			if (barr1 == null || barr1.Length != LOG_ID_LENGTH)
+			if (logId == null || logId.Length != LOG_ID_LENGTH)
 			{
 				throw new global::java.lang.IllegalArgumentException("logID must be 32 bytes");
 			}
-			if (barr2 == null)
+			if (extensionBytes == null)
 			{
 				// Use an empty array for no extensions; it encodes as a zero length.
 				throw new global::java.lang.NullPointerException("'extensions' cannot be null (use an empty array for no extensions)");
 			}
-			if (barr3 == null)
+			if (signatureBytes == null)
 			{
 				throw new global::java.lang.NullPointerException("'signature' cannot be null");
 			}
-			if ((i1 & -256) != 0)
+			if ((version & -256) != 0)
 			{
 				throw new global::java.lang.IllegalArgumentException("sctVersion must fit in a uint8");
 			}
-			if ((i2 & -256) != 0 || (i3 & -256) != 0)
+			if ((hash & -256) != 0 || (signatureAlg & -256) != 0)
 			{
 				throw new global::java.lang.IllegalArgumentException("algorithm bytes must fit in a uint8");
 			}
-			this.sctVersion = i1;
+			this.sctVersion = version;
 			// All arrays are copied in and copied out by the getters, so the object cannot be
 			// changed after it is built.
-			this.logID = global::org.bouncycastle.util.Arrays.clone(barr1);
-			this.timestamp = l;
-			this.extensions = global::org.bouncycastle.util.Arrays.clone(barr2);
-			this.hashAlgorithm = i2;
-			this.signatureAlgorithm = i3;
-			this.signature = global::org.bouncycastle.util.Arrays.clone(barr3);
+			this.logID = global::org.bouncycastle.util.Arrays.clone(logId);
+			this.timestamp = time;
+			this.extensions = global::org.bouncycastle.util.Arrays.clone(extensionBytes);
+			this.hashAlgorithm = hash;
+			this.signatureAlgorithm = signatureAlg;
+			this.signature = global::org.bouncycastle.util.Arrays.clone(signatureBytes);
 		}
 
 		[global::IKVM.Attributes.Throws(new string[] { "java.io.IOException" })]
-		internal virtual void encode(global::java.io.ByteArrayOutputStream baos)
+		internal virtual void encode(global::java.io.ByteArrayOutputStream output)
 		{
-			global::org.bouncycastle.cert.ct.CTByteWriter writer = new global::org.bouncycastle.cert.ct.CTByteWriter(baos);
+			global::org.bouncycastle.cert.ct.CTByteWriter writer = new global::org.bouncycastle.cert.ct.CTByteWriter(output);
 			// The field order here must match decode exactly; any reordering breaks reading back
 			// what was written.
 			writer.writeU8(this.sctVersion);
@@ -115,17 +115,17 @@ namespace org.bouncycastle.cert.ct
 			writer.writeOpaqueU16(this.signature);
 		}
 
-		internal static global::org.bouncycastle.cert.ct.SignedCertificateTimestamp decode(global::org.bouncycastle.cert.ct.CTByteReader ctbr)
+		internal static global::org.bouncycastle.cert.ct.SignedCertificateTimestamp decode(global::org.bouncycastle.cert.ct.CTByteReader reader)
 		{
 			// Reads fields in the same order as encode. Out-of-range sizes throw through the
 			// reader before the constructor runs.
-			int version = ctbr.readU8();
-			byte[] logId = ctbr.readBytes(LOG_ID_LENGTH);
-			long time = ctbr.readU64();
-			byte[] extensionBytes = ctbr.readOpaqueU16();
-			int hash = ctbr.readU8();
-			int signatureAlg = ctbr.readU8();
-			byte[] signatureBytes = ctbr.readOpaqueU16();
+			int version = reader.readU8();
+			byte[] logId = reader.readBytes(LOG_ID_LENGTH);
+			long time = reader.readU64();
+			byte[] extensionBytes = reader.readOpaqueU16();
+			int hash = reader.readU8();
+			int signatureAlg = reader.readU8();
+			byte[] signatureBytes = reader.readOpaqueU16();
 			return new global::org.bouncycastle.cert.ct.SignedCertificateTimestamp(version, logId, time, extensionBytes, hash, signatureAlg, signatureBytes);
 		}
 
