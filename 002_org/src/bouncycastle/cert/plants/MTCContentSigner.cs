@@ -26,12 +26,12 @@ namespace org.bouncycastle.cert.plants
         private readonly MTCCosigner cosigner;
         private readonly ByteArrayOutputStream tbsBuf = new ByteArrayOutputStream();
 
-        public MTCContentSigner(MTCLog mtcl, byte[] barr, MTCCosigner mtcc)
+        public MTCContentSigner(MTCLog issuanceLog, byte[] proofBytes, MTCCosigner subtreeCosigner)
         {
-            hashFunc = mtcl.getCa().getHashFunc();
-            log = mtcl;
-            inclusionProof = Arrays.clone(barr);
-            cosigner = mtcc;
+            hashFunc = issuanceLog.getCa().getHashFunc();
+            log = issuanceLog;
+            inclusionProof = Arrays.clone(proofBytes);
+            cosigner = subtreeCosigner;
         }
 
 
@@ -50,36 +50,35 @@ namespace org.bouncycastle.cert.plants
 
         public virtual byte[] getSignature()
         {
-            byte[] arr;
-            BigInteger value;
+            byte[] tbs;
+            BigInteger serial;
             long startIdx;
-            MTCProof mTCProof;
-            byte[] array;
-            byte[] hash;
+            MTCProof proof;
+            byte[] entryHash;
+            byte[] subtreeHash;
             MTCSignature cosig;
             try
             {
-                arr = tbsBuf.toByteArray();
-                value = TBSCertificate.getInstance(arr).getSerialNumber().getValue();
+                tbs = tbsBuf.toByteArray();
+                serial = TBSCertificate.getInstance(tbs).getSerialNumber().getValue();
                 // The serial must be positive, fit in 64 bits, and carry the log number in its
                 // bits above 48. For example, log 2 and index 5 give serial 2 * 2^48 + 5.
-                if (value.signum() <= 0 || value.bitLength() > 64 || value.shiftRight(48).longValue() != log.getLogNumber())
+                if (serial.signum() <= 0 || serial.bitLength() > 64 || serial.shiftRight(48).longValue() != log.getLogNumber())
                 {
-                    throw new IllegalStateException("certificate serial " + value + " does not name issuance log " + log.getLogNumber());
+                    throw new IllegalStateException("certificate serial " + serial + " does not name issuance log " + log.getLogNumber());
                 }
                 // The low 48 bits of the serial are the entry index inside the log, 5 in the
                 // example above.
-                startIdx = value.and(UINT48_MASK).longValue();
-                mTCProof = new MTCProof(log, inclusionProof);
-                array = MerkleTreeCertificateValidator.computeEntryHash(arr, hashFunc);
+                startIdx = serial.and(UINT48_MASK).longValue();
+                proof = new MTCProof(log, inclusionProof);
+                entryHash = MerkleTreeCertificateValidator.computeEntryHash(tbs, hashFunc);
                 // Folds the entry hash up through the inclusion proof to the subtree root over
                 // [start, end). That root is what the cosigner signs.
-                hash = MerkleTreePrimitives.evaluateSubtreeInclusionProof(startIdx, log.getStart(), log.getEnd(), array, mTCProof.getHashList(hashFunc.getHashSize()), hashFunc);
-                cosig = cosigner.cosignSubtree(log, hash);
+                subtreeHash = MerkleTreePrimitives.evaluateSubtreeInclusionProof(startIdx, log.getStart(), log.getEnd(), entryHash, proof.getHashList(hashFunc.getHashSize()), hashFunc);
+                cosig = cosigner.cosignSubtree(log, subtreeHash);
                 // The returned proof carries the same inclusion proof as the one used to compute
                 // the hash, with the new cosignature added.
-                byte[] result = new MTCProof(log, inclusionProof, cosig).encode();
-                return result;
+                return new MTCProof(log, inclusionProof, cosig).encode();
             }
             catch (IOException ex)
             {
