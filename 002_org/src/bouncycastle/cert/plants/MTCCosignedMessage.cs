@@ -26,77 +26,77 @@ namespace org.bouncycastle.cert.plants
         {
         }
 
-        public static byte[] encode(MTCLog mtcl, byte[] barr1, byte[] barr2)
+        public static byte[] encode(MTCLog log, byte[] subtreeHash, byte[] cosignerId)
         {
             // Overloads without an explicit 64-bit value write zero in that slot.
-            return encode(mtcl.getLogId(), 0L, mtcl.getStart(), mtcl.getEnd(), barr1, barr2);
+            return encode(log.getLogId(), 0L, log.getStart(), log.getEnd(), subtreeHash, cosignerId);
         }
 
-        public static byte[] encode(MTCLog mtcl, long l, byte[] barr1, byte[] barr2)
+        public static byte[] encode(MTCLog log, long timestamp, byte[] subtreeHash, byte[] cosignerId)
         {
-            return encode(mtcl.getLogId(), l, mtcl.getStart(), mtcl.getEnd(), barr1, barr2);
+            return encode(log.getLogId(), timestamp, log.getStart(), log.getEnd(), subtreeHash, cosignerId);
         }
 
-        public static byte[] encode(byte[] barr1, long l1, long l2, byte[] barr2, byte[] barr3)
+        public static byte[] encode(byte[] logId, long start, long end, byte[] subtreeHash, byte[] cosignerId)
         {
-            return encode(barr1, 0L, l1, l2, barr2, barr3);
+            return encode(logId, 0L, start, end, subtreeHash, cosignerId);
         }
 
         /// <summary>
         /// Renders relative OID contents as the ASCII text "oid/1.3.6.1.4.1." followed by the
         /// dotted id, so the names are compared as text rather than as DER.
         /// </summary>
-        private static byte[] asciiName(byte[] barr)
+        private static byte[] asciiName(byte[] trustAnchorId)
         {
-            string id = ASN1RelativeOID.fromContents(barr).getId();
-            byte[] byteArray = Strings.toByteArray(id);
-            byte[] array = new byte[OID_PREFIX.Length + byteArray.Length];
-            java.lang.System.arraycopy(OID_PREFIX, 0, array, 0, OID_PREFIX.Length);
-            java.lang.System.arraycopy(byteArray, 0, array, OID_PREFIX.Length, byteArray.Length);
-            return array;
+            string id = ASN1RelativeOID.fromContents(trustAnchorId).getId();
+            byte[] dottedBytes = Strings.toByteArray(id);
+            byte[] name = new byte[OID_PREFIX.Length + dottedBytes.Length];
+            java.lang.System.arraycopy(OID_PREFIX, 0, name, 0, OID_PREFIX.Length);
+            java.lang.System.arraycopy(dottedBytes, 0, name, OID_PREFIX.Length, dottedBytes.Length);
+            return name;
         }
 
-        public static byte[] encode(byte[] barr1, long l1, long l2, long l3, byte[] barr2, byte[] barr3)
+        public static byte[] encode(byte[] logId, long timestamp, long start, long end, byte[] subtreeHash, byte[] cosignerId)
         {
-            // barr3 is named first in the output, ahead of the log id barr1, even though it is the
+            // cosignerId is named first in the output, ahead of logId, even though it is the
             // last parameter.
-            byte[] arr = asciiName(barr3);
-            byte[] arr2 = asciiName(barr1);
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            ((OutputStream)byteArrayOutputStream).write(SUBTREE_LABEL);
-            writeOpaque1(byteArrayOutputStream, arr);
-            writeUint64(byteArrayOutputStream, l1);
-            writeOpaque1(byteArrayOutputStream, arr2);
-            writeUint64(byteArrayOutputStream, l2);
-            writeUint64(byteArrayOutputStream, l3);
-            ((OutputStream)byteArrayOutputStream).write(barr2);
-            return byteArrayOutputStream.toByteArray();
+            byte[] cosignerName = asciiName(cosignerId);
+            byte[] logOrigin = asciiName(logId);
+            ByteArrayOutputStream output = new ByteArrayOutputStream();
+            ((OutputStream)output).write(SUBTREE_LABEL);
+            writeOpaque1(output, cosignerName);
+            writeUint64(output, timestamp);
+            writeOpaque1(output, logOrigin);
+            writeUint64(output, start);
+            writeUint64(output, end);
+            ((OutputStream)output).write(subtreeHash);
+            return output.toByteArray();
         }
 
-        private static void writeUint64(ByteArrayOutputStream baos, long l)
+        private static void writeUint64(ByteArrayOutputStream baos, long value)
         {
             // Big-endian. All 64 bits are written, so a negative long comes out as its
             // two's-complement bit pattern.
-            baos.write((int)(sbyte)(l >> 56));
-            baos.write((int)(sbyte)(l >> 48));
-            baos.write((int)(sbyte)(l >> 40));
-            baos.write((int)(sbyte)(l >> 32));
-            baos.write((int)(sbyte)(l >> 24));
-            baos.write((int)(sbyte)(l >> 16));
-            baos.write((int)(sbyte)(l >> 8));
-            baos.write((int)(sbyte)l);
+            baos.write((int)(sbyte)(value >> 56));
+            baos.write((int)(sbyte)(value >> 48));
+            baos.write((int)(sbyte)(value >> 40));
+            baos.write((int)(sbyte)(value >> 32));
+            baos.write((int)(sbyte)(value >> 24));
+            baos.write((int)(sbyte)(value >> 16));
+            baos.write((int)(sbyte)(value >> 8));
+            baos.write((int)(sbyte)value);
         }
 
-        private static void writeOpaque1(ByteArrayOutputStream baos, byte[] barr)
+        private static void writeOpaque1(ByteArrayOutputStream baos, byte[] data)
         {
             // Length must fit the one-byte prefix and cannot be empty.
-            if (barr.Length < 1 || barr.Length > 255)
+            if (data.Length < 1 || data.Length > 255)
             {
-                throw new IllegalArgumentException("opaque<1..255> length must be 1..255 bytes, got " + barr.Length);
+                throw new IllegalArgumentException("opaque<1..255> length must be 1..255 bytes, got " + data.Length);
             }
 
-            baos.write(barr.Length);
-            baos.write(barr, 0, barr.Length);
+            baos.write(data.Length);
+            baos.write(data, 0, data.Length);
         }
     }
 }
