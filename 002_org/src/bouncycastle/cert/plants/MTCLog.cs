@@ -39,31 +39,31 @@ namespace org.bouncycastle.cert.plants
             return ca.logId(logNumber);
         }
 
-        public MTCLog(MTCCertAuth mtcca, long l1, long l2, long l3)
+        public MTCLog(MTCCertAuth certAuth, long number, long startIndex, long endIndex)
         {
-            if (mtcca == null)
+            if (certAuth == null)
             {
                 throw new NullPointerException("ca cannot be null");
             }
             // A log number of zero is rejected, which keeps valid serials positive.
-            if (l1 < 1 || l1 > 65535)
+            if (number < 1 || number > 65535)
             {
-                throw new IllegalArgumentException("log_number out of range [1, 65535]: " + l1);
+                throw new IllegalArgumentException("log_number out of range [1, 65535]: " + number);
             }
             // start and end are not checked against each other, so start > end is accepted.
-            if (l2 < 0 || l2 > 281474976710655L)
+            if (startIndex < 0 || startIndex > 281474976710655L)
             {
-                throw new IllegalArgumentException("start out of uint48 range: " + l2);
+                throw new IllegalArgumentException("start out of uint48 range: " + startIndex);
             }
-            if (l3 < 0 || l3 > 281474976710655L)
+            if (endIndex < 0 || endIndex > 281474976710655L)
             {
-                throw new IllegalArgumentException("end out of uint48 range: " + l3);
+                throw new IllegalArgumentException("end out of uint48 range: " + endIndex);
             }
 
-            ca = mtcca;
-            logNumber = l1;
-            start = l2;
-            end = l3;
+            ca = certAuth;
+            logNumber = number;
+            start = startIndex;
+            end = endIndex;
         }
 
         public override bool equals(object other)
@@ -78,12 +78,12 @@ namespace org.bouncycastle.cert.plants
                 return false;
             }
 
-            MTCLog mTCLog = (MTCLog)other;
+            MTCLog otherLog = (MTCLog)other;
             // CAs are compared by their CA id bytes, not by object identity.
-            return logNumber ==  mTCLog.logNumber && 
-                   start ==  mTCLog.start && 
-                   end ==  mTCLog.end && 
-                   Arrays.areEqual(ca.getCaId(), mTCLog.ca.getCaId());
+            return logNumber ==  otherLog.logNumber && 
+                   start ==  otherLog.start && 
+                   end ==  otherLog.end && 
+                   Arrays.areEqual(ca.getCaId(), otherLog.ca.getCaId());
         }
 
         public override int hashCode()
