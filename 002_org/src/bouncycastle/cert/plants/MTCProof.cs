@@ -26,24 +26,24 @@ namespace org.bouncycastle.cert.plants
 
         public virtual byte[] encode()
         {
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            ((OutputStream)byteArrayOutputStream).write(extensionsWire);
-            MTCEncoding.writeUint48(byteArrayOutputStream, start);
-            MTCEncoding.writeUint48(byteArrayOutputStream, end);
+            ByteArrayOutputStream output = new ByteArrayOutputStream();
+            ((OutputStream)output).write(extensionsWire);
+            MTCEncoding.writeUint48(output, start);
+            MTCEncoding.writeUint48(output, end);
             if (inclusionProof.Length > 65535)
             {
                 throw new IOException("inclusion_proof too long: " + inclusionProof.Length);
             }
 
-            MTCEncoding.writeUint16(byteArrayOutputStream, inclusionProof.Length);
-            ((OutputStream)byteArrayOutputStream).write(inclusionProof);
-            ByteArrayOutputStream byteArrayOutputStream2 = new ByteArrayOutputStream();
+            MTCEncoding.writeUint16(output, inclusionProof.Length);
+            ((OutputStream)output).write(inclusionProof);
+            ByteArrayOutputStream sigsOut = new ByteArrayOutputStream();
             Iterator iterator = signatures.iterator();
             while (iterator.hasNext())
             {
-                MTCSignature mTCSignature = (MTCSignature)iterator.next();
-                byte[] cosignerId = mTCSignature.getCosignerId();
-                byte[] signature = mTCSignature.getSignature();
+                MTCSignature sig = (MTCSignature)iterator.next();
+                byte[] cosignerId = sig.getCosignerId();
+                byte[] signature = sig.getSignature();
                 if (cosignerId.Length < 1 || cosignerId.Length > 255)
                 {
                     throw new IOException("Invalid cosigner_id length: " + cosignerId.Length);
@@ -55,27 +55,27 @@ namespace org.bouncycastle.cert.plants
                 }
 
                 // A cosigner id is 1..255 bytes, so its length fits in a single byte.
-                byteArrayOutputStream2.write(cosignerId.Length);
-                ((OutputStream)byteArrayOutputStream2).write(cosignerId);
-                MTCEncoding.writeUint16(byteArrayOutputStream2, signature.Length);
-                ((OutputStream)byteArrayOutputStream2).write(signature);
+                sigsOut.write(cosignerId.Length);
+                ((OutputStream)sigsOut).write(cosignerId);
+                MTCEncoding.writeUint16(sigsOut, signature.Length);
+                ((OutputStream)sigsOut).write(signature);
             }
 
-            byte[] array = byteArrayOutputStream2.toByteArray();
+            byte[] sigsBytes = sigsOut.toByteArray();
             // The per-entry limits still allow the concatenated total to go over what the uint16
             // prefix can hold.
-            if (array.Length > 65535)
+            if (sigsBytes.Length > 65535)
             {
-                throw new IOException("signatures total length too long: " + array.Length);
+                throw new IOException("signatures total length too long: " + sigsBytes.Length);
             }
 
-            MTCEncoding.writeUint16(byteArrayOutputStream, array.Length);
-            ((OutputStream)byteArrayOutputStream).write(array);
-            return byteArrayOutputStream.toByteArray();
+            MTCEncoding.writeUint16(output, sigsBytes.Length);
+            ((OutputStream)output).write(sigsBytes);
+            return output.toByteArray();
         }
 
-        public MTCProof(long l1, long l2, byte[] barr, List l3)
-          : this(Collections.emptyList(), l1, l2, barr, l3)
+        public MTCProof(long startIndex, long endIndex, byte[] proofBytes, List sigs)
+          : this(Collections.emptyList(), startIndex, endIndex, proofBytes, sigs)
         {
         }
 
@@ -95,99 +95,99 @@ namespace org.bouncycastle.cert.plants
             return (byte[])extensionsWire.Clone();
         }
 
-        public MTCProof(byte[] barr)
+        public MTCProof(byte[] data)
         {
-            ByteArrayInputStream byteArrayInputStream = new ByteArrayInputStream(barr);
-            int num = MTCEncoding.readUint16(byteArrayInputStream);
-            byte[] array = new byte[num];
-            if (readFully(byteArrayInputStream, array) != num)
+            ByteArrayInputStream input = new ByteArrayInputStream(data);
+            int extensionsLen = MTCEncoding.readUint16(input);
+            byte[] extensionsData = new byte[extensionsLen];
+            if (readFully(input, extensionsData) != extensionsLen)
             {
                 throw new IOException("Truncated extensions");
             }
 
             // Extensions are parsed first to enforce ordering. The raw bytes are then re-prefixed,
             // so encode() reproduces the input exactly.
-            extensions = Collections.unmodifiableList(parseExtensions(array));
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            MTCEncoding.writeUint16(byteArrayOutputStream, num);
-            ((OutputStream)byteArrayOutputStream).write(array);
-            extensionsWire = byteArrayOutputStream.toByteArray();
-            start = MTCEncoding.readUint48(byteArrayInputStream);
-            end = MTCEncoding.readUint48(byteArrayInputStream);
-            int num2 = MTCEncoding.readUint16(byteArrayInputStream);
-            inclusionProof = new byte[num2];
-            if (readFully(byteArrayInputStream, inclusionProof) != num2)
+            extensions = Collections.unmodifiableList(parseExtensions(extensionsData));
+            ByteArrayOutputStream extWireOut = new ByteArrayOutputStream();
+            MTCEncoding.writeUint16(extWireOut, extensionsLen);
+            ((OutputStream)extWireOut).write(extensionsData);
+            extensionsWire = extWireOut.toByteArray();
+            start = MTCEncoding.readUint48(input);
+            end = MTCEncoding.readUint48(input);
+            int inclLen = MTCEncoding.readUint16(input);
+            inclusionProof = new byte[inclLen];
+            if (readFully(input, inclusionProof) != inclLen)
             {
                 throw new IOException("Truncated inclusion_proof");
             }
 
-            int num3 = MTCEncoding.readUint16(byteArrayInputStream);
-            byte[] array2 = new byte[num3];
-            if (readFully(byteArrayInputStream, array2) != num3)
+            int sigsLen = MTCEncoding.readUint16(input);
+            byte[] sigsData = new byte[sigsLen];
+            if (readFully(input, sigsData) != sigsLen)
             {
                 throw new IOException("Truncated signatures data");
             }
 
             // Trailing data is checked before the signatures are parsed, so the whole frame is
             // rejected at once.
-            if (byteArrayInputStream.available() != 0)
+            if (input.available() != 0)
             {
                 throw new IOException("Trailing bytes after MTCProof");
             }
 
-            ArrayList arrayList = new ArrayList();
-            ByteArrayInputStream byteArrayInputStream2 = new ByteArrayInputStream(array2);
-            byte[] array3 = null;
-            while (byteArrayInputStream2.available() > 0)
+            ArrayList sigList = new ArrayList();
+            ByteArrayInputStream sigsIn = new ByteArrayInputStream(sigsData);
+            byte[] prevCosignerId = null;
+            while (sigsIn.available() > 0)
             {
                 // On an empty stream read returns -1, which this check also rejects.
-                int num4 = byteArrayInputStream2.read();
-                if (num4 < 1)
+                int idLen = sigsIn.read();
+                if (idLen < 1)
                 {
-                    throw new IOException("Invalid cosigner_id length: " + num4);
+                    throw new IOException("Invalid cosigner_id length: " + idLen);
                 }
 
-                byte[] array4 = new byte[num4];
-                if (readFully(byteArrayInputStream2, array4) != num4)
+                byte[] cosignerId = new byte[idLen];
+                if (readFully(sigsIn, cosignerId) != idLen)
                 {
                     throw new IOException("Truncated cosigner_id");
                 }
 
                 // A direct two-byte read would hide a truncation as -1, so the remaining bytes are
                 // checked first.
-                if (byteArrayInputStream2.available() < 2)
+                if (sigsIn.available() < 2)
                 {
                     throw new IOException("Truncated signature length");
                 }
 
-                int num5 = byteArrayInputStream2.read() << 8 | byteArrayInputStream2.read();
-                byte[] array5 = new byte[num5];
-                if (readFully(byteArrayInputStream2, array5) != num5)
+                int sigLen = sigsIn.read() << 8 | sigsIn.read();
+                byte[] signature = new byte[sigLen];
+                if (readFully(sigsIn, signature) != sigLen)
                 {
                     throw new IOException("Truncated signature");
                 }
 
                 // Strictly ascending cosigner ids: duplicates and out-of-order entries are both
                 // rejected.
-                if (array3 != null)
+                if (prevCosignerId != null)
                 {
-                    int num6 = compareCosignerIds(array3, array4);
-                    if (num6 == 0)
+                    int cmp = compareCosignerIds(prevCosignerId, cosignerId);
+                    if (cmp == 0)
                     {
                         throw new IOException("Duplicate cosigner_id in MTCProof.signatures");
                     }
 
-                    if (num6 > 0)
+                    if (cmp > 0)
                     {
                         throw new IOException("MTCProof.signatures not in canonical order");
                     }
                 }
 
-                arrayList.add(new MTCSignature(array4, array5));
-                array3 = array4;
+                sigList.add(new MTCSignature(cosignerId, signature));
+                prevCosignerId = cosignerId;
             }
 
-            signatures = Collections.unmodifiableList(arrayList);
+            signatures = Collections.unmodifiableList(sigList);
         }
 
         public virtual List getSignatures()
@@ -195,29 +195,29 @@ namespace org.bouncycastle.cert.plants
             return signatures;
         }
 
-        public virtual List getHashList(int i)
+        public virtual List getHashList(int hashSize)
         {
             // For example, with 32-byte hashes, 96 bytes give three hashes and 100 bytes throw.
-            if (inclusionProof.Length % i != 0)
+            if (inclusionProof.Length % hashSize != 0)
             {
                 throw new IllegalArgumentException("Inclusion proof length not a multiple of hash size");
             }
 
-            ArrayList arrayList = new ArrayList(inclusionProof.Length / i);
+            ArrayList list = new ArrayList(inclusionProof.Length / hashSize);
             int j = 0;
             while (j < inclusionProof.Length)
             {
-                byte[] array = new byte[i];
-                java.lang.System.arraycopy(inclusionProof, j, array, 0, i);
-                arrayList.add(array);
-                j += i;
+                byte[] hash = new byte[hashSize];
+                java.lang.System.arraycopy(inclusionProof, j, hash, 0, hashSize);
+                list.add(hash);
+                j += hashSize;
             }
 
-            return arrayList;
+            return list;
         }
 
-        public MTCProof(MTCLog mtcl, byte[] barr, params MTCSignature[] mtcsarr)
-          : this(mtcl.getStart(), mtcl.getEnd(), barr, mtcsarr)
+        public MTCProof(MTCLog log, byte[] proofBytes, params MTCSignature[] sigs)
+          : this(log.getStart(), log.getEnd(), proofBytes, sigs)
         {
         }
 
@@ -225,20 +225,20 @@ namespace org.bouncycastle.cert.plants
         /// Orders ids shorter-first, then bytewise. C# bytes are unsigned, so 0x80 sorts after
         /// 0x7F.
         /// </summary>
-        public static int compareCosignerIds(byte[] barr1, byte[] barr2)
+        public static int compareCosignerIds(byte[] id1, byte[] id2)
         {
-            if (barr1.Length != barr2.Length)
+            if (id1.Length != id2.Length)
             {
-                return (barr1.Length >= barr2.Length) ? 1 : (-1);
+                return (id1.Length >= id2.Length) ? 1 : (-1);
             }
 
             int i = 0;
-            while (i < barr1.Length)
+            while (i < id1.Length)
             {
-                int num = barr1[i] - barr2[i];
-                if (num != 0)
+                int diff = id1[i] - id2[i];
+                if (diff != 0)
                 {
-                    return num;
+                    return diff;
                 }
 
                 i++;
@@ -247,160 +247,160 @@ namespace org.bouncycastle.cert.plants
             return 0;
         }
 
-        private static int readFully(ByteArrayInputStream bais, byte[] barr)
+        private static int readFully(ByteArrayInputStream input, byte[] buffer)
         {
-            int num = 0;
-            int num2 = barr.Length;
-            while (num2 > 0)
+            int offset = 0;
+            int remaining = buffer.Length;
+            while (remaining > 0)
             {
                 // Loops until the buffer is full or the stream ends, and returns the count read so
                 // callers can detect truncation.
-                int num3 = bais.read(barr, num, num2);
-                if (num3 < 0)
+                int count = input.read(buffer, offset, remaining);
+                if (count < 0)
                 {
-                    return num;
+                    return offset;
                 }
 
-                num += num3;
-                num2 -= num3;
+                offset += count;
+                remaining -= count;
             }
 
-            return num;
+            return offset;
         }
 
-        private static void checkExtensionOrder(List l)
+        private static void checkExtensionOrder(List exts)
         {
             // Starting at -1 allows extension type 0 as the first entry.
-            int extensionType = -1;
-            Iterator iterator = l.iterator();
+            int prevType = -1;
+            Iterator iterator = exts.iterator();
             while (iterator.hasNext())
             {
-                MerkleTreeCertEntryExtension merkleTreeCertEntryExtension = (MerkleTreeCertEntryExtension)iterator.next();
-                int extensionType2 = merkleTreeCertEntryExtension.getExtensionType();
-                if (extensionType2 == extensionType)
+                MerkleTreeCertEntryExtension ext = (MerkleTreeCertEntryExtension)iterator.next();
+                int type = ext.getExtensionType();
+                if (type == prevType)
                 {
-                    throw new IllegalArgumentException("Duplicate extension_type in MTCProof.extensions: " + extensionType2);
+                    throw new IllegalArgumentException("Duplicate extension_type in MTCProof.extensions: " + type);
                 }
 
-                if (extensionType2 < extensionType)
+                if (type < prevType)
                 {
                     throw new IllegalArgumentException("MTCProof.extensions not in ascending order by extension_type");
                 }
 
-                extensionType = extensionType2;
+                prevType = type;
             }
         }
 
-        private static void checkSignatureOrder(List l)
+        private static void checkSignatureOrder(List sigs)
         {
-            byte[] array = null;
-            Iterator iterator = l.iterator();
+            byte[] prev = null;
+            Iterator iterator = sigs.iterator();
             while (iterator.hasNext())
             {
-                MTCSignature mTCSignature = (MTCSignature)iterator.next();
-                byte[] cosignerId = mTCSignature.getCosignerId();
-                if (array != null)
+                MTCSignature sig = (MTCSignature)iterator.next();
+                byte[] cosignerId = sig.getCosignerId();
+                if (prev != null)
                 {
-                    int num = compareCosignerIds(array, cosignerId);
-                    if (num == 0)
+                    int cmp = compareCosignerIds(prev, cosignerId);
+                    if (cmp == 0)
                     {
                         throw new IllegalArgumentException("Duplicate cosigner_id in MTCProof.signatures");
                     }
 
-                    if (num > 0)
+                    if (cmp > 0)
                     {
                         throw new IllegalArgumentException("MTCProof.signatures not in canonical order");
                     }
                 }
 
-                array = cosignerId;
+                prev = cosignerId;
             }
         }
 
-        private static byte[] encodeExtensionsWire(List l)
+        private static byte[] encodeExtensionsWire(List exts)
         {
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            Iterator iterator = l.iterator();
+            ByteArrayOutputStream body = new ByteArrayOutputStream();
+            Iterator iterator = exts.iterator();
             while (iterator.hasNext())
             {
-                MerkleTreeCertEntryExtension merkleTreeCertEntryExtension = (MerkleTreeCertEntryExtension)iterator.next();
-                MTCEncoding.writeUint16(byteArrayOutputStream, merkleTreeCertEntryExtension.getExtensionType());
-                byte[] extensionData = merkleTreeCertEntryExtension.getExtensionData();
-                MTCEncoding.writeUint16(byteArrayOutputStream, extensionData.Length);
-                ((OutputStream)byteArrayOutputStream).write(extensionData);
+                MerkleTreeCertEntryExtension ext = (MerkleTreeCertEntryExtension)iterator.next();
+                MTCEncoding.writeUint16(body, ext.getExtensionType());
+                byte[] extensionData = ext.getExtensionData();
+                MTCEncoding.writeUint16(body, extensionData.Length);
+                ((OutputStream)body).write(extensionData);
             }
 
-            byte[] array = byteArrayOutputStream.toByteArray();
-            if (array.Length > 65535)
+            byte[] bodyBytes = body.toByteArray();
+            if (bodyBytes.Length > 65535)
             {
-                throw new IOException("extensions total length too long: " + array.Length);
+                throw new IOException("extensions total length too long: " + bodyBytes.Length);
             }
 
-            ByteArrayOutputStream byteArrayOutputStream2 = new ByteArrayOutputStream();
-            MTCEncoding.writeUint16(byteArrayOutputStream2, array.Length);
-            ((OutputStream)byteArrayOutputStream2).write(array);
-            return byteArrayOutputStream2.toByteArray();
+            ByteArrayOutputStream wire = new ByteArrayOutputStream();
+            MTCEncoding.writeUint16(wire, bodyBytes.Length);
+            ((OutputStream)wire).write(bodyBytes);
+            return wire.toByteArray();
         }
 
-        private static List parseExtensions(byte[] barr)
+        private static List parseExtensions(byte[] data)
         {
-            ByteArrayInputStream byteArrayInputStream = new ByteArrayInputStream(barr);
-            ArrayList arrayList = new ArrayList();
-            int num = -1;
-            while (byteArrayInputStream.available() > 0)
+            ByteArrayInputStream input = new ByteArrayInputStream(data);
+            ArrayList exts = new ArrayList();
+            int prevType = -1;
+            while (input.available() > 0)
             {
                 // Each entry needs at least 4 bytes for its type and length.
-                if (byteArrayInputStream.available() < 4)
+                if (input.available() < 4)
                 {
                     throw new IOException("Truncated MerkleTreeCertEntryExtension header");
                 }
 
-                int num2 = MTCEncoding.readUint16(byteArrayInputStream);
-                int num3 = MTCEncoding.readUint16(byteArrayInputStream);
-                byte[] array = new byte[num3];
-                if (readFully(byteArrayInputStream, array) != num3)
+                int extType = MTCEncoding.readUint16(input);
+                int extDataLen = MTCEncoding.readUint16(input);
+                byte[] extData = new byte[extDataLen];
+                if (readFully(input, extData) != extDataLen)
                 {
                     throw new IOException("Truncated extension_data");
                 }
 
-                if (num2 == num)
+                if (extType == prevType)
                 {
-                    throw new IOException("Duplicate extension_type in MTCProof.extensions: " + num2);
+                    throw new IOException("Duplicate extension_type in MTCProof.extensions: " + extType);
                 }
 
-                if (num2 < num)
+                if (extType < prevType)
                 {
                     throw new IOException("MTCProof.extensions not in ascending order by extension_type");
                 }
 
-                arrayList.add(new MerkleTreeCertEntryExtension(num2, array));
-                num = num2;
+                exts.add(new MerkleTreeCertEntryExtension(extType, extData));
+                prevType = extType;
             }
 
-            return arrayList;
+            return exts;
         }
 
-        public MTCProof(long l1, long l2, byte[] barr, params MTCSignature[] mtcsarr)
-          : this(l1, l2, barr, Arrays.asList(mtcsarr))
+        public MTCProof(long startIndex, long endIndex, byte[] proofBytes, params MTCSignature[] sigs)
+          : this(startIndex, endIndex, proofBytes, Arrays.asList(sigs))
         {
         }
 
-        public MTCProof(List l1, long l2, long l3, byte[] barr, List l4)
+        public MTCProof(List exts, long startIndex, long endIndex, byte[] proofBytes, List sigs)
         {
-            if (l2 < 0 || l2 > 281474976710655L)
+            if (startIndex < 0 || startIndex > 281474976710655L)
             {
-                throw new IllegalArgumentException("start out of uint48 range: " + l2);
+                throw new IllegalArgumentException("start out of uint48 range: " + startIndex);
             }
-            if (l3 < 0 || l3 > 281474976710655L)
+            if (endIndex < 0 || endIndex > 281474976710655L)
             {
-                throw new IllegalArgumentException("end out of uint48 range: " + l3);
+                throw new IllegalArgumentException("end out of uint48 range: " + endIndex);
             }
 
-            checkExtensionOrder(l1);
-            checkSignatureOrder(l4);
+            checkExtensionOrder(exts);
+            checkSignatureOrder(sigs);
             // Copies are stored so that later changes to the caller's lists cannot break the
             // ordering already checked.
-            extensions = Collections.unmodifiableList(new ArrayList(l1));
+            extensions = Collections.unmodifiableList(new ArrayList(exts));
             try
             {
                 extensionsWire = encodeExtensionsWire(extensions);
@@ -409,12 +409,12 @@ namespace org.bouncycastle.cert.plants
             {
                 throw new IllegalStateException("unable to encode extensions: " + ex.getMessage(), ex);
             }
-            start = l2;
-            end = l3;
+            start = startIndex;
+            end = endIndex;
             // The inclusion proof length is not checked here. encode() rejects anything over 65535
             // bytes.
-            inclusionProof = (byte[])barr.Clone();
-            signatures = Collections.unmodifiableList(new ArrayList(l4));
+            inclusionProof = (byte[])proofBytes.Clone();
+            signatures = Collections.unmodifiableList(new ArrayList(sigs));
         }
 
         public virtual byte[] getInclusionProof()
