@@ -13,21 +13,21 @@ namespace org.bouncycastle.cert.plants
 
         private readonly byte[] signature;
 
-        public MTCSignature(byte[] barr1, byte[] barr2)
+        public MTCSignature(byte[] cosignerIdBytes, byte[] signatureBytes)
         {
-            if (barr1 == null || barr1.Length < 1 || barr1.Length > 255)
+            if (cosignerIdBytes == null || cosignerIdBytes.Length < 1 || cosignerIdBytes.Length > 255)
             {
                 throw new IllegalArgumentException("cosigner_id length must be 1..255 bytes");
             }
 
-            if (barr2 == null || barr2.Length > 65535)
+            if (signatureBytes == null || signatureBytes.Length > 65535)
             {
                 throw new IllegalArgumentException("signature length must be 0..65535 bytes");
             }
 
             // Both arrays are copied on the way in and out, so instances are immutable.
-            cosignerId = Arrays.clone(barr1);
-            signature = Arrays.clone(barr2);
+            cosignerId = Arrays.clone(cosignerIdBytes);
+            signature = Arrays.clone(signatureBytes);
         }
 
         public virtual byte[] getCosignerId()
