@@ -40,17 +40,16 @@ namespace org.bouncycastle.cert.plants
 				{
 					return false;
 				}
-				SubtreeInfo subtreeInfo = (SubtreeInfo)obj;
-				return start == subtreeInfo.start && end == subtreeInfo.end;
+				SubtreeInfo other = (SubtreeInfo)obj;
+				return start == other.start && end == other.end;
 			}
 
 			public override int hashCode()
 			{
 				// Folds each long into 32 bits with the high half XORed into the low, then
 				// combines the two as 31*a + b.
-				int num = (int)(start ^ (int)((ulong)start >> 32));
-				int num2 = 31 * num + (int)(end ^ (int)((ulong)end >> 32));
-				return num2;
+				int startHash = (int)(start ^ (int)((ulong)start >> 32));
+				return 31 * startHash + (int)(end ^ (int)((ulong)end >> 32));
 			}
 
 			public override string toString()
