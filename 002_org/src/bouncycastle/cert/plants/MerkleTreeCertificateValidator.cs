@@ -10,7 +10,7 @@ namespace org.bouncycastle.cert.plants
 	[SourceFile(null)]
 	public class MerkleTreeCertificateValidator : java.lang.Object
 	{
-		public static readonly string ID_ALG_MTC_PROOF = (string)org.bouncycastle.asn1.plants.MTCObjectIdentifiers.id_alg_mtcProof.getId();
+		public static readonly string ID_ALG_MTC_PROOF = org.bouncycastle.asn1.plants.MTCObjectIdentifiers.id_alg_mtcProof.getId();
 
 		/// <summary>
 		/// Wire form of an empty extensions list: a two-byte zero length.
@@ -37,11 +37,11 @@ namespace org.bouncycastle.cert.plants
 		 * and OCTET STRING values, returned as they are.</p>
 		 */
 		[Throws(new string[] { "java.io.IOException" })]
-		public static byte[] extractCaIdFromIssuer(org.bouncycastle.asn1.x500.X500Name xn)
+		public static byte[] extractCaIdFromIssuer(org.bouncycastle.asn1.x500.X500Name issuer)
 		{
 			// Exactly one RDN with exactly one attribute is required; any other issuer shape is
 			// refused instead of picking one attribute.
-			org.bouncycastle.asn1.x500.RDN[] rDNs = xn.getRDNs();
+			org.bouncycastle.asn1.x500.RDN[] rDNs = issuer.getRDNs();
 			if(rDNs.Length != 1)
 			{
 				throw new java.io.IOException("Issuer must have exactly one RDN");
@@ -60,7 +60,7 @@ namespace org.bouncycastle.cert.plants
 			}
 
 			org.bouncycastle.asn1.ASN1Encodable caIdEncoded = tvs[0].getValue();
-			org.bouncycastle.asn1.ASN1Primitive val = (org.bouncycastle.asn1.ASN1Primitive)caIdEncoded.toASN1Primitive();
+			org.bouncycastle.asn1.ASN1Primitive val = caIdEncoded.toASN1Primitive();
 			if (val is org.bouncycastle.asn1.ASN1RelativeOID) /* RELATIVE-OID as value */
 			{
 				string dotted = ((org.bouncycastle.asn1.ASN1RelativeOID)val).getId();
@@ -112,8 +112,8 @@ namespace org.bouncycastle.cert.plants
 		 *       the DER encoded octet string of its hash</li>
 		 * </ul>
 		 *
-		 * @param barr the DER encoded TBSCertificate sans signatureValue
-		 * @param os_bytes the detached x509_entry_extensions wire encoding
+		 * @param tbsBytes the DER encoded TBSCertificate sans signatureValue
+		 * @param extWire the detached x509_entry_extensions wire encoding
 		 * @param mth the Merkle Tree Hash function for this certificate
 		 * @param os output stream for writing
 		 * @throws IOException if the TBSCertificate encoding fails
@@ -121,13 +121,13 @@ namespace org.bouncycastle.cert.plants
 		 * @see #computeEntryHash(byte[],byte[],MerkleTreeHash)
 		 */
 		[Throws(new string[] { "java.io.IOException" })]
-		public static void writeEntryHashInput(byte[] barr, byte[] os_bytes, MerkleTreeHash mth, java.io.OutputStream os)
+		public static void writeEntryHashInput(byte[] tbsBytes, byte[] extWire, MerkleTreeHash mth, java.io.OutputStream os)
 		{
-			org.bouncycastle.asn1.ASN1Sequence seq = org.bouncycastle.asn1.ASN1Sequence.getInstance(barr);
+			org.bouncycastle.asn1.ASN1Sequence seq = org.bouncycastle.asn1.ASN1Sequence.getInstance(tbsBytes);
 			// The hash input starts with the detached extensions wire bytes and then the two-byte
 			// entry type 0x0001, before any TBSCertificate field; the order must match what the
 			// log hashed.
-			os.write(os_bytes);
+			os.write(extWire);
 			os.write(0);
 			os.write(1);
 			int seq_size = seq.size();
@@ -186,21 +186,19 @@ namespace org.bouncycastle.cert.plants
 		[Throws(new string[] { "java.io.IOException" })]
 		public static byte[] computeEntryHash(org.bouncycastle.asn1.x509.TBSCertificate tbsc, byte[] extWire, MerkleTreeHash mth)
 		{
-			byte[] tbsBytes = tbsc.getEncoded("DER");
-			return computeEntryHash(tbsBytes, extWire, mth);
+			return computeEntryHash(tbsc.getEncoded("DER"), extWire, mth);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		public static byte[] computeEntryHash(X509CertificateHolder xch, byte[] extWire, MerkleTreeHash mth)
+		public static byte[] computeEntryHash(X509CertificateHolder cert, byte[] extWire, MerkleTreeHash mth)
 		{
-			return computeEntryHash(xch.getTBSCertificate(), extWire, mth);
+			return computeEntryHash(cert.getTBSCertificate(), extWire, mth);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		public static void writeEntryHashInput(org.bouncycastle.asn1.x509.TBSCertificate tbsc, byte[] barr, MerkleTreeHash mth, java.io.OutputStream os)
+		public static void writeEntryHashInput(org.bouncycastle.asn1.x509.TBSCertificate tbsc, byte[] extWire, MerkleTreeHash mth, java.io.OutputStream os)
 		{
-			byte[] tbsBytes = tbsc.getEncoded("DER");
-			writeEntryHashInput(tbsBytes, barr, mth, os);
+			writeEntryHashInput(tbsc.getEncoded("DER"), extWire, mth, os);
 		}
 
 		/**
@@ -214,8 +212,8 @@ namespace org.bouncycastle.cert.plants
 		 *     <li>The subtree hash matches a trusted subtree, or enough valid cosignatures cover it.</li>
 		 * </ul>
 		 *
-		 * @param xch the X509CertificateHolder to validate
-		 * @param mtcvvp parameters and context for validation (e.g. trusted subtrees, minimum cosignatures)
+		 * @param cert the X509CertificateHolder to validate
+		 * @param validationParams parameters and context for validation (e.g. trusted subtrees, minimum cosignatures)
 		 * @return true it succeeds, otherwise an exception is thrown
 		 *
 		 * @throws IOException if an I/O error occurs or TBSCertificate can't be extracted
@@ -223,28 +221,28 @@ namespace org.bouncycastle.cert.plants
 		 * @throws IllegalArgumentException if the certificate is not a Merkle Tree certificate
 		 */
 		[Throws(new string[] { "java.io.IOException" })]
-		public static bool validateCertificate(X509CertificateHolder xch, ValidationParams mtcvvp)
+		public static bool validateCertificate(X509CertificateHolder cert, ValidationParams validationParams)
 		{
-			if(!org.bouncycastle.asn1.plants.MTCObjectIdentifiers.id_alg_mtcProof.equals((org.bouncycastle.asn1.ASN1Primitive)xch.getSignatureAlgorithm().getAlgorithm()))
+			if(!org.bouncycastle.asn1.plants.MTCObjectIdentifiers.id_alg_mtcProof.equals((org.bouncycastle.asn1.ASN1Primitive)cert.getSignatureAlgorithm().getAlgorithm()))
 			{
 				throw new java.lang.IllegalArgumentException("Not a Merkle Tree certificate: expected id-alg-mtcProof");
 			}
 
-			if(xch.getSignatureAlgorithm().getParameters() != null)
+			if(cert.getSignatureAlgorithm().getParameters() != null)
 			{
 				throw new java.lang.IllegalArgumentException("id-alg-mtcProof must have absent parameters");
 			}
 
-			org.bouncycastle.asn1.x509.MTCCertificationAuthority mtcca = mtcvvp.getAuthorityInfo();
+			org.bouncycastle.asn1.x509.MTCCertificationAuthority authority = validationParams.getAuthorityInfo();
 
 			// With CA information present, the configured hash must be the CA's log hash, or the
 			// computed entry and subtree hashes would not match the log.
-			if(mtcca != null && !mtcca.getLogHash().getAlgorithm().equals((org.bouncycastle.asn1.ASN1Primitive)mtcvvp.getHashFunction().getAlgorithmIdentifier().getAlgorithm()))
+			if(authority != null && !authority.getLogHash().getAlgorithm().equals((org.bouncycastle.asn1.ASN1Primitive)validationParams.getHashFunction().getAlgorithmIdentifier().getAlgorithm()))
 			{
-				throw new java.lang.SecurityException("hash function " + mtcvvp.getHashFunction().getAlgorithmIdentifier().getAlgorithm() + " does not match CA logHash " + mtcca.getLogHash().getAlgorithm());
+				throw new java.lang.SecurityException("hash function " + validationParams.getHashFunction().getAlgorithmIdentifier().getAlgorithm() + " does not match CA logHash " + authority.getLogHash().getAlgorithm());
 			}
 
-			org.bouncycastle.asn1.ASN1BitString sig_oct_bitstr = xch.toASN1Structure().getSignature();
+			org.bouncycastle.asn1.ASN1BitString sig_oct_bitstr = cert.toASN1Structure().getSignature();
 			// The proof is read from the whole bytes of signatureValue, so a bit string with
 			// unused pad bits cannot be parsed as one.
 			if(sig_oct_bitstr.getPadBits() != 0)
@@ -252,8 +250,8 @@ namespace org.bouncycastle.cert.plants
 				throw new java.lang.SecurityException("signatureValue is not a multiple of 8 bits");
 			}
 
-			MTCProof mtcp = new MTCProof(xch.getSignature()); // Parse the signatureValue bytes into an MTCProof
-			java.math.BigInteger ser_num = xch.getSerialNumber();
+			MTCProof proof = new MTCProof(cert.getSignature()); // Parse the signatureValue bytes into an MTCProof
+			java.math.BigInteger ser_num = cert.getSerialNumber();
 			if(ser_num.signum() <= 0)
 			{
 				throw new java.lang.SecurityException("Serial number must be positive");
@@ -264,15 +262,15 @@ namespace org.bouncycastle.cert.plants
 			}
 			/* Validate that the certificate isn't revoked
 			 */
-			if((mtcca != null) && ser_num.compareTo(mtcca.getMinSerial()) < 0)
+			if((authority != null) && ser_num.compareTo(authority.getMinSerial()) < 0)
 			{
-				throw new java.lang.SecurityException("Serial number " + ser_num + " is below CA minSerial " + mtcca.getMinSerial());
+				throw new java.lang.SecurityException("Serial number " + ser_num + " is below CA minSerial " + authority.getMinSerial());
 			}
-			if((mtcca != null) && ser_num.compareTo(mtcca.getMaxSerial()) > 0)
+			if((authority != null) && ser_num.compareTo(authority.getMaxSerial()) > 0)
 			{
-				throw new java.lang.SecurityException("Serial number " + ser_num + " is above CA maxSerial " + mtcca.getMaxSerial());
+				throw new java.lang.SecurityException("Serial number " + ser_num + " is above CA maxSerial " + authority.getMaxSerial());
 			}
-			java.util.Iterator it = mtcvvp.getRevokedRanges().iterator();
+			java.util.Iterator it = validationParams.getRevokedRanges().iterator();
 			while(it.hasNext()){
 				RevokedRange revr = (RevokedRange)it.next();
 				if(revr.contains(ser_num))
@@ -290,30 +288,30 @@ namespace org.bouncycastle.cert.plants
 			if(log_id < 1 || log_id > 0xFFFF){
 				 throw new java.lang.SecurityException("Invalid log_number " + log_id + " in serial");
 			}
-			byte[] entry = computeEntryHash(xch, mtcp.getExtensionsWire(), mtcvvp.getHashFunction());
+			byte[] entry = computeEntryHash(cert, proof.getExtensionsWire(), validationParams.getHashFunction());
 			java.util.List proofs;
 			try{
 				// A malformed hash list is reported as a security failure like any other proof
 				// error, so callers see one exception type for a bad proof.
-				proofs = mtcp.getHashList(mtcvvp.getHashFunction().getHashSize());
+				proofs = proof.getHashList(validationParams.getHashFunction().getHashSize());
 			}catch(java.lang.IllegalArgumentException ex){
 				throw new java.lang.SecurityException("Invalid inclusion proof: " + ex.getMessage(), ex);
 			}
 			byte[] subtreeHash;
 			try{
-				subtreeHash = MerkleTreePrimitives.evaluateSubtreeInclusionProof(log_idx, mtcp.getStart(), mtcp.getEnd(), entry, proofs, mtcvvp.getHashFunction());
+				subtreeHash = MerkleTreePrimitives.evaluateSubtreeInclusionProof(log_idx, proof.getStart(), proof.getEnd(), entry, proofs, validationParams.getHashFunction());
 			}catch(InvalidProofException ex){
 				throw new java.lang.SecurityException("Invalid inclusion proof: " + ex.getMessage(), ex);
 			}
 			// A trusted subtree matching this log and range decides the outcome alone: a hash
 			// mismatch fails at once and cosignatures are never consulted for that range.
-			it = mtcvvp.getTrustedSubtrees().iterator();
+			it = validationParams.getTrustedSubtrees().iterator();
 			while(it.hasNext()){
 				TrustedSubtree ts = (TrustedSubtree)it.next();
 				/* If a matching TrustedSubtree is held and the subtree hash matches it,
 				 * the check for cosignatures is omitted.
 				 */
-				if(ts.matches(log_id, mtcp.getStart(), mtcp.getEnd()))
+				if(ts.matches(log_id, proof.getStart(), proof.getEnd()))
 				{
 					// The first matching subtree ends the search, so a second entry for the same
 					// log and range is never checked.
@@ -325,18 +323,18 @@ namespace org.bouncycastle.cert.plants
 				}
 			}
 			// Extract the CA ID from the issuer field
-			byte[] extr_ca_id = extractCaIdFromIssuer(xch.getIssuer());
+			byte[] extr_ca_id = extractCaIdFromIssuer(cert.getIssuer());
 			byte[] log_id_from_b128 = TrustAnchorIDs.logId(extr_ca_id, log_id);
 			// Counts distinct cosigners whose signatures verified.
 			int good_cosigs = 0;
 			java.util.List counted_cosigners = new java.util.ArrayList();
-			it = mtcp.getSignatures().iterator();
+			it = proof.getSignatures().iterator();
 			while(it.hasNext()){
 				MTCSignature sig = (MTCSignature)it.next();
 				byte[] cosigner_id = sig.getCosignerId();
 				// Signatures from cosigners the provider does not know are ignored instead of
 				// failing validation, so extra signatures never hurt.
-				MTCCosignerVerifier verif = mtcvvp.getCosignerVerifierProvider().get(cosigner_id);
+				MTCCosignerVerifier verif = validationParams.getCosignerVerifierProvider().get(cosigner_id);
 				if(verif == null){
 					continue; // Unknown cosigner — skip silently
 				}
@@ -349,7 +347,7 @@ namespace org.bouncycastle.cert.plants
 				// The cosigned message binds the log ID, the subtree range, the computed subtree
 				// hash and this cosigner's own ID, so a signature cannot be reused for another
 				// range or cosigner.
-				byte[] cosig_msg = MTCCosignedMessage.encode(log_id_from_b128, mtcp.getStart(), mtcp.getEnd(), subtreeHash, cosigner_id);
+				byte[] cosig_msg = MTCCosignedMessage.encode(log_id_from_b128, proof.getStart(), proof.getEnd(), subtreeHash, cosigner_id);
 				java.io.OutputStream os = verif.getOutputStream();
 				os.write(cosig_msg);
 				os.close();
@@ -358,8 +356,8 @@ namespace org.bouncycastle.cert.plants
 			}
 			// With a minimum of zero, a certificate with no matching trusted subtree passes as
 			// soon as its inclusion proof evaluates.
-			if(good_cosigs < mtcvvp.getMinCosignatures())
-			{ throw new java.lang.SecurityException("Insufficient valid cosignatures: " + good_cosigs + " < " + mtcvvp.getMinCosignatures()); }
+			if(good_cosigs < validationParams.getMinCosignatures())
+			{ throw new java.lang.SecurityException("Insufficient valid cosignatures: " + good_cosigs + " < " + validationParams.getMinCosignatures()); }
 			return true;
 		}
 
@@ -375,9 +373,9 @@ namespace org.bouncycastle.cert.plants
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		public static byte[] computeEntryHash(X509CertificateHolder xch, MerkleTreeHash mth)
+		public static byte[] computeEntryHash(X509CertificateHolder cert, MerkleTreeHash mth)
 		{
-			return computeEntryHash(xch, EMPTY_EXTENSIONS_WIRE, mth);
+			return computeEntryHash(cert, EMPTY_EXTENSIONS_WIRE, mth);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
@@ -387,9 +385,9 @@ namespace org.bouncycastle.cert.plants
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		public static byte[] computeEntryHash(byte[] barr, MerkleTreeHash mth)
+		public static byte[] computeEntryHash(byte[] tbsBytes, MerkleTreeHash mth)
 		{
-			return computeEntryHash(barr, EMPTY_EXTENSIONS_WIRE, mth);
+			return computeEntryHash(tbsBytes, EMPTY_EXTENSIONS_WIRE, mth);
 		}
 
 		/**
@@ -397,25 +395,23 @@ namespace org.bouncycastle.cert.plants
 		 * a second node into a parent node.
 		 *
 		 * @param tbsBytes the DER encoded TBSCertificate, <bold>minus the signatureValue field</bold>
-		 * @param os_bytes the right-hand node hash
+		 * @param rightNode the right-hand node hash
 		 * @param mth the Merkle Tree Hash function for this certificate
 		 * @return the raw parent node hash  (e.g. SHA-256 - 32 bytes)
 		 * @throws IOException if the TBSCertificate encoding fails
 		 */
 		[Throws(new string[] { "java.io.IOException" })]
-		public static byte[] computeSubtreeHash(byte[] tbsBytes, byte[] os_bytes, MerkleTreeHash mth)
+		public static byte[] computeSubtreeHash(byte[] tbsBytes, byte[] rightNode, MerkleTreeHash mth)
 		{
 			// The left child is a leaf hashed with empty extensions, so this applies only to
 			// entries that carried none.
-			byte[] lh = computeEntryHash(tbsBytes, EMPTY_EXTENSIONS_WIRE, mth);
-			return mth.hashNode(lh, os_bytes);
+			return mth.hashNode(computeEntryHash(tbsBytes, EMPTY_EXTENSIONS_WIRE, mth), rightNode);
 		}
 
 		[Throws(new string[] { "java.io.IOException" })]
-		public static void writeEntryHashInput(X509CertificateHolder xch, byte[] barr, MerkleTreeHash mth, java.io.OutputStream os)
+		public static void writeEntryHashInput(X509CertificateHolder cert, byte[] extWire, MerkleTreeHash mth, java.io.OutputStream os)
 		{
-			org.bouncycastle.asn1.x509.TBSCertificate tbsc = xch.getTBSCertificate();
-			writeEntryHashInput(tbsc, barr, mth, os);
+			writeEntryHashInput(cert.getTBSCertificate(), extWire, mth, os);
 		}
 
 		/**
@@ -438,19 +434,19 @@ namespace org.bouncycastle.cert.plants
 			private readonly org.bouncycastle.asn1.x509.MTCCertificationAuthority authorityInfo;
 
 			[Signature("(Lorg/bouncycastle/cert/plants/MTCCosignerVerifierProvider;Ljava/util/List<Lorg/bouncycastle/cert/plants/MerkleTreeCertificateValidator$TrustedSubtree;>;Ljava/util/List<Lorg/bouncycastle/cert/plants/MerkleTreeCertificateValidator$RevokedRange;>;ILorg/bouncycastle/cert/plants/MerkleTreeHash;Lorg/bouncycastle/asn1/x509/MTCCertificationAuthority;)V")]
-			public ValidationParams(MTCCosignerVerifierProvider mtccvp, java.util.List l1, java.util.List l2, int i, MerkleTreeHash mth, org.bouncycastle.asn1.x509.MTCCertificationAuthority mtcca)
+			public ValidationParams(MTCCosignerVerifierProvider verifierProvider, java.util.List subtrees, java.util.List ranges, int minimum, MerkleTreeHash hashFunc, org.bouncycastle.asn1.x509.MTCCertificationAuthority authority)
 			{
-				cosignerVerifierProvider = mtccvp;
-				trustedSubtrees = l1;
-				revokedRanges = l2;
-				minCosignatures = i;
-				hashFunction = mth;
-				authorityInfo = mtcca;
+				cosignerVerifierProvider = verifierProvider;
+				trustedSubtrees = subtrees;
+				revokedRanges = ranges;
+				minCosignatures = minimum;
+				hashFunction = hashFunc;
+				authorityInfo = authority;
 			}
 
 			[Signature("(Lorg/bouncycastle/cert/plants/MTCCosignerVerifierProvider;Lorg/bouncycastle/cert/plants/MerkleTreeHash;Ljava/util/List<Lorg/bouncycastle/cert/plants/MerkleTreeCertificateValidator$TrustedSubtree;>;Ljava/util/List<Lorg/bouncycastle/cert/plants/MerkleTreeCertificateValidator$RevokedRange;>;I)V")]
-			public ValidationParams(MTCCosignerVerifierProvider mtccvp, MerkleTreeHash mth, java.util.List l1, java.util.List l2, int i)
-				: this(mtccvp, l1, l2, i, mth, (org.bouncycastle.asn1.x509.MTCCertificationAuthority)null)
+			public ValidationParams(MTCCosignerVerifierProvider verifierProvider, MerkleTreeHash hashFunc, java.util.List subtrees, java.util.List ranges, int minimum)
+				: this(verifierProvider, subtrees, ranges, minimum, hashFunc, (org.bouncycastle.asn1.x509.MTCCertificationAuthority)null)
 			{
 			}
 
@@ -458,8 +454,8 @@ namespace org.bouncycastle.cert.plants
 			/// No trusted subtrees and no revoked ranges, so only cosignatures can accept a
 			/// certificate.
 			/// </summary>
-			public ValidationParams(MTCCosignerVerifierProvider mtccvp, MerkleTreeHash mth, int i, org.bouncycastle.asn1.x509.MTCCertificationAuthority mtcca)
-				: this(mtccvp, java.util.Collections.emptyList(), java.util.Collections.emptyList(), i, mth, mtcca)
+			public ValidationParams(MTCCosignerVerifierProvider verifierProvider, MerkleTreeHash hashFunc, int minimum, org.bouncycastle.asn1.x509.MTCCertificationAuthority authority)
+				: this(verifierProvider, java.util.Collections.emptyList(), java.util.Collections.emptyList(), minimum, hashFunc, authority)
 			{
 			}
 
@@ -507,76 +503,76 @@ namespace org.bouncycastle.cert.plants
 			/// The range is half-open: start is inside, end is not. A range from 5 to 8 covers
 			/// serials 5, 6 and 7.
 			/// </summary>
-			public virtual bool contains(java.math.BigInteger bi)
+			public virtual bool contains(java.math.BigInteger serial)
 			{
-				return (bi.compareTo(start) < 0 || bi.compareTo(end) >= 0) ? false : true;
+				return (serial.compareTo(start) < 0 || serial.compareTo(end) >= 0) ? false : true;
 			}
 
-			private static void checkLogNumber(long l)
+			private static void checkLogNumber(long logNumber)
 			{
-				if (l < 1 || l > 65535)
+				if (logNumber < 1 || logNumber > 65535)
 				{
-					throw new java.lang.IllegalArgumentException("log_number out of range [1, 65535]: " + l);
+					throw new java.lang.IllegalArgumentException("log_number out of range [1, 65535]: " + logNumber);
 				}
 			}
 
-			public RevokedRange(java.math.BigInteger bi1, java.math.BigInteger bi2)
+			public RevokedRange(java.math.BigInteger rangeStart, java.math.BigInteger rangeEnd)
 			{
-				if (bi1.signum() < 0)
+				if (rangeStart.signum() < 0)
 				{
 					throw new java.lang.IllegalArgumentException("range start must be non-negative");
 				}
-				if (bi2.compareTo(bi1) <= 0)
+				if (rangeEnd.compareTo(rangeStart) <= 0)
 				{
 					throw new java.lang.IllegalArgumentException("range end must be greater than range start");
 				}
 				// End may equal 2^64 itself so that a range can cover the largest uint64 serial
 				// under the half-open rule.
-				if (bi2.compareTo(TWO_POW_64) > 0)
+				if (rangeEnd.compareTo(TWO_POW_64) > 0)
 				{
 					throw new java.lang.IllegalArgumentException("range end must not exceed 2^64");
 				}
-				start = bi1;
-				end = bi2;
+				start = rangeStart;
+				end = rangeEnd;
 			}
 
-			public static MerkleTreeCertificateValidator.RevokedRange before(java.math.BigInteger bi)
+			public static MerkleTreeCertificateValidator.RevokedRange before(java.math.BigInteger endSerial)
 			{
-				return new MerkleTreeCertificateValidator.RevokedRange(java.math.BigInteger.ZERO, bi);
+				return new MerkleTreeCertificateValidator.RevokedRange(java.math.BigInteger.ZERO, endSerial);
 			}
 
-			public static MerkleTreeCertificateValidator.RevokedRange from(java.math.BigInteger bi)
+			public static MerkleTreeCertificateValidator.RevokedRange from(java.math.BigInteger startSerial)
 			{
-				return new MerkleTreeCertificateValidator.RevokedRange(bi, TWO_POW_64);
+				return new MerkleTreeCertificateValidator.RevokedRange(startSerial, TWO_POW_64);
 			}
 
-			public static MerkleTreeCertificateValidator.RevokedRange ofLog(long l)
+			public static MerkleTreeCertificateValidator.RevokedRange ofLog(long logNumber)
 			{
-				checkLogNumber(l);
+				checkLogNumber(logNumber);
 				// Covers every index of one log: log 2 gives [2·2^48, 3·2^48).
-				return new MerkleTreeCertificateValidator.RevokedRange(java.math.BigInteger.valueOf(l).shiftLeft(48), java.math.BigInteger.valueOf(l + 1).shiftLeft(48));
+				return new MerkleTreeCertificateValidator.RevokedRange(java.math.BigInteger.valueOf(logNumber).shiftLeft(48), java.math.BigInteger.valueOf(logNumber + 1).shiftLeft(48));
 			}
 
-			public static MerkleTreeCertificateValidator.RevokedRange ofIndices(long l1, long l2, long l3)
+			public static MerkleTreeCertificateValidator.RevokedRange ofIndices(long logNumber, long startIndex, long endIndex)
 			{
-				checkLogNumber(l1);
-				if (l2 < 0 || l2 > 281474976710655L)
+				checkLogNumber(logNumber);
+				if (startIndex < 0 || startIndex > 281474976710655L)
 				{
-					throw new java.lang.IllegalArgumentException("startIndex out of uint48 range: " + l2);
+					throw new java.lang.IllegalArgumentException("startIndex out of uint48 range: " + startIndex);
 				}
 				// End index is exclusive, so its upper limit is 2^48, one past the largest 48-bit
 				// index 2^48 − 1.
-				if (l3 <= l2 || l3 > 281474976710656L)
+				if (endIndex <= startIndex || endIndex > 281474976710656L)
 				{
-					throw new java.lang.IllegalArgumentException("endIndex out of range: " + l3);
+					throw new java.lang.IllegalArgumentException("endIndex out of range: " + endIndex);
 				}
-				java.math.BigInteger bi = java.math.BigInteger.valueOf(l1).shiftLeft(48);
-				return new MerkleTreeCertificateValidator.RevokedRange(bi.add(java.math.BigInteger.valueOf(l2)), bi.add(java.math.BigInteger.valueOf(l3)));
+				java.math.BigInteger logBase = java.math.BigInteger.valueOf(logNumber).shiftLeft(48);
+				return new MerkleTreeCertificateValidator.RevokedRange(logBase.add(java.math.BigInteger.valueOf(startIndex)), logBase.add(java.math.BigInteger.valueOf(endIndex)));
 			}
 
-			public static MerkleTreeCertificateValidator.RevokedRange single(java.math.BigInteger bi)
+			public static MerkleTreeCertificateValidator.RevokedRange single(java.math.BigInteger serial)
 			{
-				return new MerkleTreeCertificateValidator.RevokedRange(bi, bi.add(java.math.BigInteger.ONE));
+				return new MerkleTreeCertificateValidator.RevokedRange(serial, serial.add(java.math.BigInteger.ONE));
 			}
 
 			public virtual java.math.BigInteger getStart()
@@ -598,32 +594,32 @@ namespace org.bouncycastle.cert.plants
 			private readonly long end;
 			private readonly byte[] hash;
 
-			internal virtual bool matches(long l1, long l2, long l3)
+			internal virtual bool matches(long number, long startIndex, long endIndex)
 			{
-				return (logNumber == l1 && start == l2 && end == l3) ? true : false;
+				return (logNumber == number && start == startIndex && end == endIndex) ? true : false;
 			}
 
-			internal virtual bool matchesHash(byte[] barr)
+			internal virtual bool matchesHash(byte[] subtreeHash)
 			{
-				return org.bouncycastle.util.Arrays.areEqual(hash, barr);
+				return org.bouncycastle.util.Arrays.areEqual(hash, subtreeHash);
 			}
 
-			public TrustedSubtree(long l1, long l2, long l3, byte[] barr)
+			public TrustedSubtree(long number, long startIndex, long endIndex, byte[] subtreeHash)
 			{
-				if (l1 < 1 || l1 > 65535)
+				if (number < 1 || number > 65535)
 				{
-					throw new java.lang.IllegalArgumentException("log_number out of range [1, 65535]: " + l1);
+					throw new java.lang.IllegalArgumentException("log_number out of range [1, 65535]: " + number);
 				}
-				logNumber = l1;
-				start = l2;
-				end = l3;
+				logNumber = number;
+				start = startIndex;
+				end = endIndex;
 				// The hash is copied in and out so later changes to the caller's array cannot
 				// change what is trusted.
-				hash = (byte[])barr.Clone();
+				hash = (byte[])subtreeHash.Clone();
 			}
 
-			public TrustedSubtree(MTCLog mtcl, byte[] barr)
-				: this(mtcl.getLogNumber(), mtcl.getStart(), mtcl.getEnd(), barr)
+			public TrustedSubtree(MTCLog log, byte[] subtreeHash)
+				: this(log.getLogNumber(), log.getStart(), log.getEnd(), subtreeHash)
 			{
 			}
 
