@@ -23,43 +23,42 @@ namespace org.bouncycastle.cert.plants.bc
 		private readonly global::java.util.Map cosigners;
 
 		[global::IKVM.Attributes.Signature("(Ljava/util/Map<Lorg/bouncycastle/cert/plants/bc/BcMTCCosignerVerifierProvider$ByteArrayKey;Lorg/bouncycastle/cert/plants/MTCSignatureVerifier;>;)V")]
-		private BcMTCCosignerVerifierProvider(global::java.util.Map m)
+		private BcMTCCosignerVerifierProvider(global::java.util.Map cosignerMap)
 		{
 			// The map passed in is always a fresh copy made by Builder.build, so later Builder
 			// calls do not change this provider.
-			cosigners = m;
+			cosigners = cosignerMap;
 		}
 
 		/// <summary>
 		/// Convenience for a provider that knows exactly one cosigner id.
 		/// </summary>
-		public static global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider singleCosigner(byte[] barr, global::org.bouncycastle.cert.plants.MTCSignatureVerifier mtcsv)
+		public static global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider singleCosigner(byte[] cosignerId, global::org.bouncycastle.cert.plants.MTCSignatureVerifier verifier)
 		{
-			return new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder().addCosigner(barr, mtcsv).build();
+			return new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder().addCosigner(cosignerId, verifier).build();
 		}
 
 		/// <summary>
 		/// The verifier's algorithm is chosen from the key type. Unsupported keys throw
 		/// IllegalArgumentException here, not at verify time.
 		/// </summary>
-		public static global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider singleCosigner(byte[] barr, global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter akp)
+		public static global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider singleCosigner(byte[] cosignerId, global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter publicKey)
 		{
-			return new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder().addCosigner(barr, akp).build();
+			return new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder().addCosigner(cosignerId, publicKey).build();
 		}
 
 		/// <summary>
 		/// Returns null for an unknown id, so callers must check for null. A copy of the id goes to
 		/// the verifier, so the caller may reuse the array afterwards.
 		/// </summary>
-		public virtual global::org.bouncycastle.cert.plants.MTCCosignerVerifier @get(byte[] barr)
+		public virtual global::org.bouncycastle.cert.plants.MTCCosignerVerifier @get(byte[] cosignerId)
 		{
-			global::org.bouncycastle.cert.plants.MTCSignatureVerifier mTCSignatureVerifier = (global::org.bouncycastle.cert.plants.MTCSignatureVerifier)cosigners.@get(new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.ByteArrayKey(barr));
-			if (mTCSignatureVerifier == null)
+			global::org.bouncycastle.cert.plants.MTCSignatureVerifier verifier = (global::org.bouncycastle.cert.plants.MTCSignatureVerifier)cosigners.@get(new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.ByteArrayKey(cosignerId));
+			if (verifier == null)
 			{
 				return null;
 			}
-			byte[] array = (byte[])barr.Clone();
-			return new CosignerVerifier(this, array, mTCSignatureVerifier);
+			return new CosignerVerifier(this, (byte[])cosignerId.Clone(), verifier);
 		}
 
 		/// <summary>
@@ -84,11 +83,11 @@ namespace org.bouncycastle.cert.plants.bc
 			internal readonly global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider provider;
 
 			[global::IKVM.Attributes.Signature("()V")]
-			internal CosignerVerifier(global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider p, byte[] barr, global::org.bouncycastle.cert.plants.MTCSignatureVerifier mtcsv)
+			internal CosignerVerifier(global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider owner, byte[] id, global::org.bouncycastle.cert.plants.MTCSignatureVerifier verifier)
 			{
-				cosignerId = barr;
-				signatureVerifier = mtcsv;
-				provider = p;
+				cosignerId = id;
+				signatureVerifier = verifier;
+				provider = owner;
 				buf = new global::java.io.ByteArrayOutputStream();
 			}
 
@@ -112,9 +111,9 @@ namespace org.bouncycastle.cert.plants.bc
 
 			// Verifies the buffered bytes against the given signature. If nothing was written,
 			// this checks a signature over empty data.
-			public virtual bool verify(byte[] barr)
+			public virtual bool verify(byte[] signature)
 			{
-				return signatureVerifier.verify(buf.toByteArray(), barr);
+				return signatureVerifier.verify(buf.toByteArray(), signature);
 			}
 		}
 
@@ -138,15 +137,15 @@ namespace org.bouncycastle.cert.plants.bc
 				return new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider(new global::java.util.HashMap(cosigners));
 			}
 
-			public virtual global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder addCosigner(byte[] barr, global::org.bouncycastle.cert.plants.MTCSignatureVerifier mtcsv)
+			public virtual global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder addCosigner(byte[] cosignerId, global::org.bouncycastle.cert.plants.MTCSignatureVerifier verifier)
 			{
-				cosigners.put(new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.ByteArrayKey(barr), mtcsv);
+				cosigners.put(new global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.ByteArrayKey(cosignerId), verifier);
 				return this;
 			}
 
-			public virtual global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder addCosigner(byte[] barr, global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter akp)
+			public virtual global::org.bouncycastle.cert.plants.bc.BcMTCCosignerVerifierProvider.Builder addCosigner(byte[] cosignerId, global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter publicKey)
 			{
-				return addCosigner(barr, new global::org.bouncycastle.cert.plants.bc.BcMTCSignatureVerifier(global::org.bouncycastle.cert.plants.bc.BcMTCSigners.detectAlgorithm(akp), akp));
+				return addCosigner(cosignerId, new global::org.bouncycastle.cert.plants.bc.BcMTCSignatureVerifier(global::org.bouncycastle.cert.plants.bc.BcMTCSigners.detectAlgorithm(publicKey), publicKey));
 			}
 		}
 
@@ -160,9 +159,9 @@ namespace org.bouncycastle.cert.plants.bc
 		{
 			private readonly byte[] data;
 
-			internal ByteArrayKey(byte[] barr)
+			internal ByteArrayKey(byte[] bytes)
 			{
-				data = (byte[])barr.Clone();
+				data = (byte[])bytes.Clone();
 			}
 
 			public override bool equals(object obj)

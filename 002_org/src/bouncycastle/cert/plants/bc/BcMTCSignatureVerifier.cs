@@ -25,16 +25,16 @@ namespace org.bouncycastle.cert.plants.bc
 
 		private readonly string algorithm;
 
-		public BcMTCSignatureVerifier(string str, global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter akp)
+		public BcMTCSignatureVerifier(string algorithmName, global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter key)
 		{
 			// Only Ed25519 is checked against the key type here. Any other mismatch surfaces when
 			// init is called in verify.
-			if ("Ed25519".Equals(str) && !(akp is global::org.bouncycastle.crypto.@params.Ed25519PublicKeyParameters))
+			if ("Ed25519".Equals(algorithmName) && !(key is global::org.bouncycastle.crypto.@params.Ed25519PublicKeyParameters))
 			{
 				throw new IllegalArgumentException("Public key not Ed25519");
 			}
-			publicKey = akp;
-			algorithm = str;
+			publicKey = key;
+			algorithm = algorithmName;
 		}
 
 		public virtual string getAlgorithm()
@@ -46,12 +46,12 @@ namespace org.bouncycastle.cert.plants.bc
 		/// A new Signer is built on every call, so one instance may verify from several threads.
 		/// The first argument is the message and the second is the signature.
 		/// </summary>
-		public virtual bool verify(byte[] barr1, byte[] barr2)
+		public virtual bool verify(byte[] message, byte[] signature)
 		{
 			global::org.bouncycastle.crypto.Signer signer = global::org.bouncycastle.cert.plants.bc.BcMTCSigners.createSigner(algorithm);
 			signer.init(false, publicKey);
-			signer.update(barr1, 0, barr1.Length);
-			return signer.verifySignature(barr2);
+			signer.update(message, 0, message.Length);
+			return signer.verifySignature(signature);
 		}
 	}
 }

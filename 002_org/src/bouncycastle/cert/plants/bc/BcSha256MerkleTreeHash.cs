@@ -34,41 +34,41 @@ namespace org.bouncycastle.cert.plants.bc
 			return new global::org.bouncycastle.crypto.digests.SHA256Digest().getDigestSize();
 		}
 
-		public virtual byte[] hashLeaf(byte[] barr)
+		public virtual byte[] hashLeaf(byte[] data)
 		{
-			global::org.bouncycastle.crypto.digests.SHA256Digest sHA256Digest = new global::org.bouncycastle.crypto.digests.SHA256Digest();
+			global::org.bouncycastle.crypto.digests.SHA256Digest digest = new global::org.bouncycastle.crypto.digests.SHA256Digest();
 			// A leaf is hashed as SHA-256 of 0x00 followed by the data. An empty leaf still hashes
 			// the single prefix byte.
-			sHA256Digest.update(0);
-			sHA256Digest.update(barr, 0, barr.Length);
-			byte[] array = new byte[sHA256Digest.getDigestSize()];
-			sHA256Digest.doFinal(array, 0);
-			return array;
+			digest.update(0);
+			digest.update(data, 0, data.Length);
+			byte[] hash = new byte[digest.getDigestSize()];
+			digest.doFinal(hash, 0);
+			return hash;
 		}
 
-		public virtual byte[] hashNode(byte[] barr1, byte[] barr2)
+		public virtual byte[] hashNode(byte[] left, byte[] right)
 		{
-			global::org.bouncycastle.crypto.digests.SHA256Digest sHA256Digest = new global::org.bouncycastle.crypto.digests.SHA256Digest();
+			global::org.bouncycastle.crypto.digests.SHA256Digest digest = new global::org.bouncycastle.crypto.digests.SHA256Digest();
 			// A node is hashed as SHA-256 of 0x01, then left, then right. Swapping the children
 			// gives a different hash.
-			sHA256Digest.update(1);
-			sHA256Digest.update(barr1, 0, barr1.Length);
-			sHA256Digest.update(barr2, 0, barr2.Length);
-			byte[] array = new byte[sHA256Digest.getDigestSize()];
-			sHA256Digest.doFinal(array, 0);
-			return array;
+			digest.update(1);
+			digest.update(left, 0, left.Length);
+			digest.update(right, 0, right.Length);
+			byte[] hash = new byte[digest.getDigestSize()];
+			digest.doFinal(hash, 0);
+			return hash;
 		}
 
 		/// <summary>
 		/// Hashes the input with no prefix, so it must not be used in place of hashLeaf.
 		/// </summary>
-		public virtual byte[] hashRaw(byte[] barr)
+		public virtual byte[] hashRaw(byte[] data)
 		{
-			global::org.bouncycastle.crypto.digests.SHA256Digest sHA256Digest = new global::org.bouncycastle.crypto.digests.SHA256Digest();
-			sHA256Digest.update(barr, 0, barr.Length);
-			byte[] array = new byte[sHA256Digest.getDigestSize()];
-			sHA256Digest.doFinal(array, 0);
-			return array;
+			global::org.bouncycastle.crypto.digests.SHA256Digest digest = new global::org.bouncycastle.crypto.digests.SHA256Digest();
+			digest.update(data, 0, data.Length);
+			byte[] hash = new byte[digest.getDigestSize()];
+			digest.doFinal(hash, 0);
+			return hash;
 		}
 
 		[HideFromJava]
