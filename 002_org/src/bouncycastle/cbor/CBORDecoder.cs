@@ -453,11 +453,11 @@ namespace org.bouncycastle.cbor
             int length = System.Math.Min(first.Length, second.Length);
             for (int i = 0; i < length; ++i)
             {
-                int b1 = first[i] & 0xFF;
-                int b2 = second[i] & 0xFF;
-                if (b1 != b2)
+                int firstByte = first[i] & 0xFF;
+                int secondByte = second[i] & 0xFF;
+                if (firstByte != secondByte)
                 {
-                    return b1 < b2 ? -1 : 1;
+                    return firstByte < secondByte ? -1 : 1;
                 }
             }
             return first.Length - second.Length;

@@ -32,13 +32,13 @@ namespace org.bouncycastle.cbor
             writeByteString(data, 0, data.Length);
         }
 
-        public CBOREncoder(java.io.OutputStream os)
+        public CBOREncoder(java.io.OutputStream output)
         {
-            if (os == null)
+            if (output == null)
             {
                 throw new java.lang.NullPointerException("'out' cannot be null");
             }
-            this.@out = os;
+            this.@out = output;
         }
 
         /// <exception cref="java.io.IOException"/>
