@@ -77,42 +77,42 @@ namespace org.bouncycastle.cbor.c509
 
 		public const int UNSTRUCTURED_ADDRESS = 30;
 
-		private static void register(int i, global::org.bouncycastle.asn1.ASN1ObjectIdentifier asnoi)
+		private static void register(int code, global::org.bouncycastle.asn1.ASN1ObjectIdentifier oid)
 		{
-			global::java.lang.Integer val = global::org.bouncycastle.util.Integers.valueOf(i);
+			global::java.lang.Integer key = global::org.bouncycastle.util.Integers.valueOf(code);
 			// Both maps are updated before the check, so a duplicate code or a duplicate OID fails
 			// class initialisation and the type becomes unusable.
-			if (C509AttributeType.codeToOid.put(val, asnoi) != null || C509AttributeType.oidToCode.put(asnoi, val) != null)
+			if (C509AttributeType.codeToOid.put(key, oid) != null || C509AttributeType.oidToCode.put(oid, key) != null)
 			{
-				string text = new java.lang.StringBuilder().append("duplicate registry entry: ").append(i).toString();
-				throw new IllegalStateException(text);
+				string message = new java.lang.StringBuilder().append("duplicate registry entry: ").append(code).toString();
+				throw new IllegalStateException(message);
 			}
 		}
 
 		/// <summary>
 		/// Returns null for any code with no registered OID, such as 23, 24 or a negative value.
 		/// </summary>
-		public static global::org.bouncycastle.asn1.ASN1ObjectIdentifier getOID(int i)
+		public static global::org.bouncycastle.asn1.ASN1ObjectIdentifier getOID(int code)
 		{
-			return (global::org.bouncycastle.asn1.ASN1ObjectIdentifier)C509AttributeType.codeToOid.get(global::org.bouncycastle.util.Integers.valueOf(i));
+			return (global::org.bouncycastle.asn1.ASN1ObjectIdentifier)C509AttributeType.codeToOid.get(global::org.bouncycastle.util.Integers.valueOf(code));
 		}
 
 		/// <summary>
 		/// Returns null when the OID has no code, so callers must handle an unmapped attribute
 		/// type.
 		/// </summary>
-		public static global::java.lang.Integer getValue(global::org.bouncycastle.asn1.ASN1ObjectIdentifier asnoi)
+		public static global::java.lang.Integer getValue(global::org.bouncycastle.asn1.ASN1ObjectIdentifier oid)
 		{
-			return (global::java.lang.Integer)C509AttributeType.oidToCode.get(asnoi);
+			return (global::java.lang.Integer)C509AttributeType.oidToCode.get(oid);
 		}
 
 		/// <summary>
 		/// Only e-mail address (0) and domain component (22) report true; every other code,
 		/// registered or not, reports false.
 		/// </summary>
-		public static bool isAlwaysIA5String(int i)
+		public static bool isAlwaysIA5String(int code)
 		{
-			return i == 0 || i == C509AttributeType.DOMAIN_COMPONENT;
+			return code == 0 || code == C509AttributeType.DOMAIN_COMPONENT;
 		}
 
 		private C509AttributeType()
@@ -126,10 +126,8 @@ namespace org.bouncycastle.cbor.c509
 		{
 			// The maps are filled only here, during static initialisation, and are never changed
 			// afterwards.
-			global::java.util.Map map = new global::java.util.HashMap();
-			C509AttributeType.codeToOid = map;
-			global::java.util.Map map2 = new global::java.util.HashMap();
-			C509AttributeType.oidToCode = map2;
+			C509AttributeType.codeToOid = new global::java.util.HashMap();
+			C509AttributeType.oidToCode = new global::java.util.HashMap();
 			C509AttributeType.register(0, org.bouncycastle.asn1.x500.style.BCStyle.EmailAddress);
 			C509AttributeType.register(1, org.bouncycastle.asn1.x500.style.BCStyle.CN);
 			C509AttributeType.register(2, org.bouncycastle.asn1.x500.style.BCStyle.SURNAME);

@@ -64,23 +64,23 @@ namespace org.bouncycastle.cbor.c509
                 new DERTaggedObject(true, 2, new ASN1Integer((long)saltLength))
             })));
         }
-        private static void register(int code, AlgorithmIdentifier ai)
+        private static void register(int code, AlgorithmIdentifier algorithm)
         {
             java.lang.Integer key = org.bouncycastle.util.Integers.valueOf(code);
-            if (codeToAlgorithm.put(key, ai) != null || algorithmToCode.put(ai, key) != null)
+            if (codeToAlgorithm.put(key, algorithm) != null || algorithmToCode.put(algorithm, key) != null)
             {
-                string text = new StringBuilder().append("duplicate registry entry: ").append(code)
+                string message = new StringBuilder().append("duplicate registry entry: ").append(code)
                     .toString();
-                throw new IllegalStateException(text);
+                throw new IllegalStateException(message);
             }
         }
         public static AlgorithmIdentifier getAlgorithmIdentifier(int code)
         {
             return (AlgorithmIdentifier)codeToAlgorithm.get(org.bouncycastle.util.Integers.valueOf(code));
         }
-        public static java.lang.Integer getValue(AlgorithmIdentifier ai)
+        public static java.lang.Integer getValue(AlgorithmIdentifier algorithm)
         {
-            return (java.lang.Integer)algorithmToCode.get(ai);
+            return (java.lang.Integer)algorithmToCode.get(algorithm);
         }
         /// <summary>
         /// True for the ECDSA-style entries (ECDSA with SHA-1, SHA-2 and SHAKE, and SM2 with SM3).
