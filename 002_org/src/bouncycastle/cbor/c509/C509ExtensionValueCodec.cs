@@ -72,15 +72,15 @@ namespace org.bouncycastle.cbor.c509
 		{
 			try
 			{
-				ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-				CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+				ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+				CBOREncoder encoder = new CBOREncoder(bOut);
 				// A false result can leave partial output in the stream, but that output is
 				// discarded here.
 				if (!encodeValue(type, data, encoder))
 				{
 					return null;
 				}
-				return byteArrayOutputStream.toByteArray();
+				return bOut.toByteArray();
 			}
 			catch (IOException)
 			{
@@ -566,14 +566,14 @@ namespace org.bouncycastle.cbor.c509
 						throw new IOException("C509 policy qualifier with OID identifier cannot be reconstructed");
 					}
 					int qualifierCode = decoder.readInt();
-					string text = decoder.readTextString();
+					string qualifierText = decoder.readTextString();
 					switch (qualifierCode)
 					{
 					case 1:
-						qualifiers.add(new PolicyQualifierInfo(text));
+						qualifiers.add(new PolicyQualifierInfo(qualifierText));
 						break;
 					case 2:
-						qualifiers.add(new PolicyQualifierInfo(id_qt_unotice, new UserNotice((NoticeReference)null, new DisplayText(2, text))));
+						qualifiers.add(new PolicyQualifierInfo(id_qt_unotice, new UserNotice((NoticeReference)null, new DisplayText(2, qualifierText))));
 						break;
 					default:
 						throw new IOException(new StringBuilder().append("unknown C509 policy qualifier value: ").append(qualifierCode).toString());
@@ -1168,8 +1168,8 @@ namespace org.bouncycastle.cbor.c509
 			}
 			// Entries go to a side buffer so that the array header with the final count is written
 			// to output only after every entry has passed validation.
-			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+			ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+			CBOREncoder encoder = new CBOREncoder(bOut);
 			BigInteger previous = null;
 			for (int i = 0; i != entries.size(); i++)
 			{
@@ -1208,7 +1208,7 @@ namespace org.bouncycastle.cbor.c509
 			// The header is the entry count and not a pair count, because each entry is either one
 			// integer or one nested 2-array.
 			output.writeArrayHeader(entries.size());
-			output.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeEncoded(bOut.toByteArray());
 			return true;
 		}
 
@@ -1221,8 +1221,8 @@ namespace org.bouncycastle.cbor.c509
 			{
 				return false;
 			}
-			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+			ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+			CBOREncoder encoder = new CBOREncoder(bOut);
 			for (int i = 0; i != count; i++)
 			{
 				PolicyInformation policyInformation = PolicyInformation.getInstance(policies.getObjectAt(i));
@@ -1265,7 +1265,7 @@ namespace org.bouncycastle.cbor.c509
 				}
 			}
 			output.writeArrayHeader(2 * count);
-			output.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeEncoded(bOut.toByteArray());
 			return true;
 		}
 
@@ -1377,8 +1377,8 @@ namespace org.bouncycastle.cbor.c509
 			{
 				return false;
 			}
-			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+			ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+			CBOREncoder encoder = new CBOREncoder(bOut);
 			for (int i = 0; i != count; i++)
 			{
 				ASN1Sequence family = ASN1Sequence.getInstance((object)families.getObjectAt(i));
@@ -1496,7 +1496,7 @@ namespace org.bouncycastle.cbor.c509
 				}
 			}
 			output.writeArrayHeader(countIPFamilyItems(families));
-			output.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeEncoded(bOut.toByteArray());
 			return true;
 		}
 
@@ -1510,8 +1510,8 @@ namespace org.bouncycastle.cbor.c509
 			{
 				return false;
 			}
-			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+			ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+			CBOREncoder encoder = new CBOREncoder(bOut);
 			if (!encodeGeneralSubtrees(encoder, permittedSubtrees))
 			{
 				return false;
@@ -1521,7 +1521,7 @@ namespace org.bouncycastle.cbor.c509
 				return false;
 			}
 			output.writeArrayHeader(2);
-			output.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeEncoded(bOut.toByteArray());
 			return true;
 		}
 
@@ -1534,8 +1534,8 @@ namespace org.bouncycastle.cbor.c509
 			{
 				return false;
 			}
-			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+			ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+			CBOREncoder encoder = new CBOREncoder(bOut);
 			for (int i = 0; i != count; i++)
 			{
 				ASN1Sequence attribute = ASN1Sequence.getInstance((object)attributes.getObjectAt(i));
@@ -1588,7 +1588,7 @@ namespace org.bouncycastle.cbor.c509
 				}
 			}
 			output.writeArrayHeader(2 * count);
-			output.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeEncoded(bOut.toByteArray());
 			return true;
 		}
 
@@ -1921,8 +1921,8 @@ namespace org.bouncycastle.cbor.c509
 			{
 				return false;
 			}
-			ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-			CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+			ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+			CBOREncoder encoder = new CBOREncoder(bOut);
 			for (int i = 0; i != subtrees.Length; i++)
 			{
 				// Only subtrees with minimum 0 and no maximum are representable; the compact form
@@ -1939,7 +1939,7 @@ namespace org.bouncycastle.cbor.c509
 				}
 			}
 			output.writeArrayHeader(2 * subtrees.Length);
-			output.writeEncoded(byteArrayOutputStream.toByteArray());
+			output.writeEncoded(bOut.toByteArray());
 			return true;
 		}
 

@@ -105,9 +105,9 @@ namespace org.bouncycastle.cbor.c509
         {
             C509AlgorithmIdentifier keyAlgorithm = C509AlgorithmIdentifier.forPublicKeyAlgorithm(privateKeyInfo.getPrivateKeyAlgorithm());
             byte[] octets = privateKeyInfo.getPrivateKey().getOctets();
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            new CBOREncoder(byteArrayOutputStream).writeByteString(octets);
-            return new C509PrivateKey(0, keyAlgorithm, byteArrayOutputStream.toByteArray());
+            ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+            new CBOREncoder(bOut).writeByteString(octets);
+            return new C509PrivateKey(0, keyAlgorithm, bOut.toByteArray());
         }
         public virtual PrivateKeyInfo toPrivateKeyInfo()
         {
@@ -149,9 +149,9 @@ namespace org.bouncycastle.cbor.c509
         public virtual byte[] getEncoded()
         {
             checkNotDestroyed();
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            encodeTo(new CBOREncoder(byteArrayOutputStream));
-            return byteArrayOutputStream.toByteArray();
+            ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+            encodeTo(new CBOREncoder(bOut));
+            return bOut.toByteArray();
         }
         public override bool equals(object obj)
         {
@@ -267,8 +267,8 @@ namespace org.bouncycastle.cbor.c509
                 throw new IOException("C509 subjectPublicKey BIT STRING must have zero unused bits");
             }
             byte[] bytes = spki.getPublicKeyData().getBytes();
-            ByteArrayOutputStream byteArrayOutputStream = new ByteArrayOutputStream();
-            CBOREncoder encoder = new CBOREncoder(byteArrayOutputStream);
+            ByteArrayOutputStream bOut = new ByteArrayOutputStream();
+            CBOREncoder encoder = new CBOREncoder(bOut);
             java.lang.Integer registryValue = algorithm.getRegistryValue();
             if (registryValue != null && registryValue.intValue() == 0)
             {
@@ -303,7 +303,7 @@ namespace org.bouncycastle.cbor.c509
                     encoder.writeByteString(BigIntegers.asUnsignedByteArray(modulus));
                     encoder.writeByteString(BigIntegers.asUnsignedByteArray(publicExponent));
                 }
-                return byteArrayOutputStream.toByteArray();
+                return bOut.toByteArray();
             }
             if (registryValue != null && C509PublicKeyAlgorithm.isWeierstrassPoint(registryValue.intValue()) && compressECPublicKeys && bytes.Length > 1 && ((sbyte)bytes[0]) == 4)
             {
@@ -320,10 +320,10 @@ namespace org.bouncycastle.cbor.c509
                     compressed[0] = (byte)((odd != 0) ? 253 : 254);
                 }
                 encoder.writeByteString(compressed);
-                return byteArrayOutputStream.toByteArray();
+                return bOut.toByteArray();
             }
             encoder.writeByteString(bytes);
-            return byteArrayOutputStream.toByteArray();
+            return bOut.toByteArray();
         }
         internal static SubjectPublicKeyInfo decodeSubjectPublicKey(C509AlgorithmIdentifier algorithm, byte[] encoded)
         {
