@@ -22,12 +22,12 @@ namespace org.bouncycastle.cert.plants
 				global::System.Exception ex = new global::org.bouncycastle.cert.plants.InvalidProofException("Invalid subtree interval or index");
 				throw ex;
 			}
-			// num is the leaf position inside the subtree and num2 the last position; both shift
-			// right one level per proof entry, so the proof ends exactly when num2 reaches 0.
-			long num = m - start;
-			long num2 = end - start - 1L;
+			// position is the leaf position inside the subtree and lastPosition the last position; both shift
+			// right one level per proof entry, so the proof ends exactly when lastPosition reaches 0.
+			long position = m - start;
+			long lastPosition = end - start - 1L;
 			// Cloned so the caller's leafHash is never aliased by the returned array.
-			byte[] array = (byte[])leafHash.Clone();
+			byte[] hash = (byte[])leafHash.Clone();
 			global::java.util.Iterator iterator = proof.iterator();
 			while (true)
 			{
@@ -35,41 +35,41 @@ namespace org.bouncycastle.cert.plants
 				{
 					break;
 				}
-				byte[] array2 = (byte[])iterator.next();
+				byte[] sibling = (byte[])iterator.next();
 				// Stepping past the root means the proof holds more entries than the tree has
 				// levels.
-				if (num2 == 0L)
+				if (lastPosition == 0L)
 				{
 					global::System.Exception ex = new global::org.bouncycastle.cert.plants.InvalidProofException("Proof too long");
 					throw ex;
 				}
 				// A right child, or the last node of a level that has no right sibling, takes the
 				// proof node on its left.
-				if ((num & 1L) == 1L || num == num2)
+				if ((position & 1L) == 1L || position == lastPosition)
 				{
-					array = mth.hashNode(array2, array);
+					hash = mth.hashNode(sibling, hash);
 					// Skips the levels where the node has no sibling, so the next proof entry
 					// lines up with the right level.
-					while ((num & 1L) == 0L)
+					while ((position & 1L) == 0L)
 					{
-						num >>= 1;
-						num2 >>= 1;
+						position >>= 1;
+						lastPosition >>= 1;
 					}
 				}
 				else
 				{
-					array = mth.hashNode(array, array2);
+					hash = mth.hashNode(hash, sibling);
 				}
-				num >>= 1;
-				num2 >>= 1;
+				position >>= 1;
+				lastPosition >>= 1;
 			}
 			// Entries ran out before reaching the root.
-			if (num2 != 0L)
+			if (lastPosition != 0L)
 			{
 				global::System.Exception ex = new global::org.bouncycastle.cert.plants.InvalidProofException("Proof too short");
 				throw ex;
 			}
-			return array;
+			return hash;
 		}
 
 		/// <summary>
@@ -87,8 +87,8 @@ namespace org.bouncycastle.cert.plants
 		/// </summary>
 		public static bool isFullSubtree(long start, long end)
 		{
-			long num = end - start;
-			return start >= 0 && num > 0 && (num & (num - 1)) == 0 && (start & (num - 1)) == 0;
+			long size = end - start;
+			return start >= 0 && size > 0 && (size & (size - 1)) == 0 && (start & (size - 1)) == 0;
 		}
 
 		/// <summary>
@@ -105,20 +105,20 @@ namespace org.bouncycastle.cert.plants
 			{
 				return true;
 			}
-			long num = end - start;
-			long num2 = global::java.lang.Long.highestOneBit(num);
-			if (num2 < num)
+			long size = end - start;
+			long roundedSize = global::java.lang.Long.highestOneBit(size);
+			if (roundedSize < size)
 			{
-				// Rounds the size up to the next power of two; on overflow num2 goes negative and
-				// the num2 > 0 check rejects it.
-				num2 <<= 1;
+				// Rounds the size up to the next power of two; on overflow roundedSize goes negative and
+				// the roundedSize > 0 check rejects it.
+				roundedSize <<= 1;
 			}
-			return num2 > 0 && (start & (num2 - 1)) == 0;
+			return roundedSize > 0 && (start & (roundedSize - 1)) == 0;
 		}
 
-		private static void checkRange(MerkleTreeNodeSource mtns, long start, long end)
+		private static void checkRange(MerkleTreeNodeSource nodes, long start, long end)
 		{
-			if (mtns == null)
+			if (nodes == null)
 			{
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("nodes must not be null");
 				throw ex;
@@ -133,21 +133,21 @@ namespace org.bouncycastle.cert.plants
 			}
 		}
 
-		public static byte[] computeMerkleTreeHash(MerkleTreeNodeSource mtns, long start, long end, MerkleTreeHash mth)
+		public static byte[] computeMerkleTreeHash(MerkleTreeNodeSource nodes, long start, long end, MerkleTreeHash mth)
 		{
-			checkRange(mtns, start, end);
-			return MerkleTreePrimitives.mth(mtns, start, end, mth);
+			checkRange(nodes, start, end);
+			return MerkleTreePrimitives.mth(nodes, start, end, mth);
 		}
 
 		/// <summary>
 		/// Full subtrees come straight from the node source; any other interval is split at the
 		/// largest power of two below its size and hashed as left then right.
 		/// </summary>
-		private static byte[] mth(MerkleTreeNodeSource mtns, long start, long end, MerkleTreeHash mth)
+		private static byte[] mth(MerkleTreeNodeSource nodes, long start, long end, MerkleTreeHash mth)
 		{
 			if (isFullSubtree(start, end))
 			{
-				byte[] fullSubtreeHash = mtns.getFullSubtreeHash(start, end);
+				byte[] fullSubtreeHash = nodes.getFullSubtreeHash(start, end);
 				if (fullSubtreeHash == null)
 				{
 					global::System.Exception ex = new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder().append("Node source returned no hash for [").append(start).append(", ")
@@ -158,94 +158,93 @@ namespace org.bouncycastle.cert.plants
 				}
 				return fullSubtreeHash;
 			}
-			long num = largestPowerOfTwoBelow(end - start);
-			return mth.hashNode(MerkleTreePrimitives.mth(mtns, start, start + num, mth), MerkleTreePrimitives.mth(mtns, start + num, end, mth));
+			long leftSize = largestPowerOfTwoBelow(end - start);
+			return mth.hashNode(MerkleTreePrimitives.mth(nodes, start, start + leftSize, mth), MerkleTreePrimitives.mth(nodes, start + leftSize, end, mth));
 		}
 
 		[global::IKVM.Attributes.Signature("(JJJLorg/bouncycastle/cert/plants/MerkleTreeNodeSource;Lorg/bouncycastle/cert/plants/MerkleTreeHash;)Ljava/util/List<[B>;")]
-		public static global::java.util.List generateSubtreeConsistencyProof(long start, long end, long n, MerkleTreeNodeSource mtns, MerkleTreeHash mth)
+		public static global::java.util.List generateSubtreeConsistencyProof(long start, long end, long n, MerkleTreeNodeSource nodes, MerkleTreeHash mth)
 		{
 			if (!isValidSubtree(start, end) || end > n)
 			{
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("Invalid subtree interval or tree size");
 				throw ex;
 			}
-			checkRange(mtns, 0L, n);
-			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
+			checkRange(nodes, 0L, n);
+			global::java.util.ArrayList proof = new global::java.util.ArrayList();
 			// isStart is true while the target subtree is still the left edge of the range being
 			// walked; its own hash is then left out of the proof, since the verifier already holds
 			// it as oldRoot.
-			subtreeSubProof(start, end, mtns, 0L, n, isStart: true, mth, arrayList);
-			return arrayList;
+			subtreeSubProof(start, end, nodes, 0L, n, isStart: true, mth, proof);
+			return proof;
 		}
 
 		[global::IKVM.Attributes.Signature("(JJJLorg/bouncycastle/cert/plants/MerkleTreeNodeSource;Lorg/bouncycastle/cert/plants/MerkleTreeHash;)Ljava/util/List<[B>;")]
-		public static global::java.util.List generateSubtreeInclusionProof(long m, long start, long end, MerkleTreeNodeSource mtns, MerkleTreeHash mth)
+		public static global::java.util.List generateSubtreeInclusionProof(long m, long start, long end, MerkleTreeNodeSource nodes, MerkleTreeHash mth)
 		{
 			if (!isValidSubtree(start, end) || m < start || m >= end)
 			{
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("Invalid subtree interval or index");
 				throw ex;
 			}
-			checkRange(mtns, start, end);
-			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-			path(m - start, mtns, start, end, mth, arrayList);
-			return arrayList;
+			checkRange(nodes, start, end);
+			global::java.util.ArrayList proof = new global::java.util.ArrayList();
+			path(m - start, nodes, start, end, mth, proof);
+			return proof;
 		}
 
 		[global::IKVM.Attributes.Signature("(JJLorg/bouncycastle/cert/plants/MerkleTreeNodeSource;JJZLorg/bouncycastle/cert/plants/MerkleTreeHash;Ljava/util/List<[B>;)V")]
-		private static void subtreeSubProof(long start, long end, MerkleTreeNodeSource mtns, long offset, long size, bool isStart, MerkleTreeHash mth, global::java.util.List proof)
+		private static void subtreeSubProof(long start, long end, MerkleTreeNodeSource nodes, long offset, long size, bool isStart, MerkleTreeHash mth, global::java.util.List proof)
 		{
-			bool flag = isStart;
-			long num = size - offset;
+			long rangeSize = size - offset;
 			// The target matches the whole current range, so recursion stops here.
-			if (start == 0 && end == num)
+			if (start == 0 && end == rangeSize)
 			{
-				if (!flag)
+				if (!isStart)
 				{
-					proof.add(MerkleTreePrimitives.mth(mtns, offset, size, mth));
+					proof.add(MerkleTreePrimitives.mth(nodes, offset, size, mth));
 				}
 				return;
 			}
-			long num2 = largestPowerOfTwoBelow(num);
-			if (end <= num2)
+			long leftSize = largestPowerOfTwoBelow(rangeSize);
+			if (end <= leftSize)
 			{
-				subtreeSubProof(start, end, mtns, offset, offset + num2, flag, mth, proof);
-				proof.add(MerkleTreePrimitives.mth(mtns, offset + num2, size, mth));
+				subtreeSubProof(start, end, nodes, offset, offset + leftSize, isStart, mth, proof);
+				proof.add(MerkleTreePrimitives.mth(nodes, offset + leftSize, size, mth));
 			}
-			else if (num2 <= start)
+			else if (leftSize <= start)
 			{
-				subtreeSubProof(start - num2, end - num2, mtns, offset + num2, size, flag, mth, proof);
-				proof.add(MerkleTreePrimitives.mth(mtns, offset, offset + num2, mth));
+				subtreeSubProof(start - leftSize, end - leftSize, nodes, offset + leftSize, size, isStart, mth, proof);
+				proof.add(MerkleTreePrimitives.mth(nodes, offset, offset + leftSize, mth));
 			}
 			else
 			{
 				// The target spans the split. The right part is proved as a prefix of the right
 				// half, which is no longer the start of the tree, and the left half is added
 				// whole.
-				subtreeSubProof(0L, end - num2, mtns, offset + num2, size, isStart: false, mth, proof);
-				proof.add(MerkleTreePrimitives.mth(mtns, offset, offset + num2, mth));
+				subtreeSubProof(0L, end - leftSize, nodes, offset + leftSize, size, isStart: false, mth, proof);
+				proof.add(MerkleTreePrimitives.mth(nodes, offset, offset + leftSize, mth));
 			}
 		}
 
 		[global::IKVM.Attributes.Signature("(JLorg/bouncycastle/cert/plants/MerkleTreeNodeSource;JJLorg/bouncycastle/cert/plants/MerkleTreeHash;Ljava/util/List<[B>;)V")]
-		private static void path(long m, MerkleTreeNodeSource mtns, long offset, long size, MerkleTreeHash mth, global::java.util.List proof)
+		private static void path(long m, MerkleTreeNodeSource nodes, long offset, long size, MerkleTreeHash mth, global::java.util.List proof)
 		{
-			long num = size - offset;
-			if (num == 1)
+			long rangeSize = size - offset;
+			if (rangeSize == 1)
 			{
 				return;
 			}
-			long num2 = largestPowerOfTwoBelow(num);
-			if (m < num2)
+			long leftSize = largestPowerOfTwoBelow(rangeSize);
+			if (m < leftSize)
 			{
-				path(m, mtns, offset, offset + num2, mth, proof);
-				proof.add(MerkleTreePrimitives.mth(mtns, offset + num2, size, mth));
+				path(m, nodes, offset, offset + leftSize, mth, proof);
+				proof.add(MerkleTreePrimitives.mth(nodes, offset + leftSize, size, mth));
 			}
 			else
 			{
-				path(m - num2, mtns, offset + num2, size, mth, proof);
-				proof.add(MerkleTreePrimitives.mth(mtns, offset, offset + num2, mth));
+				path(m - leftSize, nodes, offset + leftSize, size, mth, proof);
+				proof.add(MerkleTreePrimitives.mth(nodes, offset, offset + leftSize, mth));
 			}
 		}
 
@@ -258,8 +257,7 @@ namespace org.bouncycastle.cert.plants
 		{
 			try
 			{
-				byte[] lhs = evaluateSubtreeInclusionProof(m, start, end, leafHash, proof, mth);
-				return global::org.bouncycastle.util.Arrays.areEqual(lhs, rootHash);
+				return global::org.bouncycastle.util.Arrays.areEqual(evaluateSubtreeInclusionProof(m, start, end, leafHash, proof, mth), rootHash);
 			}
 			catch (global::org.bouncycastle.cert.plants.InvalidProofException)
 			{
@@ -274,39 +272,39 @@ namespace org.bouncycastle.cert.plants
 			{
 				return false;
 			}
-			// num, num2 and num3 are the positions of the subtree's first node, its last node and
+			// subtreeFirst, subtreeLast and treeLast are the positions of the subtree's first node, its last node and
 			// the tree's last node, all shifted right together one level at a time.
-			long num = start;
-			long num2 = end - 1L;
-			long num3 = n - 1L;
+			long subtreeFirst = start;
+			long subtreeLast = end - 1L;
+			long treeLast = n - 1L;
 			// When the subtree reaches the end of the tree, climb until it collapses to one node;
 			// otherwise climb only while the subtree's last node is a right child.
-			if (num2 == num3)
+			if (subtreeLast == treeLast)
 			{
-				while (num != num2)
+				while (subtreeFirst != subtreeLast)
 				{
-					num >>= 1;
-					num2 >>= 1;
-					num3 >>= 1;
+					subtreeFirst >>= 1;
+					subtreeLast >>= 1;
+					treeLast >>= 1;
 				}
 			}
 			else
 			{
-				while (num != num2 && (num2 & 1) == 1)
+				while (subtreeFirst != subtreeLast && (subtreeLast & 1) == 1)
 				{
-					num >>= 1;
-					num2 >>= 1;
-					num3 >>= 1;
+					subtreeFirst >>= 1;
+					subtreeLast >>= 1;
+					treeLast >>= 1;
 				}
 			}
-			byte[] array;
-			byte[] array2;
+			byte[] oldHash;
+			byte[] newHash;
 			// If the subtree became a single node, that node is oldRoot itself; otherwise the
 			// first proof entry seeds both running hashes.
-			if (num == num2)
+			if (subtreeFirst == subtreeLast)
 			{
-				array = (byte[])oldRoot.Clone();
-				array2 = (byte[])oldRoot.Clone();
+				oldHash = (byte[])oldRoot.Clone();
+				newHash = (byte[])oldRoot.Clone();
 			}
 			else
 			{
@@ -314,48 +312,48 @@ namespace org.bouncycastle.cert.plants
 				{
 					return false;
 				}
-				array = (byte[])((byte[])proof.get(0)).Clone();
-				array2 = (byte[])((byte[])proof.get(0)).Clone();
+				oldHash = (byte[])((byte[])proof.get(0)).Clone();
+				newHash = (byte[])((byte[])proof.get(0)).Clone();
 				proof = proof.subList(1, proof.size());
 			}
 			global::java.util.Iterator iterator = proof.iterator();
 			while (iterator.hasNext())
 			{
-				byte[] array3 = (byte[])iterator.next();
-				if (num3 == 0)
+				byte[] sibling = (byte[])iterator.next();
+				if (treeLast == 0)
 				{
 					return false;
 				}
-				if ((num2 & 1) == 1 || num2 == num3)
+				if ((subtreeLast & 1) == 1 || subtreeLast == treeLast)
 				{
 					// The old-root hash only absorbs left siblings that lie inside the subtree,
 					// while the new-root hash absorbs every sibling.
-					if (num < num2)
+					if (subtreeFirst < subtreeLast)
 					{
-						array = mth.hashNode(array3, array);
+						oldHash = mth.hashNode(sibling, oldHash);
 					}
-					array2 = mth.hashNode(array3, array2);
-					while ((num2 & 1) == 0)
+					newHash = mth.hashNode(sibling, newHash);
+					while ((subtreeLast & 1) == 0)
 					{
-						num >>= 1;
-						num2 >>= 1;
-						num3 >>= 1;
+						subtreeFirst >>= 1;
+						subtreeLast >>= 1;
+						treeLast >>= 1;
 					}
 				}
 				else
 				{
-					array2 = mth.hashNode(array2, array3);
+					newHash = mth.hashNode(newHash, sibling);
 				}
-				num >>= 1;
-				num2 >>= 1;
-				num3 >>= 1;
+				subtreeFirst >>= 1;
+				subtreeLast >>= 1;
+				treeLast >>= 1;
 			}
 			// Entries ran out before the tree root was reached.
-			if (num3 != 0L)
+			if (treeLast != 0L)
 			{
 				return false;
 			}
-			if (!global::org.bouncycastle.util.Arrays.areEqual(array, oldRoot) || !global::org.bouncycastle.util.Arrays.areEqual(array2, newRoot))
+			if (!global::org.bouncycastle.util.Arrays.areEqual(oldHash, oldRoot) || !global::org.bouncycastle.util.Arrays.areEqual(newHash, newRoot))
 			{
 				return false;
 			}
@@ -365,9 +363,9 @@ namespace org.bouncycastle.cert.plants
 		[global::IKVM.Attributes.Signature("(Ljava/util/List<[B>;JJLorg/bouncycastle/cert/plants/MerkleTreeHash;)[B")]
 		public static byte[] computeMerkleTreeHash(global::java.util.List leaves, long start, long end, MerkleTreeHash mth)
 		{
-			ListMerkleTreeNodeSource listMerkleTreeNodeSource = new ListMerkleTreeNodeSource(leaves, mth);
-			listMerkleTreeNodeSource.checkCovered(start, end);
-			return computeMerkleTreeHash(listMerkleTreeNodeSource, start, end, mth);
+			ListMerkleTreeNodeSource nodes = new ListMerkleTreeNodeSource(leaves, mth);
+			nodes.checkCovered(start, end);
+			return computeMerkleTreeHash(nodes, start, end, mth);
 		}
 
 		[global::IKVM.Attributes.Signature("(JJJLjava/util/List<[B>;Lorg/bouncycastle/cert/plants/MerkleTreeHash;)Ljava/util/List<[B>;")]
@@ -378,9 +376,9 @@ namespace org.bouncycastle.cert.plants
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("Invalid subtree interval or index");
 				throw ex;
 			}
-			ListMerkleTreeNodeSource listMerkleTreeNodeSource = new ListMerkleTreeNodeSource(entries, mth);
-			listMerkleTreeNodeSource.checkCovered(start, end);
-			return generateSubtreeInclusionProof(m, start, end, listMerkleTreeNodeSource, mth);
+			ListMerkleTreeNodeSource nodes = new ListMerkleTreeNodeSource(entries, mth);
+			nodes.checkCovered(start, end);
+			return generateSubtreeInclusionProof(m, start, end, nodes, mth);
 		}
 
 		[global::IKVM.Attributes.Signature("(JJJLjava/util/List<[B>;Lorg/bouncycastle/cert/plants/MerkleTreeHash;)Ljava/util/List<[B>;")]
@@ -391,9 +389,9 @@ namespace org.bouncycastle.cert.plants
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("Invalid subtree interval or tree size");
 				throw ex;
 			}
-			ListMerkleTreeNodeSource listMerkleTreeNodeSource = new ListMerkleTreeNodeSource(entries, mth);
-			listMerkleTreeNodeSource.checkCovered(0L, n);
-			return generateSubtreeConsistencyProof(start, end, n, listMerkleTreeNodeSource, mth);
+			ListMerkleTreeNodeSource nodes = new ListMerkleTreeNodeSource(entries, mth);
+			nodes.checkCovered(0L, n);
+			return generateSubtreeConsistencyProof(start, end, n, nodes, mth);
 		}
 
 		[global::IKVM.Attributes.Signature("(JJ)Ljava/util/List<[J>;")]
@@ -404,44 +402,44 @@ namespace org.bouncycastle.cert.plants
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("Invalid interval: start must be less than end");
 				throw ex;
 			}
-			global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
+			global::java.util.ArrayList result = new global::java.util.ArrayList();
 			if (end - start == 1)
 			{
-				arrayList.add(new long[2]
+				result.add(new long[2]
 				{
 					start,
 					end
 				});
-				return arrayList;
+				return result;
 			}
-			long num = end - 1;
-			long num2 = start ^ num;
-			int val = 64 - global::java.lang.Long.numberOfLeadingZeros(num2) - 1;
-			long num3 = (1L << val) - 1;
-			long num4 = num & ~num3;
-			long num5 = (start ^ -1) & num3;
-			int val2;
-			if (num5 == 0L)
+			long last = end - 1;
+			long differingBits = start ^ last;
+			int splitBit = 64 - global::java.lang.Long.numberOfLeadingZeros(differingBits) - 1;
+			long lowMask = (1L << splitBit) - 1;
+			long split = last & ~lowMask;
+			long leftSpan = (start ^ -1) & lowMask;
+			int alignmentBits;
+			if (leftSpan == 0L)
 			{
-				val2 = 0;
+				alignmentBits = 0;
 			}
 			else
 			{
-				val2 = 64 - global::java.lang.Long.numberOfLeadingZeros(num5);
+				alignmentBits = 64 - global::java.lang.Long.numberOfLeadingZeros(leftSpan);
 			}
 			// Rounds start down to the alignment of the left piece.
-			long num6 = start & -(1L << val2);
-			arrayList.add(new long[2]
+			long leftStart = start & -(1L << alignmentBits);
+			result.add(new long[2]
 			{
-				num6,
-				num4
+				leftStart,
+				split
 			});
-			arrayList.add(new long[2]
+			result.add(new long[2]
 			{
-				num4,
+				split,
 				end
 			});
-			return arrayList;
+			return result;
 		}
 	}
 }
