@@ -49,24 +49,24 @@ namespace org.bouncycastle.cert.plants
 			{
 				return new byte[1];
 			}
-			int num = 0;
-			long num2 = value;
-			while (num2 > 0)
+			int groupCount = 0;
+			long remaining = value;
+			while (remaining > 0)
 			{
-				num++;
-				num2 = (long)((ulong)num2 >> 7);
+				groupCount++;
+				remaining = (long)((ulong)remaining >> 7);
 			}
-			byte[] array = new byte[num];
-			for (int num3 = num - 1; num3 >= 0; num3--)
+			byte[] encoded = new byte[groupCount];
+			for (int group = groupCount - 1; group >= 0; group--)
 			{
-				int num4 = (int)((long)((ulong)value >> (7 * num3)) & 0x7F);
-				if (num3 > 0)
+				int octet = (int)((long)((ulong)value >> (7 * group)) & 0x7F);
+				if (group > 0)
 				{
-					num4 |= 128;
+					octet |= 128;
 				}
-				array[num - 1 - num3] = (byte)num4;
+				encoded[groupCount - 1 - group] = (byte)octet;
 			}
-			return array;
+			return encoded;
 		}
 
 		/// <summary>
@@ -80,62 +80,62 @@ namespace org.bouncycastle.cert.plants
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("DER encoding too short");
 				throw ex;
 			}
-			int num = der[1];
-			int num2;
-			int num3;
-			if ((num & 0x80) == 0)
+			int lengthByte = der[1];
+			int contentLength;
+			int headerLength;
+			if ((lengthByte & 0x80) == 0)
 			{
-				num2 = num;
-				num3 = 2;
+				contentLength = lengthByte;
+				headerLength = 2;
 			}
 			else
 			{
-				int num4 = num & 0x7F;
-				if (num4 == 0 || der.Length < 2 + num4)
+				int lengthOctets = lengthByte & 0x7F;
+				if (lengthOctets == 0 || der.Length < 2 + lengthOctets)
 				{
 					global::System.Exception ex = new global::java.lang.IllegalArgumentException("Invalid DER length encoding");
 					throw ex;
 				}
-				num2 = 0;
-				for (int i = 0; i < num4; i++)
+				contentLength = 0;
+				for (int i = 0; i < lengthOctets; i++)
 				{
-					// Long-form length takes the following num4 bytes big-endian; more than 3
+					// Long-form length takes the following lengthOctets bytes big-endian; more than 3
 					// length bytes can overflow the int.
-					num2 = (num2 << 8) | der[2 + i];
+					contentLength = (contentLength << 8) | der[2 + i];
 				}
-				num3 = 2 + num4;
+				headerLength = 2 + lengthOctets;
 			}
-			if (num3 + num2 != der.Length)
+			if (headerLength + contentLength != der.Length)
 			{
 				global::System.Exception ex = new global::java.lang.IllegalArgumentException("DER content length does not match");
 				throw ex;
 			}
-			byte[] array = new byte[num2];
-			global::System.Array.Copy(der, num3, array, 0, num2);
-			return array;
+			byte[] contents = new byte[contentLength];
+			global::System.Array.Copy(der, headerLength, contents, 0, contentLength);
+			return contents;
 		}
 
 		private static byte[] concat(params byte[][] parts)
 		{
-			int val = 0;
-			byte[][] array = parts;
-			int num = array.Length;
-			for (int i = 0; i < num; i++)
+			int totalLength = 0;
+			byte[][] partsToMeasure = parts;
+			int measureCount = partsToMeasure.Length;
+			for (int i = 0; i < measureCount; i++)
 			{
-				byte[] array2 = array[i];
-				val += array2.Length;
+				byte[] part = partsToMeasure[i];
+				totalLength += part.Length;
 			}
-			byte[] array3 = new byte[val];
-			int num2 = 0;
-			byte[][] array4 = parts;
-			int num3 = array4.Length;
-			for (int j = 0; j < num3; j++)
+			byte[] result = new byte[totalLength];
+			int offset = 0;
+			byte[][] partsToCopy = parts;
+			int copyCount = partsToCopy.Length;
+			for (int j = 0; j < copyCount; j++)
 			{
-				byte[] array5 = array4[j];
-				global::System.Array.Copy(array5, 0, array3, num2, array5.Length);
-				num2 += array5.Length;
+				byte[] part = partsToCopy[j];
+				global::System.Array.Copy(part, 0, result, offset, part.Length);
+				offset += part.Length;
 			}
-			return array3;
+			return result;
 		}
 
 		/// <summary>
@@ -238,11 +238,11 @@ namespace org.bouncycastle.cert.plants
 
 		public static byte[] fromDottedDecimal(string dottedDecimal)
 		{
-			global::org.bouncycastle.asn1.ASN1RelativeOID aSN1RelativeOID = new global::org.bouncycastle.asn1.ASN1RelativeOID(dottedDecimal);
+			global::org.bouncycastle.asn1.ASN1RelativeOID relativeOid = new global::org.bouncycastle.asn1.ASN1RelativeOID(dottedDecimal);
 			byte[] der;
 			try
 			{
-				der = ((global::org.bouncycastle.asn1.ASN1Primitive)aSN1RelativeOID).getEncoded();
+				der = ((global::org.bouncycastle.asn1.ASN1Primitive)relativeOid).getEncoded();
 			}
 			catch (global::java.io.IOException ex)
 			{
