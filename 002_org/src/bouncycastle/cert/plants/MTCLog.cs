@@ -88,11 +88,11 @@ namespace org.bouncycastle.cert.plants
 
         public override int hashCode()
         {
-            int num = Arrays.hashCode(ca.getCaId());
+            int caIdHash = Arrays.hashCode(ca.getCaId());
             // This is the same long-to-int folding as Java's Long.hashCode.
-            int num2 = 31 * num + (int)(logNumber ^ (long)((ulong)logNumber >> 32));
-            int num3 = 31 * num2 + (int)(start ^ (long)((ulong)start >> 32));
-            return 31 * num3 + (int)(end ^ (long)((ulong)end >> 32));
+            int withLogNumber = 31 * caIdHash + (int)(logNumber ^ (long)((ulong)logNumber >> 32));
+            int withStart = 31 * withLogNumber + (int)(start ^ (long)((ulong)start >> 32));
+            return 31 * withStart + (int)(end ^ (long)((ulong)end >> 32));
         }
 
         public override string toString()

@@ -23,33 +23,33 @@ namespace org.bouncycastle.cert.plants.bc
 	[global::IKVM.Attributes.SourceFile("org/bouncycastle/cert/plants/bc/BcMTCSigners.java")]
 	internal sealed class BcMTCSigners : global::java.lang.Object
 	{
-		internal static string detectAlgorithm(global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter akp)
+		internal static string detectAlgorithm(global::org.bouncycastle.crypto.@params.AsymmetricKeyParameter key)
 		{
-			if (akp is global::org.bouncycastle.crypto.@params.ECKeyParameters)
+			if (key is global::org.bouncycastle.crypto.@params.ECKeyParameters)
 			{
 				// Uses the curve's field size in bits, so a 256-bit prime field maps to P-256 and
 				// a 384-bit one maps to P-384.
-				int num = ((global::org.bouncycastle.crypto.@params.ECKeyParameters)akp).getParameters().getCurve().getFieldSize();
-				if (num == 256)
+				int fieldSize = ((global::org.bouncycastle.crypto.@params.ECKeyParameters)key).getParameters().getCurve().getFieldSize();
+				if (fieldSize == 256)
 				{
 					return "ECDSA-P256-SHA256";
 				}
-				if (num == 384)
+				if (fieldSize == 384)
 				{
 					return "ECDSA-P384-SHA384";
 				}
-				string message = new global::java.lang.StringBuilder().append("Unsupported EC field size: ").append(num).toString();
+				string message = new global::java.lang.StringBuilder().append("Unsupported EC field size: ").append(fieldSize).toString();
 				throw new IllegalArgumentException(message);
 			}
 			// Accepts private keys as well as public ones, so signers and verifiers share this
 			// mapping.
-			if (akp is global::org.bouncycastle.crypto.@params.Ed25519PublicKeyParameters || akp is global::org.bouncycastle.crypto.@params.Ed25519PrivateKeyParameters)
+			if (key is global::org.bouncycastle.crypto.@params.Ed25519PublicKeyParameters || key is global::org.bouncycastle.crypto.@params.Ed25519PrivateKeyParameters)
 			{
 				return "Ed25519";
 			}
-			if (akp is global::org.bouncycastle.crypto.@params.MLDSAKeyParameters)
+			if (key is global::org.bouncycastle.crypto.@params.MLDSAKeyParameters)
 			{
-				global::org.bouncycastle.crypto.@params.MLDSAParameters parameters = ((global::org.bouncycastle.crypto.@params.MLDSAKeyParameters)akp).getParameters();
+				global::org.bouncycastle.crypto.@params.MLDSAParameters parameters = ((global::org.bouncycastle.crypto.@params.MLDSAKeyParameters)key).getParameters();
 				// Compares by reference against the library's parameter-set constants.
 				if (global::org.bouncycastle.crypto.@params.MLDSAParameters.ml_dsa_44 == parameters)
 				{
@@ -66,33 +66,33 @@ namespace org.bouncycastle.cert.plants.bc
 				string message2 = new global::java.lang.StringBuilder().append("Unsupported ML-DSA parameter set: ").append(parameters.getName()).toString();
 				throw new IllegalArgumentException(message2);
 			}
-			string message3 = new global::java.lang.StringBuilder().append("Unsupported key type: ").append(akp.getClass().getName()).toString();
+			string message3 = new global::java.lang.StringBuilder().append("Unsupported key type: ").append(key.getClass().getName()).toString();
 			throw new IllegalArgumentException(message3);
 		}
 
-		internal static global::org.bouncycastle.crypto.Signer createSigner(string str)
+		internal static global::org.bouncycastle.crypto.Signer createSigner(string algorithm)
 		{
-			if ("ECDSA-P256-SHA256".Equals(str))
+			if ("ECDSA-P256-SHA256".Equals(algorithm))
 			{
 				// Uses deterministic nonces derived with HMAC, and the signature is plain r||s
 				// rather than DER. For P-256 that is 64 bytes.
 				return new global::org.bouncycastle.crypto.signers.DSADigestSigner(new global::org.bouncycastle.crypto.signers.ECDSASigner(new global::org.bouncycastle.crypto.signers.HMacDSAKCalculator(new global::org.bouncycastle.crypto.digests.SHA256Digest())), new global::org.bouncycastle.crypto.digests.SHA256Digest(), global::org.bouncycastle.crypto.signers.PlainDSAEncoding.INSTANCE);
 			}
-			if ("ECDSA-P384-SHA384".Equals(str))
+			if ("ECDSA-P384-SHA384".Equals(algorithm))
 			{
 				return new global::org.bouncycastle.crypto.signers.DSADigestSigner(new global::org.bouncycastle.crypto.signers.ECDSASigner(new global::org.bouncycastle.crypto.signers.HMacDSAKCalculator(new global::org.bouncycastle.crypto.digests.SHA384Digest())), new global::org.bouncycastle.crypto.digests.SHA384Digest(), global::org.bouncycastle.crypto.signers.PlainDSAEncoding.INSTANCE);
 			}
-			if ("Ed25519".Equals(str))
+			if ("Ed25519".Equals(algorithm))
 			{
 				return new global::org.bouncycastle.crypto.signers.Ed25519Signer();
 			}
-			if ("ML-DSA-44".Equals(str) || "ML-DSA-65".Equals(str) || "ML-DSA-87".Equals(str))
+			if ("ML-DSA-44".Equals(algorithm) || "ML-DSA-65".Equals(algorithm) || "ML-DSA-87".Equals(algorithm))
 			{
 				// One signer covers all three ML-DSA sizes; the parameter set comes from the key
 				// passed to init.
 				return new global::org.bouncycastle.crypto.signers.MLDSASigner();
 			}
-			string message = new global::java.lang.StringBuilder().append("Unsupported algorithm: ").append(str).toString();
+			string message = new global::java.lang.StringBuilder().append("Unsupported algorithm: ").append(algorithm).toString();
 			throw new IllegalArgumentException(message);
 		}
 
