@@ -85,12 +85,12 @@ namespace org.bouncycastle.crypto.bls
             if (scalar.signum() < 0)
                 return negate().multiply(scalar.negate());
             global::org.bouncycastle.crypto.bls.BLS12_381G2Point acc = global::org.bouncycastle.crypto.bls.BLS12_381G2Point.INFINITY;
-            global::org.bouncycastle.crypto.bls.BLS12_381G2Point pw = this;
+            global::org.bouncycastle.crypto.bls.BLS12_381G2Point power = this;
             for (int i = 0, n = scalar.bitLength(); i < n; i++)
             {
                 if (scalar.testBit(i))
-                    acc = acc.add(pw);
-                pw = pw.doublePoint();
+                    acc = acc.add(power);
+                power = power.doublePoint();
             }
             return acc;
         }
