@@ -17,7 +17,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
         [Throws(new string[] { "ch.talrinex.core.eue.io.swagger.client.ApiException" })]
         public virtual global::ch.talrinex.core.eue.io.swagger.client.model.ResourceCopyResponseEntries resourceResourceIdChildrenCopyPost(string resourceId, global::java.util.List body, string cookie, string ifMatch, global::java.lang.Boolean autoRename, string conflictResolution, string lockToken)
         {
-            global::java.util.List bodyLocal = body;
+            global::java.util.List postBody = body;
             // A null id fails here with status 400 before any request is built, so the server
             // never sees a request with an unfilled path.
             if (resourceId == null)
@@ -26,47 +26,47 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             }
             // The id is escaped before substitution, so characters like '/' or '?' stay inside the
             // one path segment instead of changing the route.
-            string text2 = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}/children/copy", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
+            string path = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}/children/copy", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
             // The query values are added in this order; a null value is passed on to
             // parameterToPairs like any other, and what it yields for null is left to that method.
-            list.addAll(this.apiClient.parameterToPairs("", "autoRename", autoRename));
-            list.addAll(this.apiClient.parameterToPairs("", "conflictResolution", conflictResolution));
-            list.addAll(this.apiClient.parameterToPairs("", "lockToken", lockToken));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "autoRename", autoRename));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "conflictResolution", conflictResolution));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "lockToken", lockToken));
             // The cookie and If-Match headers are set only when given, so a null leaves the header
             // out instead of sending an empty one.
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
             if (ifMatch != null)
             {
-                map.put("If-Match", this.apiClient.parameterToString(ifMatch));
+                headerParams.put("If-Match", this.apiClient.parameterToString(ifMatch));
             }
             // The JSON response is asked for with an explicit UTF-8 charset, while the request
             // body is declared as plain application/json.
-            global::System.String[] array = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[]
             {
                 "application/json;charset=utf-8"
             };
-            global::System.String text3 = this.apiClient.selectHeaderAccept(array);
-            global::System.String[] array2 = new global::System.String[]
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
+            global::System.String[] contentTypes = new global::System.String[]
             {
                 "application/json"
             };
-            global::System.String text4 = this.apiClient.selectHeaderContentType(array2);
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
             // Only the bearer scheme is named, so the client attaches its bearer token and no
             // other credential.
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             // The generic type carries the element type that a plain Class would lose, so the
             // response is read as ResourceCopyResponseEntries.
             ReturnType returnType = new ReturnType(this);
-            return (global::ch.talrinex.core.eue.io.swagger.client.model.ResourceCopyResponseEntries)this.apiClient.invokeAPI(text2, "POST", list, bodyLocal, map, map2, text3, text4, array3, returnType);
+            return (global::ch.talrinex.core.eue.io.swagger.client.model.ResourceCopyResponseEntries)this.apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         /// <summary>

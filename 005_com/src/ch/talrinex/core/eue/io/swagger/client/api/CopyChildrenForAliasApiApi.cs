@@ -23,7 +23,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
         [Throws(new string[] { "ch.talrinex.core.eue.io.swagger.client.ApiException" })]
         public virtual global::ch.talrinex.core.eue.io.swagger.client.model.ResourceCopyResponseEntries resourceAliasAliasChildrenCopyPost(string alias, global::java.util.List body, string cookie, string ifMatch, global::java.lang.Boolean autoRename, string conflictResolution, string lockToken)
         {
-            global::java.util.List bodyLocal = body;
+            global::java.util.List postBody = body;
             // A null alias fails with status 400 before any request is built, so no request goes
             // out with "{alias}" still in its path.
             if (alias == null)
@@ -32,46 +32,46 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             }
             // The alias is escaped before it replaces the placeholder, so reserved characters in
             // it cannot add path segments or start a query.
-            string text2 = global::java.lang.String.instancehelper_replaceAll("/resourceAlias/{alias}/children/copy", "\\{alias\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(alias)));
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
+            string path = global::java.lang.String.instancehelper_replaceAll("/resourceAlias/{alias}/children/copy", "\\{alias\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(alias)));
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
             // The flags go into the query string; autoRename is a boxed Boolean, so null means not
             // given rather than false.
-            list.addAll(this.apiClient.parameterToPairs("", "autoRename", autoRename));
-            list.addAll(this.apiClient.parameterToPairs("", "conflictResolution", conflictResolution));
-            list.addAll(this.apiClient.parameterToPairs("", "lockToken", lockToken));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "autoRename", autoRename));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "conflictResolution", conflictResolution));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "lockToken", lockToken));
             // Optional headers are added only when non-null; If-Match lets the server refuse the
             // copy when the folder's version no longer matches.
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
             if (ifMatch != null)
             {
-                map.put("If-Match", this.apiClient.parameterToString(ifMatch));
+                headerParams.put("If-Match", this.apiClient.parameterToString(ifMatch));
             }
             // The response is asked for as UTF-8 JSON, and the list of names in the body is sent
             // as application/json.
-            global::System.String[] array = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[]
             {
                 "application/json;charset=utf-8"
             };
-            global::System.String text3 = this.apiClient.selectHeaderAccept(array);
-            global::System.String[] array2 = new global::System.String[]
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
+            global::System.String[] contentTypes = new global::System.String[]
             {
                 "application/json"
             };
-            global::System.String text4 = this.apiClient.selectHeaderContentType(array2);
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
             // Only bearer authentication is named for this call.
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             // Carries the generic response type so the body is read as
             // ResourceCopyResponseEntries.
             ReturnType returnType = new ReturnType(this);
-            return (global::ch.talrinex.core.eue.io.swagger.client.model.ResourceCopyResponseEntries)this.apiClient.invokeAPI(text2, "POST", list, bodyLocal, map, map2, text3, text4, array3, returnType);
+            return (global::ch.talrinex.core.eue.io.swagger.client.model.ResourceCopyResponseEntries)this.apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         /// <summary>

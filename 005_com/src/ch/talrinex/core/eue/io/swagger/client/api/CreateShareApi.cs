@@ -45,7 +45,7 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
         [Throws(new string[] { "ch.talrinex.core.eue.io.swagger.client.ApiException" })]
         public virtual global::ch.talrinex.core.eue.io.swagger.client.model.ShareCreationResponseModel resourceResourceIdSharePost(string resourceId, global::java.util.List body, string cookie, string option)
         {
-            global::java.util.List bodyLocal = body;
+            global::java.util.List postBody = body;
             // A null resource id fails with status 400 before anything is sent.
             if (resourceId == null)
             {
@@ -53,37 +53,37 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             }
             // The id is escaped before it goes into "/resource/{resourceId}/share", so it stays a
             // single path segment.
-            string text2 = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}/share", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
+            string path = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}/share", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
             // The single "option" value goes out as a query parameter; the list of share entries
             // goes in the request body.
-            list.addAll(this.apiClient.parameterToPairs("", "option", option));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "option", option));
             // The cookie header is sent only when given; this call takes no If-Match, so it cannot
             // be made to depend on the resource's version.
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
             // The response is asked for as UTF-8 JSON, and the body is sent as application/json.
-            global::System.String[] array = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[]
             {
                 "application/json;charset=utf-8"
             };
-            global::System.String text3 = this.apiClient.selectHeaderAccept(array);
-            global::System.String[] array2 = new global::System.String[]
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
+            global::System.String[] contentTypes = new global::System.String[]
             {
                 "application/json"
             };
-            global::System.String text4 = this.apiClient.selectHeaderContentType(array2);
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
             // The call is authenticated with the bearer token only.
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             ReturnType returnType = new ReturnType(this);
-            return (global::ch.talrinex.core.eue.io.swagger.client.model.ShareCreationResponseModel)this.apiClient.invokeAPI(text2, "POST", list, bodyLocal, map, map2, text3, text4, array3, returnType);
+            return (global::ch.talrinex.core.eue.io.swagger.client.model.ShareCreationResponseModel)this.apiClient.invokeAPI(path, "POST", queryParams, postBody, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         /// <summary>

@@ -45,33 +45,33 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
                 throw new global::ch.talrinex.core.eue.io.swagger.client.ApiException(400, "Missing the required parameter \'resourceId\' when calling resourceResourceIdDelete");
             }
             // The id is escaped so that it cannot reach a different path than the one resource.
-            string text2 = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
+            string path = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
             // When If-Match is given, the server can refuse the delete if the resource has changed
             // since that version.
             if (ifMatch != null)
             {
-                map.put("If-Match", this.apiClient.parameterToString(ifMatch));
+                headerParams.put("If-Match", this.apiClient.parameterToString(ifMatch));
             }
             // The empty Accept and Content-Type lists match a call that sends no body and reads no
             // response.
-            global::System.String[] array = new global::System.String[0];
-            global::System.String text3 = this.apiClient.selectHeaderAccept(array);
-            global::System.String[] array2 = new global::System.String[0];
-            global::System.String text4 = this.apiClient.selectHeaderContentType(array2);
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[0];
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
+            global::System.String[] contentTypes = new global::System.String[0];
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             // The null body and null return type tell invokeAPI that nothing is sent and no
             // response body is read.
-            this.apiClient.invokeAPI(text2, "DELETE", list, null, map, map2, text3, text4, array3, null);
+            this.apiClient.invokeAPI(path, "DELETE", queryParams, null, headerParams, formParams, accept, contentType, authNames, null);
         }
 
         private global::ch.talrinex.core.eue.io.swagger.client.ApiClient apiClient;

@@ -17,33 +17,33 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
         {
             // This path has no placeholders, so there is no required argument and no 400 check
             // before the request.
-            string text = "/share";
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
+            string path = "/share";
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
             // The "option" value goes out as a query parameter; a null value is passed to
             // parameterToPairs unchanged.
-            list.addAll(this.apiClient.parameterToPairs("", "option", option));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "option", option));
             // The cookie header is sent only when given.
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
-            global::System.String[] array = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[]
             {
                 "application/json;charset=utf-8"
             };
-            global::System.String text2 = this.apiClient.selectHeaderAccept(array);
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
             // A GET sends no body, so no content type is offered.
-            global::System.String[] array2 = new global::System.String[0];
-            global::System.String text3 = this.apiClient.selectHeaderContentType(array2);
+            global::System.String[] contentTypes = new global::System.String[0];
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
             // The call is authenticated with the bearer token only.
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             ReturnType returnType = new ReturnType(this);
-            return (global::ch.talrinex.core.eue.io.swagger.client.model.UserSharesModel)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, array3, returnType);
+            return (global::ch.talrinex.core.eue.io.swagger.client.model.UserSharesModel)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         [LineNumberTable(new byte[] { 159, 136, 66, 105, 104 })]

@@ -35,45 +35,45 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             }
             // The alias is escaped before it replaces "{alias}", so reserved characters stay
             // within the one path segment.
-            string text2 = global::java.lang.String.instancehelper_replaceAll("/resourceAlias/{alias}", "\\{alias\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(alias)));
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
-            list.addAll(this.apiClient.parameterToPairs("", "downloadURIValidity", downloadURIValidity));
-            list.addAll(this.apiClient.parameterToPairs("", "fields", fields));
+            string path = global::java.lang.String.instancehelper_replaceAll("/resourceAlias/{alias}", "\\{alias\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(alias)));
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
+            queryParams.addAll(this.apiClient.parameterToPairs("", "downloadURIValidity", downloadURIValidity));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "fields", fields));
             // length and offset are boxed Integers, so null means not given; together they select
             // a page of results, for example length 50 with offset 100.
-            list.addAll(this.apiClient.parameterToPairs("", "length", length));
-            list.addAll(this.apiClient.parameterToPairs("", "offset", offset));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "length", length));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "offset", offset));
             // "multi" format repeats the key once per element, for example option=a&option=b,
             // instead of joining the values into one comma-separated value.
-            list.addAll(this.apiClient.parameterToPairs("multi", "option", option));
-            list.addAll(this.apiClient.parameterToPairs("", "sort", sort));
+            queryParams.addAll(this.apiClient.parameterToPairs("multi", "option", option));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "sort", sort));
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
             // If-None-Match lets the server answer that the listing has not changed instead of
             // sending it again.
             if (ifNoneMatch != null)
             {
-                map.put("If-None-Match", this.apiClient.parameterToString(ifNoneMatch));
+                headerParams.put("If-None-Match", this.apiClient.parameterToString(ifNoneMatch));
             }
-            global::System.String[] array = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[]
             {
                 "application/json;charset=utf-8"
             };
-            global::System.String text3 = this.apiClient.selectHeaderAccept(array);
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
             // A GET sends no body, so no content type is offered.
-            global::System.String[] array2 = new global::System.String[0];
-            global::System.String text4 = this.apiClient.selectHeaderContentType(array2);
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] contentTypes = new global::System.String[0];
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             // Tells invokeAPI to read the listing as UiFsModel.
             ReturnType returnType = new ReturnType(this);
-            return (global::ch.talrinex.core.eue.io.swagger.client.model.UiFsModel)this.apiClient.invokeAPI(text2, "GET", list, null, map, map2, text3, text4, array3, returnType);
+            return (global::ch.talrinex.core.eue.io.swagger.client.model.UiFsModel)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         [LineNumberTable(new byte[] { 159, 137, 98, 110 })]

@@ -29,45 +29,45 @@ namespace ch.talrinex.core.eue.io.swagger.client.api
             }
             // The id is escaped before it replaces "{resourceId}", so the request stays on this
             // one resource.
-            string text2 = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
-            global::java.util.List list = new global::java.util.ArrayList();
-            global::java.util.Map map = new global::java.util.HashMap();
-            global::java.util.Map map2 = new global::java.util.HashMap();
-            list.addAll(this.apiClient.parameterToPairs("", "downloadURIValidity", downloadURIValidity));
-            list.addAll(this.apiClient.parameterToPairs("", "fields", fields));
+            string path = global::java.lang.String.instancehelper_replaceAll("/resource/{resourceId}", "\\{resourceId\\}", this.apiClient.escapeString(global::java.lang.String.instancehelper_toString(resourceId)));
+            global::java.util.List queryParams = new global::java.util.ArrayList();
+            global::java.util.Map headerParams = new global::java.util.HashMap();
+            global::java.util.Map formParams = new global::java.util.HashMap();
+            queryParams.addAll(this.apiClient.parameterToPairs("", "downloadURIValidity", downloadURIValidity));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "fields", fields));
             // length and offset are optional paging values; null leaves each to the server's
             // default.
-            list.addAll(this.apiClient.parameterToPairs("", "length", length));
-            list.addAll(this.apiClient.parameterToPairs("", "offset", offset));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "length", length));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "offset", offset));
             // Each option is sent as its own repeated query key rather than as one comma-joined
             // value.
-            list.addAll(this.apiClient.parameterToPairs("multi", "option", option));
-            list.addAll(this.apiClient.parameterToPairs("", "sort", sort));
+            queryParams.addAll(this.apiClient.parameterToPairs("multi", "option", option));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "sort", sort));
             if (cookie != null)
             {
-                map.put("cookie", this.apiClient.parameterToString(cookie));
+                headerParams.put("cookie", this.apiClient.parameterToString(cookie));
             }
             // If-None-Match is sent only when given, so a cached listing can be confirmed as still
             // current.
             if (ifNoneMatch != null)
             {
-                map.put("If-None-Match", this.apiClient.parameterToString(ifNoneMatch));
+                headerParams.put("If-None-Match", this.apiClient.parameterToString(ifNoneMatch));
             }
-            global::System.String[] array = new global::System.String[]
+            global::System.String[] accepts = new global::System.String[]
             {
                 "application/json;charset=utf-8"
             };
-            global::System.String text3 = this.apiClient.selectHeaderAccept(array);
-            global::System.String[] array2 = new global::System.String[0];
-            global::System.String text4 = this.apiClient.selectHeaderContentType(array2);
+            global::System.String accept = this.apiClient.selectHeaderAccept(accepts);
+            global::System.String[] contentTypes = new global::System.String[0];
+            global::System.String contentType = this.apiClient.selectHeaderContentType(contentTypes);
             // The call is authenticated with the bearer token only.
-            global::System.String[] array3 = new global::System.String[]
+            global::System.String[] authNames = new global::System.String[]
             {
                 "bearerAuth"
             };
             // The generic type makes invokeAPI read the response as UiFsModel.
             ReturnType returnType = new ReturnType(this);
-            return (global::ch.talrinex.core.eue.io.swagger.client.model.UiFsModel)this.apiClient.invokeAPI(text2, "GET", list, null, map, map2, text3, text4, array3, returnType);
+            return (global::ch.talrinex.core.eue.io.swagger.client.model.UiFsModel)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         /// <summary>
