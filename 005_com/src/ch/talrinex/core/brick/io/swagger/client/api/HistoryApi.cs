@@ -162,38 +162,38 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 		{
 			
 			// Nothing is required here; every filter is optional and may be null.
-			string text = "/history";
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
+			string path = "/history";
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
 			// The date bounds are Joda DateTime values; how they are written into the query is up
 			// to parameterToPairs.
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
 			// sortBy and the filter arguments are typed as object, so any value is accepted here
 			// and its form is left to parameterToPairs and the server.
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "filter", filter));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "filter", filter));
 			// filter_gt, filter_gteq, filter_like, filter_lt and filter_lteq are sent under these
 			// exact names; renaming one changes the query the server sees.
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_gt", filterGt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_gteq", filterGteq));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_like", filterLike));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_lt", filterLt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_lteq", filterLteq));
-			string[] array = new string[]
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_gt", filterGt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_gteq", filterGteq));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_like", filterLike));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_lt", filterLt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "filter_lteq", filterLteq));
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new HistoryApi.HistoryListType(this);
-			return (java.util.List)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, authNames, genericType);
+			return (java.util.List)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 		
 		// List actions for a file.
@@ -222,34 +222,32 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			// Only path is required; a null path fails with a 400 ApiException before any request.
 			if (path == null)
 			{
-				int num = 400;
-				string @string = "Missing the required parameter \'path\' when calling listForFile";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num, @string);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'path\' when calling listForFile");
 			}
-			string text = "/history/files/{path}";
+			string localVarPath = "/history/files/{path}";
 			// The whole path is escaped as one value, so slashes inside it are handled by
 			// escapeString rather than kept as segments here.
-			text = java.lang.String.instancehelper_replaceAll(text, "\\{path\\}", this.apiClient.escapeString(System.Convert.ToString(path)));
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
+			localVarPath = java.lang.String.instancehelper_replaceAll(localVarPath, "\\{path\\}", this.apiClient.escapeString(System.Convert.ToString(path)));
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
 			// Same optional query options as the site history, without the filter arguments.
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
-			string[] array = new string[]
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new HistoryApi.FileHistoryListType(this);
-			return (java.util.List)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, authNames, genericType);
+			return (java.util.List)this.apiClient.invokeAPI(localVarPath, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 		
 		// List actions for a folder and its descendants.
@@ -278,32 +276,30 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			// Only path is required; other arguments may be null.
 			if (path == null)
 			{
-				int num = 400;
-				string @string = "Missing the required parameter \'path\' when calling listForFolder";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num, @string);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'path\' when calling listForFolder");
 			}
-			string text = "/history/folders/{path}";
+			string localVarPath = "/history/folders/{path}";
 			// The folder path is escaped as one value into the template, as for files.
-			text = java.lang.String.instancehelper_replaceAll(text, "\\{path\\}", this.apiClient.escapeString(System.Convert.ToString(path)));
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
-			string[] array = new string[]
+			localVarPath = java.lang.String.instancehelper_replaceAll(localVarPath, "\\{path\\}", this.apiClient.escapeString(System.Convert.ToString(path)));
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new HistoryApi.FolderHistoryListType(this);
-			return (java.util.List)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, authNames, genericType);
+			return (java.util.List)this.apiClient.invokeAPI(localVarPath, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 		
 		// List actions for a user.
@@ -332,33 +328,31 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			// userId is required and goes in the path; the checks run before the request is built.
 			if (object.ReferenceEquals(userId, null))
 			{
-				int num = 400;
-				string @string = "Missing the required parameter \'userId\' when calling listForUser";
-				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(num, @string);
+				throw new ch.talrinex.core.brick.io.swagger.client.ApiException(400, "Missing the required parameter \'userId\' when calling listForUser");
 			}
-			string text = "/history/users/{user_id}";
+			string path = "/history/users/{user_id}";
 			// The placeholder is {user_id}, not {id}, so the regular expression must match that
 			// exact name.
-			text = java.lang.String.instancehelper_replaceAll(text, "\\{user_id\\}", this.apiClient.escapeString(userId.toString()));
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
-			string[] array = new string[]
+			path = java.lang.String.instancehelper_replaceAll(path, "\\{user_id\\}", this.apiClient.escapeString(userId.toString()));
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			javax.ws.rs.core.GenericType genericType = new HistoryApi.UserHistoryListType(this);
-			return (java.util.List)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, authNames, genericType);
+			return (java.util.List)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 		
 		// List login actions.
@@ -384,28 +378,28 @@ namespace ch.talrinex.core.brick.io.swagger.client.api
 			
 			// Login history takes no required argument and, unlike the site history, no filter
 			// arguments.
-			string text = "/history/login";
-			java.util.List list = new java.util.ArrayList();
-			java.util.Map map = new java.util.HashMap();
-			java.util.Map map2 = new java.util.HashMap();
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
-			list.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
-			string[] array = new string[]
+			string path = "/history/login";
+			java.util.List queryParams = new java.util.ArrayList();
+			java.util.Map headerParams = new java.util.HashMap();
+			java.util.Map formParams = new java.util.HashMap();
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "start_at", startAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "end_at", endAt));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "display", display));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "cursor", cursor));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "per_page", perPage));
+			queryParams.addAll(this.apiClient.parameterToPairs(string.Empty, "sort_by", sortBy));
+			string[] accepts = new string[]
 			{
 				"application/json"
 			};
-			string text2 = this.apiClient.selectHeaderAccept(array);
-			string[] array2 = new string[0];
-			string text3 = this.apiClient.selectHeaderContentType(array2);
+			string accept = this.apiClient.selectHeaderAccept(accepts);
+			string[] contentTypes = new string[0];
+			string contentType = this.apiClient.selectHeaderContentType(contentTypes);
 			string[] authNames = new string[0];
 			// Each call creates a fresh type token bound to this instance; it holds no request
 			// state.
 			javax.ws.rs.core.GenericType genericType = new HistoryApi.LoginHistoryListType(this);
-			return (java.util.List)this.apiClient.invokeAPI(text, "GET", list, null, map, map2, text2, text3, authNames, genericType);
+			return (java.util.List)this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, genericType);
 		}
 	}
 }
