@@ -80,28 +80,28 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             // The id is escaped before it replaces the placeholder. Without this, an id holding
             // "/" or "?" would change the path or start a query string. String.valueOf runs after
             // the null check above, so the id is never null here.
-            string text = "/v4.2/publicshares/{id}/files".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
-            List list = new ArrayList();
-            HashMap hashMap = new HashMap();
-            HashMap hashMap2 = new HashMap();
+            string localVarPath = "/v4.2/publicshares/{id}/files".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
+            List queryParams = new ArrayList();
+            HashMap headerParams = new HashMap();
+            HashMap formParams = new HashMap();
             // Each query parameter goes in as name/value pairs with an empty collection format.
             // The order of these calls is the order the pairs are added to the list.
-            list.addAll(this.apiClient.parameterToPairs("", "path", path));
-            list.addAll(this.apiClient.parameterToPairs("", "pageIndex", pageIndex));
-            list.addAll(this.apiClient.parameterToPairs("", "pageSize", pageSize));
-            list.addAll(this.apiClient.parameterToPairs("", "sortExpression", sortExpression));
-            list.addAll(this.apiClient.parameterToPairs("", "filter", filter));
-            list.addAll(this.apiClient.parameterToPairs("", "includeParent", includeParent));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "path", path));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "pageIndex", pageIndex));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "pageSize", pageSize));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "sortExpression", sortExpression));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "filter", filter));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "includeParent", includeParent));
             string[] accepts = new string[]
             {
                 "application/json",
                 "text/json"
             };
-            string text2 = this.apiClient.selectHeaderAccept(accepts);
+            string accept = this.apiClient.selectHeaderAccept(accepts);
             // The GET calls send no body, so they declare no content types. Whatever
             // selectHeaderContentType chooses for an empty list is what gets sent.
             string[] contentTypes = new string[0];
-            string text3 = this.apiClient.selectHeaderContentType(contentTypes);
+            string contentType = this.apiClient.selectHeaderContentType(contentTypes);
             string[] authNames = new string[]
             {
                 "oauth2"
@@ -110,7 +110,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             // response into. If it does not match the cast in
             // publicSharesGetPublicFileShareContents, the cast there fails at run time.
             GenericType returnType = new PublicSharesApi.FileContentsType(this);
-            return this.apiClient.invokeAPI(text, "GET", list, null, hashMap, hashMap2, text2, text3, authNames, returnType);
+            return this.apiClient.invokeAPI(localVarPath, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         public virtual ApiResponse publicSharesGetPublicFileShareFileWithHttpInfo(string id)
@@ -119,24 +119,24 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             {
                 throw new ApiException(400, "Missing the required parameter 'id' when calling publicSharesGetPublicFileShareFile");
             }
-            string text = "/v4.2/publicshares/{id}/file".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
-            List list = new ArrayList();
-            HashMap hashMap = new HashMap();
-            HashMap hashMap2 = new HashMap();
+            string path = "/v4.2/publicshares/{id}/file".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
+            List queryParams = new ArrayList();
+            HashMap headerParams = new HashMap();
+            HashMap formParams = new HashMap();
             string[] accepts = new string[]
             {
                 "application/json",
                 "text/json"
             };
-            string text2 = this.apiClient.selectHeaderAccept(accepts);
+            string accept = this.apiClient.selectHeaderAccept(accepts);
             string[] contentTypes = new string[0];
-            string text3 = this.apiClient.selectHeaderContentType(contentTypes);
+            string contentType = this.apiClient.selectHeaderContentType(contentTypes);
             string[] authNames = new string[]
             {
                 "oauth2"
             };
             GenericType returnType = new PublicSharesApi.FileType(this);
-            return this.apiClient.invokeAPI(text, "GET", list, null, hashMap, hashMap2, text2, text3, authNames, returnType);
+            return this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         public virtual FileContents publicSharesGetPublicFileShareContents(string id, string path, Integer pageIndex, Integer pageSize, string sortExpression, Integer filter, Boolean includeParent)
@@ -172,28 +172,28 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             {
                 throw new ApiException(400, "Missing the required parameter 'includeParent' when calling publicSharesGetPublicMediaShareContents");
             }
-            string text = "/v4.2/publicshares/{id}/media".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
-            List list = new ArrayList();
-            HashMap hashMap = new HashMap();
-            HashMap hashMap2 = new HashMap();
-            list.addAll(this.apiClient.parameterToPairs("", "pageIndex", pageIndex));
-            list.addAll(this.apiClient.parameterToPairs("", "pageSize", pageSize));
-            list.addAll(this.apiClient.parameterToPairs("", "sortExpression", sortExpression));
-            list.addAll(this.apiClient.parameterToPairs("", "includeParent", includeParent));
+            string path = "/v4.2/publicshares/{id}/media".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
+            List queryParams = new ArrayList();
+            HashMap headerParams = new HashMap();
+            HashMap formParams = new HashMap();
+            queryParams.addAll(this.apiClient.parameterToPairs("", "pageIndex", pageIndex));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "pageSize", pageSize));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "sortExpression", sortExpression));
+            queryParams.addAll(this.apiClient.parameterToPairs("", "includeParent", includeParent));
             string[] accepts = new string[]
             {
                 "application/json",
                 "text/json"
             };
-            string text2 = this.apiClient.selectHeaderAccept(accepts);
+            string accept = this.apiClient.selectHeaderAccept(accepts);
             string[] contentTypes = new string[0];
-            string text3 = this.apiClient.selectHeaderContentType(contentTypes);
+            string contentType = this.apiClient.selectHeaderContentType(contentTypes);
             string[] authNames = new string[]
             {
                 "oauth2"
             };
             GenericType returnType = new PublicSharesApi.MediaItemContentsType(this);
-            return this.apiClient.invokeAPI(text, "GET", list, null, hashMap, hashMap2, text2, text3, authNames, returnType);
+            return this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         public virtual ApiResponse publicSharesGetPublicShareWithHttpInfo(string id)
@@ -204,24 +204,24 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             }
             // No suffix is added here, so this path is the share root. The /files, /file, /media,
             // /uploadnotification and /password paths sit beneath it.
-            string text = "/v4.2/publicshares/{id}".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
-            List list = new ArrayList();
-            HashMap hashMap = new HashMap();
-            HashMap hashMap2 = new HashMap();
+            string path = "/v4.2/publicshares/{id}".Replace("{id}", this.apiClient.escapeString(String.valueOf(id)));
+            List queryParams = new ArrayList();
+            HashMap headerParams = new HashMap();
+            HashMap formParams = new HashMap();
             string[] accepts = new string[]
             {
                 "application/json",
                 "text/json"
             };
-            string text2 = this.apiClient.selectHeaderAccept(accepts);
+            string accept = this.apiClient.selectHeaderAccept(accepts);
             string[] contentTypes = new string[0];
-            string text3 = this.apiClient.selectHeaderContentType(contentTypes);
+            string contentType = this.apiClient.selectHeaderContentType(contentTypes);
             string[] authNames = new string[]
             {
                 "oauth2"
             };
             GenericType returnType = new PublicSharesApi.PublicShareInfoType(this);
-            return this.apiClient.invokeAPI(text, "GET", list, null, hashMap, hashMap2, text2, text3, authNames, returnType);
+            return this.apiClient.invokeAPI(path, "GET", queryParams, null, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         public virtual ApiResponse publicSharesSendUploadNotificationWithHttpInfo(string id)
@@ -238,14 +238,14 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
             // response body is therefore not decoded, and only the status and headers are of use
             // to the caller.
             string[] accepts = new string[0];
-            string text = this.apiClient.selectHeaderAccept(accepts);
+            string accept = this.apiClient.selectHeaderAccept(accepts);
             string[] contentTypes = new string[0];
-            string text2 = this.apiClient.selectHeaderContentType(contentTypes);
+            string contentType = this.apiClient.selectHeaderContentType(contentTypes);
             string[] authNames = new string[]
             {
                 "oauth2"
             };
-            return this.apiClient.invokeAPI(path, "POST", queryParams, null, headerParams, formParams, text, text2, authNames, null);
+            return this.apiClient.invokeAPI(path, "POST", queryParams, null, headerParams, formParams, accept, contentType, authNames, null);
         }
 
         public virtual void publicSharesSendUploadNotification(string id)
@@ -301,19 +301,19 @@ namespace ch.talrinex.core.storegate.io.swagger.client.api
                 "application/json",
                 "text/json"
             };
-            string text = this.apiClient.selectHeaderAccept(accepts);
+            string accept = this.apiClient.selectHeaderAccept(accepts);
             string[] contentTypes = new string[]
             {
                 "application/json",
                 "text/json"
             };
-            string text2 = this.apiClient.selectHeaderContentType(contentTypes);
+            string contentType = this.apiClient.selectHeaderContentType(contentTypes);
             string[] authNames = new string[]
             {
                 "oauth2"
             };
             GenericType returnType = new PublicSharesApi.BooleanType(this);
-            return this.apiClient.invokeAPI(path, "POST", queryParams, body, headerParams, formParams, text, text2, authNames, returnType);
+            return this.apiClient.invokeAPI(path, "POST", queryParams, body, headerParams, formParams, accept, contentType, authNames, returnType);
         }
 
         /// <summary>
