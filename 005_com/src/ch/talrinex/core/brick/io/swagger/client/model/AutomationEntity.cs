@@ -767,11 +767,11 @@ namespace ch.talrinex.core.brick.io.swagger.client.model
 			[JsonCreator()]
 			public static AutomationEnum fromValue(System.String text)
 			{
-				AutomationEnum[] automationEnumArray = values();
-				int length = automationEnumArray.Length;
+				AutomationEnum[] constants = values();
+				int length = constants.Length;
 				for (int i = 0; i < length; i++)
 				{
-					AutomationEnum automationEnum = automationEnumArray[i];
+					AutomationEnum automationEnum = constants[i];
 					if (java.lang.String.valueOf((object)automationEnum.value).Equals(text))
 					{
 						return automationEnum;
@@ -867,11 +867,11 @@ namespace ch.talrinex.core.brick.io.swagger.client.model
 			[JsonCreator()]
 			public static TriggerEnum fromValue(System.String text)
 			{
-				TriggerEnum[] triggerEnumArray = values();
-				int length = triggerEnumArray.Length;
+				TriggerEnum[] constants = values();
+				int length = constants.Length;
 				for (int i = 0; i < length; i++)
 				{
-					TriggerEnum triggerEnum = triggerEnumArray[i];
+					TriggerEnum triggerEnum = constants[i];
 					if (java.lang.String.valueOf((object)triggerEnum.value).Equals(text))
 					{
 						return triggerEnum;

@@ -75,10 +75,10 @@ namespace ch.talrinex.core.brick.io.swagger.client.model
 			[global::com.fasterxml.jackson.annotation.JsonCreatorAttribute]
 			public static global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum fromValue(string text)
 			{
-				global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum[] array = global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum.values();
-				for (int i = 0; i < array.Length; i++)
+				global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum[] constants = global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum.values();
+				for (int i = 0; i < constants.Length; i++)
 				{
-					global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum useWithBundlesEnum = array[i];
+					global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithBundlesEnum useWithBundlesEnum = constants[i];
 					// The comparison is exact and case-sensitive. A null text never matches, so
 					// the method returns null for it.
 					if (global::java.lang.String.instancehelper_equals(global::java.lang.String.valueOf((object)useWithBundlesEnum.value), (object)text))
@@ -158,10 +158,10 @@ namespace ch.talrinex.core.brick.io.swagger.client.model
 			[global::com.fasterxml.jackson.annotation.JsonCreatorAttribute]
 			public static global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum fromValue(string text)
 			{
-				global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum[] array = global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum.values();
-				for (int i = 0; i < array.Length; i++)
+				global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum[] constants = global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum.values();
+				for (int i = 0; i < constants.Length; i++)
 				{
-					global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum useWithInboxesEnum = array[i];
+					global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithInboxesEnum useWithInboxesEnum = constants[i];
 					if (global::java.lang.String.instancehelper_equals(global::java.lang.String.valueOf((object)useWithInboxesEnum.value), (object)text))
 					{
 						return useWithInboxesEnum;
@@ -228,10 +228,10 @@ namespace ch.talrinex.core.brick.io.swagger.client.model
 			[global::com.fasterxml.jackson.annotation.JsonCreatorAttribute]
 			public static global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum fromValue(string text)
 			{
-				global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum[] array = global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum.values();
-				for (int i = 0; i < array.Length; i++)
+				global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum[] constants = global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum.values();
+				for (int i = 0; i < constants.Length; i++)
 				{
-					global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum useWithUsersEnum = array[i];
+					global::ch.talrinex.core.brick.io.swagger.client.model.ClickwrapsBody.UseWithUsersEnum useWithUsersEnum = constants[i];
 					if (global::java.lang.String.instancehelper_equals(global::java.lang.String.valueOf((object)useWithUsersEnum.value), (object)text))
 					{
 						return useWithUsersEnum;
