@@ -34,8 +34,7 @@ public class BoxAdd : java.lang.Object {
 		if (o == null) {
 			return "null";
 		}
-		string text = java.lang.Object.instancehelper_toString(o);
-		return text.Replace("\n", "\n    ");
+		return java.lang.Object.instancehelper_toString(o).Replace("\n", "\n    ");
 	}
 
 	[LineNumberTable(new byte[]

@@ -43,8 +43,7 @@ public class BoxEntry : java.lang.Object {
 		if (o == null) {
 			return "null";
 		}
-		string text = java.lang.Object.instancehelper_toString(o);
-		return text.Replace("\n", "\n    ");
+		return java.lang.Object.instancehelper_toString(o).Replace("\n", "\n    ");
 	}
 
 	[LineNumberTable(new byte[]

@@ -83,12 +83,11 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
 			if (o == null) {
 				return "null";
 			}
-			var text = java.lang.Object.instancehelper_toString(o);
 			// Every line break in the nested text gains four spaces of indent, so a nested model's
 			// own fields line up one level deeper. For example "a\nb" becomes "a\n    b". The
 			// first line is not indented here, because the caller has already written the label in
 			// front of it.
-			return java.lang.String.instancehelper_replace(text, (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
+			return java.lang.String.instancehelper_replace(java.lang.Object.instancehelper_toString(o), (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
 		}
 		
 		// All fields start as null. The timestamp fields are reference types here, so an unset
@@ -354,8 +353,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
 			if (o == null) {
 				return "null";
 			}
-			var text = java.lang.Object.instancehelper_toString(o);
-			return java.lang.String.instancehelper_replace(text, (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
+			return java.lang.String.instancehelper_replace(java.lang.Object.instancehelper_toString(o), (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
 		}
 		
 		public BackupClients() {
@@ -495,8 +493,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
 			if (o == null) {
 				return "null";
 			}
-			var text = java.lang.Object.instancehelper_toString(o);
-			return java.lang.String.instancehelper_replace(text, (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
+			return java.lang.String.instancehelper_replace(java.lang.Object.instancehelper_toString(o), (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
 		}
 		
 		public BackupClientSettings() {
@@ -598,8 +595,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model {
 			if (o == null) {
 				return "null";
 			}
-			var text = java.lang.Object.instancehelper_toString(o);
-			return java.lang.String.instancehelper_replace(text, (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
+			return java.lang.String.instancehelper_replace(java.lang.Object.instancehelper_toString(o), (java.lang.CharSequence) "\n", (java.lang.CharSequence) "\n    ");
 		}
 		
 		public BackupReportSettings() {

@@ -47,9 +47,8 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model
 			{
 				return "null";
 			}
-			string text = global::java.lang.Object.instancehelper_toString(o);
 			// A value without line breaks comes back unchanged; "a\nb" becomes "a\n    b".
-			return text.Replace("\n", "\n    ");
+			return global::java.lang.Object.instancehelper_toString(o).Replace("\n", "\n    ");
 		}
 		
 		// All eight fields start out null, so a fresh instance equals any other fresh instance.

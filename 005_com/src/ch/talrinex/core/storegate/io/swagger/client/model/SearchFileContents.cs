@@ -29,8 +29,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model
 			{
 				return "null";
 			}
-			string text = global::java.lang.Object.instancehelper_toString(o);
-			return text.Replace("\n", "\n    ");
+			return global::java.lang.Object.instancehelper_toString(o).Replace("\n", "\n    ");
 		}
 		
 		// Both fields start null; files stays null until it is set or an item is added.

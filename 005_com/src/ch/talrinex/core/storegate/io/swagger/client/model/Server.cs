@@ -33,8 +33,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model
 			{
 				return "null";
 			}
-			string text = global::java.lang.Object.instancehelper_toString(o);
-			return text.Replace("\n", "\n    ");
+			return global::java.lang.Object.instancehelper_toString(o).Replace("\n", "\n    ");
 		}
 		
 		// Every field starts null until a setter or fluent method assigns it.

@@ -30,8 +30,7 @@ namespace ch.talrinex.core.storegate.io.swagger.client.model
 			{
 				return "null";
 			}
-			string text = global::java.lang.Object.instancehelper_toString(o);
-			return text.Replace("\n", "\n    ");
+			return global::java.lang.Object.instancehelper_toString(o).Replace("\n", "\n    ");
 		}
 		
 		// All three fields start null; Jackson or the setters fill them in.
