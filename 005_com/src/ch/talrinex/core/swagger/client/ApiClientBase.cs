@@ -189,27 +189,27 @@ namespace ch.talrinex.core.swagger.client
 				}
 				responseHeaders.put(header.Key, values);
 			}
-			string text = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
+			string responseBody = response.Content.ReadAsStringAsync().GetAwaiter().GetResult();
 			if (statusCode >= 300)
 			{
-				throw newApiException(statusCode, response.ReasonPhrase, responseHeaders, text);
+				throw newApiException(statusCode, response.ReasonPhrase, responseHeaders, responseBody);
 			}
-			if (returnType == null || text.Length == 0)
+			if (returnType == null || responseBody.Length == 0)
 			{
 				return null;
 			}
 			string mediaType = response.Content.Headers.ContentType?.MediaType;
 			if (returnType.getRawType() == typeof(string) && !isJsonMime(mediaType))
 			{
-				return text;
+				return responseBody;
 			}
 			try
 			{
-				return Json.deserialize(text, returnType);
+				return Json.deserialize(responseBody, returnType);
 			}
 			catch (global::System.Exception e) when (e is global::System.Text.Json.JsonException || e is global::System.InvalidOperationException || e is global::System.FormatException)
 			{
-				throw newApiException(statusCode, "Cannot read the reply as " + returnType.getRawType().FullName + ": " + e.Message, responseHeaders, text);
+				throw newApiException(statusCode, "Cannot read the reply as " + returnType.getRawType().FullName + ": " + e.Message, responseHeaders, responseBody);
 			}
 		}
 

@@ -20,9 +20,9 @@ namespace ch.talrinex.core.swagger.client
 			return toJson(value)?.ToJsonString() ?? "null";
 		}
 
-		public static object deserialize(string text, global::javax.ws.rs.core.GenericType type)
+		public static object deserialize(string json, global::javax.ws.rs.core.GenericType type)
 		{
-			return fromJson(JsonNode.Parse(text), type);
+			return fromJson(JsonNode.Parse(json), type);
 		}
 
 		private static JsonNode toJson(object value)
