@@ -29,8 +29,7 @@ namespace com.branemex.smbfs
 			// gathering calls require.
 			if (offset < 0 || length < 0 || offset + length > arrayLength)
 			{
-                var s = new java.lang.StringBuilder().append("offset=").append(offset).append(", length=").append(length).append(", arrayLength=").append(arrayLength).toString();
-                throw new global::java.lang.IndexOutOfBoundsException(s);
+                throw new global::java.lang.IndexOutOfBoundsException(new java.lang.StringBuilder().append("offset=").append(offset).append(", length=").append(length).append(", arrayLength=").append(arrayLength).toString());
 			}
 		}
 
@@ -58,21 +57,21 @@ namespace com.branemex.smbfs
 			// use the same starting position; a negative result means end of file and leaves the
 			// position where it was.
 			this.positionLock.@lock();
-			bool flag = false;
+			bool completed = false;
 			int result;
 			try
 			{
-				long num = this.file.read(dst, this.currentPosition);
-				if (num >= 0L)
+				long bytesRead = this.file.read(dst, this.currentPosition);
+				if (bytesRead >= 0L)
 				{
-					this.currentPosition += num;
+					this.currentPosition += bytesRead;
 				}
-				result = (int)num;
-				flag = true;
+				result = (int)bytesRead;
+				completed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!completed)
 				{
 					this.positionLock.unlock();
 				}
@@ -102,21 +101,21 @@ namespace com.branemex.smbfs
 		public override int write(global::java.nio.ByteBuffer src)
 		{
 			this.positionLock.@lock();
-			bool flag = false;
+			bool completed = false;
 			int result;
 			try
 			{
-				long num = this.file.write(src, this.currentPosition);
-				if (num >= 0L)
+				long bytesWritten = this.file.write(src, this.currentPosition);
+				if (bytesWritten >= 0L)
 				{
-					this.currentPosition += num;
+					this.currentPosition += bytesWritten;
 				}
-				result = (int)num;
-				flag = true;
+				result = (int)bytesWritten;
+				completed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!completed)
 				{
 					this.positionLock.unlock();
 				}
@@ -146,11 +145,9 @@ namespace com.branemex.smbfs
 			// current position.
 			if (position < 0L)
 			{
-                string s = new java.lang.StringBuilder().append("position=").append(position).toString();
-                throw new global::java.lang.IllegalArgumentException(s);
+                throw new global::java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("position=").append(position).toString());
 			}
-			long num = this.file.read(dst, position);
-			return (int)num;
+			return (int)this.file.read(dst, position);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -171,11 +168,9 @@ namespace com.branemex.smbfs
 		{
 			if (position < 0L)
 			{
-                var s = new java.lang.StringBuilder().append("position=").append(position).toString();
-                throw new global::java.lang.IllegalArgumentException(s);
+                throw new global::java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("position=").append(position).toString());
 			}
-			long num = this.file.write(src, position);
-			return (int)num;
+			return (int)this.file.write(src, position);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -212,15 +207,15 @@ namespace com.branemex.smbfs
 		public override global::java.nio.channels.FileChannel position(long newPosition)
 		{
 			this.positionLock.@lock();
-			bool flag = false;
+			bool completed = false;
 			try
 			{
 				this.currentPosition = newPosition;
-				flag = true;
+				completed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!completed)
 				{
 					this.positionLock.unlock();
 				}
@@ -275,29 +270,29 @@ namespace com.branemex.smbfs
 		public override long read(global::java.nio.ByteBuffer[] dsts, int offset, int length)
 		{
 			global::com.branemex.smbfs.SmbFileChannel.checkIndices(dsts.Length, offset, length);
-			long num = 0L;
+			long totalRead = 0L;
 			for (int i = offset; i < offset + length; i++)
 			{
-				global::java.nio.ByteBuffer byteBuffer = dsts[i];
-				while (byteBuffer.hasRemaining())
+				global::java.nio.ByteBuffer buffer = dsts[i];
+				while (buffer.hasRemaining())
 				{
-					int num2 = this.read(byteBuffer);
-					if (num2 < 0)
+					int bytesRead = this.read(buffer);
+					if (bytesRead < 0)
 					{
 						// End of file reports -1 only when nothing was read in this call;
 						// otherwise the bytes read so far are returned.
-						return (num == 0L) ? -1L : num;
+						return (totalRead == 0L) ? -1L : totalRead;
 					}
-					num += (long)num2;
+					totalRead += (long)bytesRead;
 					// A zero-byte read moves on to the next buffer instead of spinning on this
 					// one.
-					if (num2 == 0)
+					if (bytesRead == 0)
 					{
 						break;
 					}
 				}
 			}
-			return num;
+			return totalRead;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -326,21 +321,21 @@ namespace com.branemex.smbfs
 		public override long write(global::java.nio.ByteBuffer[] srcs, int offset, int length)
 		{
 			global::com.branemex.smbfs.SmbFileChannel.checkIndices(srcs.Length, offset, length);
-			long num = 0L;
+			long totalWritten = 0L;
 			for (int i = offset; i < offset + length; i++)
 			{
-				global::java.nio.ByteBuffer byteBuffer = srcs[i];
-				while (byteBuffer.hasRemaining())
+				global::java.nio.ByteBuffer buffer = srcs[i];
+				while (buffer.hasRemaining())
 				{
-					int num2 = this.write(byteBuffer);
-					num += (long)num2;
-					if (num2 == 0)
+					int bytesWritten = this.write(buffer);
+					totalWritten += (long)bytesWritten;
+					if (bytesWritten == 0)
 					{
 						break;
 					}
 				}
 			}
-			return num;
+			return totalWritten;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -361,16 +356,16 @@ namespace com.branemex.smbfs
 		public override long position()
 		{
 			this.positionLock.@lock();
-			bool flag = false;
+			bool completed = false;
 			long result;
 			try
 			{
 				result = this.currentPosition;
-				flag = true;
+				completed = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!completed)
 				{
 					this.positionLock.unlock();
 				}
@@ -432,39 +427,38 @@ namespace com.branemex.smbfs
 		{
 			if (position < 0L || count < 0L)
 			{
-                var s = new java.lang.StringBuilder().append("position=").append(position).append(", count=").append(count).toString();
-                throw new global::java.lang.IllegalArgumentException(s);
+                throw new global::java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("position=").append(position).append(", count=").append(count).toString());
 			}
-			long num = count;
-			long num2 = position;
-			long num3 = 0L;
+			long remaining = count;
+			long readPosition = position;
+			long transferred = 0L;
 			// The buffer is capped at 64 KiB and is at least 1 byte, so a zero count still
 			// allocates. Example: count 200000 gives a 65536-byte buffer and four rounds.
-			global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate((int)Math.Min(65536L, Math.Max(count, 1L)));
-			while (num > 0L)
+			global::java.nio.ByteBuffer buffer = global::java.nio.ByteBuffer.allocate((int)Math.Min(65536L, Math.Max(count, 1L)));
+			while (remaining > 0L)
 			{
-				byteBuffer.clear();
+				buffer.clear();
 				// The limit shrinks on the last round so that no more than count bytes are read.
 				// Example: 3392 bytes left gives a limit of 3392.
-				byteBuffer.limit((int)Math.Min((long)byteBuffer.capacity(), num));
+				buffer.limit((int)Math.Min((long)buffer.capacity(), remaining));
 				// Reads at an explicit offset, so this channel's own position is never moved.
-				int num4 = this.read(byteBuffer, num2);
-				if (num4 < 0)
+				int bytesRead = this.read(buffer, readPosition);
+				if (bytesRead < 0)
 				{
 					break;
 				}
-				byteBuffer.flip();
+				buffer.flip();
 				// The target may accept less than a full buffer, so writing repeats until the
 				// chunk is fully drained before the offset advances.
-				while (byteBuffer.hasRemaining())
+				while (buffer.hasRemaining())
 				{
-					target.write(byteBuffer);
+					target.write(buffer);
 				}
-				num2 += (long)num4;
-				num -= (long)num4;
-				num3 += (long)num4;
+				readPosition += (long)bytesRead;
+				remaining -= (long)bytesRead;
+				transferred += (long)bytesRead;
 			}
-			return num3;
+			return transferred;
 		}
 
 		[global::IKVM.Attributes.Throws(new string[]
@@ -502,38 +496,37 @@ namespace com.branemex.smbfs
 		{
 			if (position < 0L || count < 0L)
 			{
-                var s = new java.lang.StringBuilder().append("position=").append(position).append(", count=").append(count).toString();
-                throw new global::java.lang.IllegalArgumentException(s);
+                throw new global::java.lang.IllegalArgumentException(new java.lang.StringBuilder().append("position=").append(position).append(", count=").append(count).toString());
 			}
-			long num = count;
-			long num2 = position;
-			long num3 = 0L;
+			long remaining = count;
+			long writePosition = position;
+			long transferred = 0L;
 			// The same 64 KiB bounded buffer is used here as for transferTo.
-			global::java.nio.ByteBuffer byteBuffer = global::java.nio.ByteBuffer.allocate((int)Math.Min(65536L, Math.Max(count, 1L)));
-			while (num > 0L)
+			global::java.nio.ByteBuffer buffer = global::java.nio.ByteBuffer.allocate((int)Math.Min(65536L, Math.Max(count, 1L)));
+			while (remaining > 0L)
 			{
-				byteBuffer.clear();
-				byteBuffer.limit((int)Math.Min((long)byteBuffer.capacity(), num));
-				int num4 = src.read(byteBuffer);
-				if (num4 < 0)
+				buffer.clear();
+				buffer.limit((int)Math.Min((long)buffer.capacity(), remaining));
+				int bytesRead = src.read(buffer);
+				if (bytesRead < 0)
 				{
 					break;
 				}
-				byteBuffer.flip();
+				buffer.flip();
 				// Bytes are written at an explicit offset that advances by what each write
 				// accepted, so a partial write continues where it stopped; the channel position
 				// does not change.
-				while (byteBuffer.hasRemaining())
+				while (buffer.hasRemaining())
 				{
-					int num5 = this.write(byteBuffer, num2);
-					num2 += (long)num5;
-					num3 += (long)num5;
+					int bytesWritten = this.write(buffer, writePosition);
+					writePosition += (long)bytesWritten;
+					transferred += (long)bytesWritten;
 				}
 				// Remaining is reduced by bytes read from the source, while the return value
 				// counts bytes written.
-				num -= (long)num4;
+				remaining -= (long)bytesRead;
 			}
-			return num3;
+			return transferred;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
