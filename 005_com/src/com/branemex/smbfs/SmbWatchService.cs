@@ -51,8 +51,8 @@ namespace com.branemex.smbfs
 			java.util.Iterator iterator = watchKeys.iterator();
 			while (iterator.hasNext())
 			{
-				SmbWatchKey smbWatchKey = (SmbWatchKey)iterator.next();
-				smbWatchKey.cancel();
+				SmbWatchKey watchKey = (SmbWatchKey)iterator.next();
+				watchKey.cancel();
 			}
 		}
 
@@ -67,10 +67,10 @@ namespace com.branemex.smbfs
 			java.util.Iterator iterator = watchKeys.iterator();
 			while (iterator.hasNext())
 			{
-				SmbWatchKey smbWatchKey = (SmbWatchKey)iterator.next();
-				if (smbWatchKey.isReady())
+				SmbWatchKey watchKey = (SmbWatchKey)iterator.next();
+				if (watchKey.isReady())
 				{
-					return smbWatchKey;
+					return watchKey;
 				}
 			}
 			return null;
@@ -87,21 +87,21 @@ namespace com.branemex.smbfs
 			requireOpen();
 			// The deadline is fixed before the first scan, so every key is checked at least once
 			// even with a zero timeout.
-			long num = java.lang.System.currentTimeMillis() + unit.toMillis(timeout);
+			long deadline = java.lang.System.currentTimeMillis() + unit.toMillis(timeout);
 			do
 			{
 				java.util.Iterator iterator = watchKeys.iterator();
 				while (iterator.hasNext())
 				{
-					SmbWatchKey smbWatchKey = (SmbWatchKey)iterator.next();
-					if (smbWatchKey.isReady())
+					SmbWatchKey watchKey = (SmbWatchKey)iterator.next();
+					if (watchKey.isReady())
 					{
-						return smbWatchKey;
+						return watchKey;
 					}
 				}
 				java.util.concurrent.TimeUnit.MILLISECONDS.sleep(10L);
 			}
-			while (java.lang.System.currentTimeMillis() < num && !closed.get());
+			while (java.lang.System.currentTimeMillis() < deadline && !closed.get());
 			return null;
 		}
 
@@ -119,10 +119,10 @@ namespace com.branemex.smbfs
 				java.util.Iterator iterator = watchKeys.iterator();
 				while (iterator.hasNext())
 				{
-					SmbWatchKey smbWatchKey = (SmbWatchKey)iterator.next();
-					if (smbWatchKey.isReady())
+					SmbWatchKey watchKey = (SmbWatchKey)iterator.next();
+					if (watchKey.isReady())
 					{
-						return smbWatchKey;
+						return watchKey;
 					}
 				}
 				// Readiness is scanned before the closed check, so a key that is ready when the
@@ -163,9 +163,9 @@ namespace com.branemex.smbfs
 		internal virtual java.nio.file.WatchKey register(SmbPath path)
 		{
 			requireOpen();
-			SmbWatchKey smbWatchKey = new SmbWatchKey(path, this);
-			watchKeys.add(smbWatchKey);
-			return smbWatchKey;
+			SmbWatchKey watchKey = new SmbWatchKey(path, this);
+			watchKeys.add(watchKey);
+			return watchKey;
 		}
 
 		[LineNumberTable(new byte[]
