@@ -167,8 +167,7 @@ namespace com.dropbox.core.v2.riviera
             // Reading the payload of the wrong variant throws instead of returning null.
             if (_tag != Tag.COMPLETE)
             {
-                string message = new java.lang.StringBuilder().append("Invalid tag: required Tag.COMPLETE, but was Tag.").append(_tag.name()).toString();
-                throw new IllegalStateException(message);
+                throw new IllegalStateException(new java.lang.StringBuilder().append("Invalid tag: required Tag.COMPLETE, but was Tag.").append(_tag.name()).toString());
             }
             return completeValue;
         }
@@ -199,8 +198,7 @@ namespace com.dropbox.core.v2.riviera
         {
             if (_tag != Tag.FAILED)
             {
-                string message = new java.lang.StringBuilder().append("Invalid tag: required Tag.FAILED, but was Tag.").append(_tag.name()).toString();
-                throw new IllegalStateException(message);
+                throw new IllegalStateException(new java.lang.StringBuilder().append("Invalid tag: required Tag.FAILED, but was Tag.").append(_tag.name()).toString());
             }
             return failedValue;
         }
