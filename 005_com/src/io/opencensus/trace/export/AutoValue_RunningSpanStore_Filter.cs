@@ -75,11 +75,11 @@ namespace io.opencensus.trace.export
 			// Hashes the same two fields that equals compares, so equal filters hash alike, and
 			// products wrap on int overflow. With a name hash of 0 and a limit of 5, the result is
 			// (1 * 1000003 ^ 0) * 1000003, wrapped, then xor 5.
-			int num = 1;
-			num *= 1000003;
-			num ^= global::java.lang.String.instancehelper_hashCode(spanName);
-			num *= 1000003;
-			return num ^ maxSpansToReturn;
+			int hash = 1;
+			hash *= 1000003;
+			hash ^= global::java.lang.String.instancehelper_hashCode(spanName);
+			hash *= 1000003;
+			return hash ^ maxSpansToReturn;
 		}
 	}
 }
