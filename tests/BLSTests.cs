@@ -30,6 +30,10 @@ public class BLSTests
 		Assert.Equal(new BigInteger("05cb8437535e20ecffaef7752baddf98034139c38452458baeefab379ba13dff5bf5dd71b72418717047f5b0f37da03d", 16), p.x().c1());
 		Assert.Equal(new BigInteger("0503921d7f6a12805e72940b963c0cf3471c7b2a524950ca195d11062ee75ec076daf2d4bc358c4b190c0c98064fdd92", 16), p.y().c0());
 		Assert.Equal(new BigInteger("12424ac32561493f3fe3c260708a12b7c620e7be00099a974e259ddc7d1f6395c3c811cdd19f1e8dbf3e9ecfdcbab8d6", 16), p.y().c1());
+		// A mapped point before clearing lies outside G2; times the G2 cofactor it falls into the order-r subgroup.
+		BLS12_381G2Point mapped = new BLS12_381G2HashToCurve(Msg("QUUX-V01-CS02-with-BLS12381G2_XMD:SHA-256_SSWU_RO_")).mapToCurveAndIso3(Fp2Element.ONE);
+		Assert.False(mapped.multiply(BLS12_381G2.ORDER).isInfinity());
+		Assert.True(mapped.multiply(BLS12_381G2.COFACTOR).multiply(BLS12_381G2.ORDER).isInfinity());
 	}
 
 	// draft-irtf-cfrg-bls-signature-05 section 2.3 KeyGen recomputed with .NET's SHA256 and HKDF:

@@ -10,7 +10,7 @@ namespace org.bouncycastle.crypto.bls
 		/// </summary>
 		public static readonly BigInteger ORDER = BLS12_381G1.ORDER;
 
-		public static readonly BigInteger COFACTOR = new BigInteger("5d543a95414e7f1091d50792876a202cd91de4547085abaa68a205b2e5a7ddfa628f1cb4d9e82ef21437425da9678", 16);
+		public static readonly BigInteger COFACTOR = new BigInteger("5d543a95414e7f1091d50792876a202cd91de4547085abaa68a205b2e5a7ddfa628f1cb4d9e82ef21537e293a6691ae1616ec6e786f0c70cf1c38e31c7238e5", 16);
 
 		public static readonly BigInteger H_EFF = new BigInteger("bc69f08f2ee75b3584c6a0ea91b352888e2a8e9145ad7689986ff031508ffe1329c2f178731db956d82bf015d1212b02ec0ec69d7477c1ae954cbc06689f6a359894c0adebbf6b4e8020005aaa95551", 16);
 

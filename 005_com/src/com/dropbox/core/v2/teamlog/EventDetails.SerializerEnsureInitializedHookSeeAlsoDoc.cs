@@ -5,14 +5,14 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Details of a team log event
 	/// </summary>
-	public sealed class EventDetails : java.lang.Object
+	public sealed partial class EventDetails : java.lang.Object
 	{
 		/// <summary>
 		/// Serializer for union type
 		/// </summary>
 		/// <seealso cref="com.dropbox.core.stone.UnionSerializer" />
 		/// <seealso cref="EventDetails" />
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
 			/// <summary>
 			/// The body is empty, so a call does nothing by itself; NoInlining keeps the JIT from

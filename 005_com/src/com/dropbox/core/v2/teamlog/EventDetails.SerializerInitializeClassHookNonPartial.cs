@@ -6,14 +6,14 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Union of event detail variants; only the nested serializer is declared here.
 	/// </summary>
-	public sealed class EventDetails : java.lang.Object
+	public sealed partial class EventDetails : java.lang.Object
 	{
 		/// <summary>
 		/// IKVM signature preserves the generic type UnionSerializer&lt;EventDetails&gt; that .NET
 		/// metadata loses.
 		/// </summary>
 		[Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			[SpecialName]

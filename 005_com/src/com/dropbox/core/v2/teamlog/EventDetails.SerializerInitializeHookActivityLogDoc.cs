@@ -5,10 +5,10 @@ namespace com.dropbox.core.v2.teamlog
     /// <summary>
     /// Event details for a team activity log entry; written and read through the nested Serializer.
     /// </summary>
-    public sealed class EventDetails : java.lang.Object
+    public sealed partial class EventDetails : java.lang.Object
     {
         [global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-        internal class Serializer : com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
         {
             /// <summary>
             /// Empty body, kept out of inlining so calling it stays a distinct step.

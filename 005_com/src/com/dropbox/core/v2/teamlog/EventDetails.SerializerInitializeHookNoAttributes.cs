@@ -8,12 +8,12 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Sealed type for team audit-log event details, read through its nested union serializer.
 	/// </summary>
-	public sealed class EventDetails : java.lang.Object
+	public sealed partial class EventDetails : java.lang.Object
 	{
 		/// <summary>
 		/// For internal use only.
 		/// </summary>
-		internal class Serializer : UnionSerializer
+		internal partial class Serializer : UnionSerializer
 		{
 			/// <summary>
 			/// Empty body, so calling this sets up no state.

@@ -4,13 +4,13 @@ namespace com.dropbox.core.v2.teamlog {
 /// Sealed record for the details of one team activity log event; the nested Serializer maps it to
 /// and from tagged union data.
 /// </summary>
-public sealed class EventDetails : java.lang.Object {
+public sealed partial class EventDetails : java.lang.Object {
 
 // <summary>
 // Serializer for <seealso cref="EventDetails"/>.
 // </summary>
 [global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-internal class Serializer : global::com.dropbox.core.stone.UnionSerializer {
+internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer {
 
 /// <summary>
 /// Empty static entry point; calling it runs no conversion.

@@ -2,7 +2,7 @@ using com.dropbox.core.v2.teamlog;
 using System;
 namespace com.dropbox.core.v2.teamlog
 {
-    public sealed class EventDetails : global::java.lang.Object
+    public sealed partial class EventDetails : global::java.lang.Object
     {
         /// <summary>
         /// The Signature attribute keeps the Java generic base type
@@ -10,7 +10,7 @@ namespace com.dropbox.core.v2.teamlog
         /// express.
         /// </summary>
         [global::IKVM.Attributes.Signature(@"Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-        internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
         {
             /// <summary>
             /// Initialize has no body; NoInlining keeps every call to it as a real call.

@@ -5,12 +5,12 @@ namespace com.dropbox.core.v2.teamlog
     /// <summary>
     /// Sealed type deriving from java.lang.Object, so it interoperates with Java-side APIs.
     /// </summary>
-    public sealed class EventDetails : global::java.lang.Object 
+    public sealed partial class EventDetails : global::java.lang.Object 
     {
         /// <summary>
         /// Union serializer with no members of its own here.
         /// </summary>
-        internal class Serializer : com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
         {
         }
     }

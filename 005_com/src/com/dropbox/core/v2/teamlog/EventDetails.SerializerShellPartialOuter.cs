@@ -15,7 +15,7 @@ namespace com.dropbox.core.v2.teamlog
         
         // signature: Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;
         [Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventDetails;>;")]
-        internal class Serializer : S.UnionSerializer
+        internal partial class Serializer : S.UnionSerializer
         {
         } // class Serializer
     } // class EventDetails

@@ -3,12 +3,12 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Details attached to a team activity log entry; sealed against subclassing.
 	/// </summary>
-	public sealed class EventDetails : global::java.lang.Object
+	public sealed partial class EventDetails : global::java.lang.Object
 	{
 		/// <summary>
 		/// Reads and writes the details as a tagged union.
 		/// </summary>
-		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 		}
 	}

@@ -10,14 +10,14 @@ namespace com
 		/// <summary>
 		/// Holds no fields or members beyond the nested serializer.
 		/// </summary>
-		public sealed class EventType : global::java.lang.Object
+		public sealed partial class EventType : global::java.lang.Object
 		{
 			/// <summary>
 			/// The generic signature attribute records that this serializer handles EventType
 			/// values, since the base UnionSerializer is referenced without type arguments.
 			/// </summary>
 			[IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-			internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+			internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 			{
 				
 				[System.Runtime.CompilerServices.SpecialName, System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

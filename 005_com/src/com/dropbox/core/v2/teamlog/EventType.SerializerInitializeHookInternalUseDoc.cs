@@ -7,14 +7,14 @@ using System.Collections.Generic;using System.Linq;using System.Text;using Syste
     /// Sealed and derived from java.lang.Object so the type fits the Java object model that
     /// IKVM.NET exposes; no subclass can add event kinds.
     /// </summary>
-    public sealed class EventType : java.lang.Object
+    public sealed partial class EventType : java.lang.Object
     {
         
         /// <summary>
         /// For internal use only.
         /// </summary>
         [global::IKVM.Attributes.SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-        internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
         {
             
             /// <summary>

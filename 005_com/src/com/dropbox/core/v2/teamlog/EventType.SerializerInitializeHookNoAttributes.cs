@@ -5,12 +5,12 @@ namespace com.dropbox.core.v2.teamlog
 	/// <summary>
 	/// Sealed event-kind type; its nested serializer handles conversion to the service format.
 	/// </summary>
-	public sealed class EventType : java.lang.Object
+	public sealed partial class EventType : java.lang.Object
 	{
 		/// <summary>
 		/// The <seealso cref="EventType.Serializer"/> for <seealso cref="EventType"/>.
 		/// </summary>
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
 			/// <summary>
 			/// Empty body: calling this does nothing.

@@ -16,7 +16,7 @@ namespace com.dropbox.core.v2.teamlog {
         /// EventType.
         /// </summary>
         [SignatureAttribute("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-        internal class Serializer : UnionSerializer {
+        internal partial class Serializer : UnionSerializer {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), System.Runtime.CompilerServices.SpecialName]
             public static void Initialize() { }
         }

@@ -2,9 +2,9 @@ using System.Runtime.CompilerServices;
 
 namespace com.dropbox.core.v2.teamlog
 {
-    public sealed class EventType : java.lang.Object
+    public sealed partial class EventType : java.lang.Object
     {
-        internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+        internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
         {
             /// <summary>
             /// Kept non-inlined so the static initialization hook stays a distinct, callable

@@ -14,7 +14,7 @@ namespace com.dropbox.core.v2.teamlog
 		/// The <see cref="EventType.Serializer" /> for <see cref="EventType" />.
 		/// </summary>
 		[global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer
 		{
 		}
 	}

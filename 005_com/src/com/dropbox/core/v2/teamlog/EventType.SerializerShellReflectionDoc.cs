@@ -1,6 +1,6 @@
 namespace com.dropbox.core.v2.teamlog
 {
-	public sealed class EventType : global::java.lang.Object
+	public sealed partial class EventType : global::java.lang.Object
 	{
 
 		/// <summary>
@@ -8,7 +8,7 @@ namespace com.dropbox.core.v2.teamlog
 		/// reflection.
 		/// </summary>
 		[global::IKVM.Attributes.Signature("Lcom/dropbox/core/stone/UnionSerializer<Lcom/dropbox/core/v2/teamlog/EventType;>;")]
-		internal class Serializer : global::com.dropbox.core.stone.UnionSerializer
+		internal partial class Serializer : global::com.dropbox.core.stone.UnionSerializer
 		{
 		}
 	}

@@ -7,11 +7,11 @@ namespace com.dropbox.core.v2.teamlog {
 	/// <remarks>
 	/// The event type union.
 	/// </remarks>
-    public sealed class EventType : java.lang.Object {
+    public sealed partial class EventType : java.lang.Object {
 		/// <summary>
 		/// For internal use only.
 		/// </summary>
-		internal class Serializer : com.dropbox.core.stone.UnionSerializer {
+		internal partial class Serializer : com.dropbox.core.stone.UnionSerializer {
 		}
     }
 }
